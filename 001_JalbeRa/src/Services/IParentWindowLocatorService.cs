@@ -1,0 +1,14 @@
+namespace JalbeRa.Services
+{
+    /// <summary>
+    /// Defines a parent window locator.
+    /// </summary>
+    public interface IParentWindowLocatorService
+    {
+        /// <summary>
+        /// Gets the parent android window.
+        /// </summary>
+        /// <returns>The parent window.</returns>
+        object GetCurrentParentWindow();
+    }
+}

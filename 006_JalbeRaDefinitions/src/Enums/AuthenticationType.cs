@@ -1,0 +1,12 @@
+namespace JalbeRa.Definitions.Enums
+{
+    /// <summary>
+    /// None is the default value, meaning no biometric type.
+    /// </summary>
+    public enum AuthenticationType
+    {
+        None,
+        Fingerprint,
+        Face
+    }
+}

@@ -1,0 +1,12 @@
+namespace JalbeRa.Definitions.Enums
+{
+    public enum LanguageEnum
+    {
+        /// <summary>
+        /// System is the default value, meaning the device language.
+        /// </summary>
+        System,
+        English,
+        French
+    }
+}

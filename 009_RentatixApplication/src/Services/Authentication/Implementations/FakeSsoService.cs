@@ -1,0 +1,106 @@
+using System;
+using System.Threading.Tasks;
+using Rentatix.Definitions.Enums;
+
+namespace Rentatix.Application.Services.Authentication.Implementations
+{
+    /// <summary>
+    /// In-memory sign-on for tests. State lives only in this instance, and no network call is made.
+    /// </summary>
+    public class FakeSsoService : ISsoService
+    {
+        private UserContext _activeUserContext;
+
+        /// <summary>
+        /// Returns null until SignInAsync or GetBiometricTokenSilentAsync has set a context.
+        /// </summary>
+        public Task<UserContext> HealthRecordSignInAsync()
+        {
+            return Task.Run(() =>
+            {
+                return _activeUserContext;
+            });
+        }
+
+        public Task<UserContext> SignInAsync(AuthenticationType authenticationType)
+        {
+            // Each sign-in creates a fresh context with a new random UserId, so user ids differ
+            // between sign-ins.
+            _activeUserContext = new UserContext()
+            {
+                IsLoggedOn = true,
+                UserId = Guid.NewGuid(),
+                Email = "test.user1@mail.example",
+                Name = "Alex Sample",
+                FirstName = "Alex",
+                LastName = "Sample",
+                Gender = "M",
+                Locale = "fr-CA",
+                Token = "That's a nice token you got there"
+            };
+            return Task.Run(() =>
+            {
+                return _activeUserContext;
+            });
+        }
+
+        public Task<UserContext> SignOutAsync()
+        {
+            // Returns a logged-off context but leaves the stored context in place, so a later
+            // HealthRecordSignInAsync or SignUpAsync still returns the previous user.
+            return Task.Run(() =>
+            {
+
+                return new UserContext()
+                {
+                    IsLoggedOn = false
+                };
+            });
+        }
+
+        public Task<UserContext> SignUpAsync()
+        {
+            return Task.Run(() =>
+            {
+                return _activeUserContext;
+            });
+        }
+
+        /// <summary>
+        /// Completes at once, so the token-refresh retry in ResiliencyService just repeats the
+        /// call.
+        /// </summary>
+        public Task RefreshAppTokenAsync()
+        {
+            return Task.CompletedTask;
+        }
+
+        public Task RefreshHealthRecordTokenAsync()
+        {
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// Behaves the same as SignInAsync: it replaces the active context with a new sample user.
+        /// </summary>
+        public Task<UserContext> GetBiometricTokenSilentAsync()
+        {
+            _activeUserContext = new UserContext()
+            {
+                IsLoggedOn = true,
+                UserId = Guid.NewGuid(),
+                Email = "test.user1@mail.example",
+                Name = "Alex Sample",
+                FirstName = "Alex",
+                LastName = "Sample",
+                Gender = "M",
+                Locale = "fr-CA",
+                Token = "That's a nice token you got there"
+            };
+            return Task.Run(() =>
+            {
+                return _activeUserContext;
+            });
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using Rentatix.Application.Caches;
+using Rentatix.Application.Gateways;
+using Rentatix.Application.Services.ResiliencyService;
+using Rentatix.Application.ViewModels.Loyalty;
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+
+namespace Rentatix.Application.UseCases.Loyalty.Implementations
+{
+    /// <summary>
+    /// Fetches the member's cards and points, caches the raw response, then adapts it for display.
+    /// </summary>
+    public class GetMemberCardsAndPoints : IGetMemberCardsAndPoints
+    {
+        private static ILoyaltyApiGateway _loyaltyApiGateway => DependencyService.Get<ILoyaltyApiGateway>();
+        private static IResiliencyService _resiliencyService => DependencyService.Get<IResiliencyService>();
+        private static ILoyaltyCache _loyaltyCache => DependencyService.Get<ILoyaltyCache>();
+
+        public async Task<LoyaltyMembershipInfoViewModel> ExecuteAsync(CancellationToken cancellationToken)
+        {
+            return await Task.Run(async () =>
+            {
+                var loyaltyCard = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
+
+                if (loyaltyCard != null)
+                {
+                    // Caching happens before the principal flag and point flooring, so they may
+                    // show up in the cache only if it keeps a reference to this same object.
+                    await _loyaltyCache.CacheLoyaltyMembershipInfoAsync(loyaltyCard);
+
+                    if (loyaltyCard.Cards.Any())
+                    {
+                        // The first card as returned is marked principal, not the newest one by
+                        // date.
+                        loyaltyCard.Cards.FirstOrDefault().IsPrincipalCard = true;
+                    }
+
+                    if (loyaltyCard.Balance != null)
+                    {
+                        // Points are floored in place, e.g. 123.9 becomes 123.
+                        loyaltyCard.Balance.Points = Math.Floor(loyaltyCard.Balance.Points);
+                    }
+
+                    return new LoyaltyMembershipInfoViewModel(loyaltyCard);
+                }
+
+                return new LoyaltyMembershipInfoViewModel();
+            });
+        }
+    }
+}

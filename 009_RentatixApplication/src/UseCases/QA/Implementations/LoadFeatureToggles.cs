@@ -1,0 +1,22 @@
+using System.Threading;
+using System.Threading.Tasks;
+using JalbeRa.Services;
+using Rentatix.Application.Repositories;
+using Xamarin.Forms;
+
+namespace Rentatix.Application.UseCases.QA.Implementations
+{
+    /// <summary>
+    /// Reads the stored feature toggles; the result is discarded here.
+    /// </summary>
+    public class LoadFeatureToggles : ILoadFeatureToggles
+    {
+        private static IQARepository _qaRepository => DependencyService.Get<IQARepository>();
+        private static IFeatureTogglesService _featureTogglesService => DependencyService.Get<IFeatureTogglesService>();
+
+        public async Task ExecuteAsync(CancellationToken cancellationToken)
+        {
+            await _qaRepository.GetFeatureTogglesAsync();
+        }
+    }
+}

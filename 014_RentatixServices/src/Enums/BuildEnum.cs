@@ -1,0 +1,13 @@
+namespace Rentatix.Services.Enums
+{
+    /// <summary>
+    /// Build flavors from development to production.
+    /// </summary>
+    public enum BuildEnum
+    {
+        Dev,
+        QA,
+        UAT,
+        Prod,
+    }
+}

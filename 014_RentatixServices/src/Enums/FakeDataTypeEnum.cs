@@ -1,0 +1,14 @@
+namespace Rentatix.Services.Enums
+{
+    /// <summary>
+    /// Test data scenarios used while FakeDataConfigs.UseFakeData is on.
+    /// </summary>
+    public enum FakeDataTypeEnum
+    {
+        CompleteValidData,
+        MemberWithoutCard,
+        UserWithLegacyCard,
+        UserWithoutMembership,
+        UserWithoutActiveCoupon
+    }
+}
