@@ -1,5 +1,3 @@
-using JalbeRa.Attributes;
-
 namespace Rentatix.Definitions.Models.Loyalty
 {
     public static class LoyaltyCardTypeHelper

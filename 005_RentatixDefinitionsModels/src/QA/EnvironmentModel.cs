@@ -1,5 +1,3 @@
-using JalbeRa.Attributes;
-
 namespace Rentatix.Definitions.Models.QA
 {
     /// <summary>

@@ -1,5 +1,4 @@
 using System;
-using JalbeRa.Attributes;
 
 namespace Rentatix.Definitions.Models.Stores
 {

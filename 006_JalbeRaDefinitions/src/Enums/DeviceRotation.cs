@@ -9,6 +9,9 @@ namespace JalbeRa.Definitions.Enums
         Rotation0,
         Rotation90,
         Rotation180,
-        Rotation270
+        Rotation270,
+        Portrait = Rotation0,
+        Landscape = Rotation90,
+        LandscapeFlipped = Rotation270
     }
 }

@@ -6,6 +6,7 @@ namespace JalbeRa.Definitions.Enums
     public enum ElementState
     {
         Normal = 1,
-        Error  = 2
+        Error  = 2,
+        Warning = 3
     }
 }

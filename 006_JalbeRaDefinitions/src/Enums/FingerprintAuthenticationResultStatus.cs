@@ -48,7 +48,27 @@ namespace JalbeRa.Definitions.Enums
         /// <summary>
         /// The feature is denied by the user.
         /// </summary>
-        Denied
+        Denied,
+
+        /// <summary>
+        /// The permission to use the sensor is missing.
+        /// </summary>
+        MissingPermission,
+
+        /// <summary>
+        /// The system cancelled the authentication.
+        /// </summary>
+        SystemCanceled,
+
+        /// <summary>
+        /// The identification of the user failed.
+        /// </summary>
+        IdFailed,
+
+        /// <summary>
+        /// Same as Canceled: the user cancelled the authentication.
+        /// </summary>
+        UserCanceled = Canceled
 
     }
 }

@@ -48,7 +48,12 @@ namespace JalbeRa.Definitions.Enums
         /// <summary>
         /// The use of fingerprint reader if denied by the user.
         /// </summary>
-        Denied
+        Denied,
+
+        /// <summary>
+        /// Same as NoFingerprint: the sensor is there but nothing is enrolled.
+        /// </summary>
+        NoEnrolment = NoFingerprint
 
     }
 }

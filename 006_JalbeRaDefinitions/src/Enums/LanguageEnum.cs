@@ -7,6 +7,12 @@ namespace JalbeRa.Definitions.Enums
         /// </summary>
         System,
         English,
-        French
+        French,
+        Auto = System,
+        EnglishCA = English,
+        ENUS = English,
+        FrenchCA = French,
+        FRCA = French,
+        Fr = French
     }
 }

@@ -1,0 +1,11 @@
+namespace Rentatix.Definitions.Enums
+{
+    public enum CouponGroupType
+    {
+        OrderBy,
+        Ad,
+        Used,
+        Clipped,
+        MyCoupons
+    }
+}
