@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using Rentatix.Application;
 using Rentatix.Application.Caches;
 using Rentatix.Application.Gateways;
-using Rentatix.Definitions.Enums.Logger;
 using Rentatix.Gateway.APIClient.FlurlConfigs;
 using Rentatix.Gateway.APIClient.Helpers;
 using Rentatix.Resources;

@@ -25,6 +25,7 @@ namespace Rentatix.Services.Gallavia
             DependencyService.RegisterSingleton<IFeatureTogglesService>(new FeatureTogglesProdService());
             DependencyService.Register<IBuildConfigsService, BuildConfigsProdService>();
             DependencyService.Register<IEnvironmentConfigsService, EnvironmentConfigsPRODService>();
+            DependencyService.Register<IEnvironmentConfigsInjectionService, EnvironmentConfigsInjectionService>();
 
             var eventsService = new EventsService();
             DependencyService.RegisterSingleton<IJalbeRaEventsService>(eventsService);

@@ -40,11 +40,12 @@ using Xamarin.Forms.Xaml;
 using MELLARIX.Views.RefillViews;
 using Rentatix.Resources.Texts;
 using JalbeRa.Definitions.Exceptions;
+using Rentatix.Components.Popup.Error;
 
 namespace Rentatix
 {
   [XamlCompilation(XamlCompilationOptions.Compile)]
-  public partial class App : Xamarin.Forms.Application
+  public partial class App : CustomApplication
   {
     private FullScreenCardPage _fullScreenBarCodeModal;
 
@@ -158,6 +159,26 @@ namespace Rentatix
 
     #endregion
 
+    public App()
+    {
+      InitializeComponent();
+
+      PageAppearing += OnPageAppearing;
+      _eventsService.OnNetworkUnavailableUnhandled += OnNetworkUnavailable;
+      _eventsService.OnSessionExpiredUnhandled += OnSessionExpired;
+      _eventsService.OnBiometrySettingsChanged += OnBiometrySettingsChanged;
+      _eventsService.OnLanguageChanged += OnLanguageChanged;
+      _eventsService.OnServiceUnavailable += OnServiceUnavailable;
+      _eventsService.OnNoticeLoginErrorOccured += OnNoticeLoginErrorOccured;
+      _eventsService.OnSsoException += OnSsoException;
+      _connectivityService.ConnectivityChanged += OnConnectivityChanged;
+      _orientation.OnOrientationChanged += OnOrientationChanged;
+      _checkVersionService.CheckVersionRetry += OnCheckVersionRetry;
+      _checkVersionService.CheckVersionSkipped += OnCheckVersionSkipped;
+
+      MainPage = LoadCustomNavigationPage<LoadingPage>();
+    }
+
     protected override async void OnStart()
     {
       await HandleExceptionAsync(async () =>
@@ -167,7 +188,7 @@ namespace Rentatix
           typeof(Analytics),
           typeof(Crashes));
 
-        await _loadAppSettings.ExecuteAsync();
+        await _loadAppSettings.ExecuteAsync(default);
       });
     }
 
@@ -176,7 +197,7 @@ namespace Rentatix
       await HandleExceptionAsync(async () =>
       {
         _eventsService.Sleep();
-        await _saveLastSleepTimestamp.ExecuteAsync();
+        await _saveLastSleepTimestamp.ExecuteAsync(default);
       });
     }
 
@@ -185,7 +206,7 @@ namespace Rentatix
       await HandleExceptionAsync(async () =>
       {
         _eventsService.Resume();
-        await _verifyBiometrySettingsChanged.ExecuteAsync();
+        await _verifyBiometrySettingsChanged.ExecuteAsync(default);
         await IsDelayExpiredAsync();
 
         // Only on iOS is OnAppearing invoked again on resume: on the current page of a
@@ -226,7 +247,7 @@ namespace Rentatix
         if (_firstTimeForInstance)
         {
           _firstTimeForInstance = false;
-          await _verifyBiometrySettingsChanged.ExecuteAsync();
+          await _verifyBiometrySettingsChanged.ExecuteAsync(default);
         }
       });
     }
@@ -258,7 +279,7 @@ namespace Rentatix
           await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(string.Empty, MELLARIXTextResource.Message_SessionExpired, MELLARIXTextResource.Message_Ok);
         }
 
-        await _signOut.ExecuteAsync();
+        await _signOut.ExecuteAsync(default);
         await NavigateToPageAsync<SignInPage>();
       }));
     }
@@ -269,7 +290,7 @@ namespace Rentatix
       {
         await _threadService.InvokeOnMainThreadAsync(async () =>
         {
-          await _signOut.ExecuteAsync();
+          await _signOut.ExecuteAsync(default);
           await NavigateToPageAsync<SignInPage>();
         });
       });
@@ -313,7 +334,7 @@ namespace Rentatix
     {
       await HandleExceptionAsync(async () => await _threadService.InvokeOnMainThreadAsync(async () =>
       {
-        await _signOut.ExecuteAsync();
+        await _signOut.ExecuteAsync(default);
 
         var popup = new GenericLoginErrorPopup();
         await PopupNavigation.Instance.PushAsync(popup);
@@ -449,7 +470,7 @@ namespace Rentatix
     {
       await HandleExceptionAsync(async () =>
       {
-        if (await _verifyDelayExpiration.ExecuteAsync())
+        if (await _verifyDelayExpiration.ExecuteAsync(default))
         {
           // When the version check returns false the redirect does not run here;
           // OnCheckVersionRetry and OnCheckVersionSkipped continue it once an event names this App
@@ -468,7 +489,7 @@ namespace Rentatix
       }
       else
       {
-        await _signOut.ExecuteAsync();
+        await _signOut.ExecuteAsync(default);
         await NavigateToPageAsync<SignInPage>();
       }
     }
@@ -494,13 +515,13 @@ namespace Rentatix
           {
             switch (rotation)
             {
-              case DeviceRotation.Landscape:
-                // Landscape removes the card page; LandscapeFlipped and Portrait push it.
+              case DeviceRotation.Rotation0:
+                // Upright removes the card page; either landscape rotation pushes it.
                 if (navigation.Navigation.NavigationStack.Contains(_fullScreenBarCodeModal))
                   navigation.Navigation.RemovePage(_fullScreenBarCodeModal);
                 break;
-              case DeviceRotation.LandscapeFlipped:
-              case DeviceRotation.Portrait:
+              case DeviceRotation.Rotation90:
+              case DeviceRotation.Rotation270:
                 // The card page is pushed only when it is not already on the stack, so repeated
                 // rotation events never stack copies.
                 if (_fullScreenBarCodeModal is null || navigation.Navigation.NavigationStack.Contains(_fullScreenBarCodeModal) == false)

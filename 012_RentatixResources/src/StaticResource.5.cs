@@ -189,12 +189,12 @@ namespace Rentatix.Resources
         /// RentatixType is not reflected here. The flags also depend on _appConfigsService already
         /// holding its value at that point.
         /// </summary>
-        public static bool IsGallavia = _appConfigsService.RentatixType == RentatixType.Gallavia;
+        public static bool IsGallavia = _appConfigsService.RentatixType == RentatixType.GALLAVIA;
         /// <summary>
         /// The brand flags are independent comparisons. When RentatixType is any other value, both
         /// are false, so code checking them needs a fallback branch.
         /// </summary>
-        public static bool IsMELLARIX = _appConfigsService.RentatixType == RentatixType.Mellarix;
+        public static bool IsMELLARIX = _appConfigsService.RentatixType == RentatixType.MELLARIX;
     }
 
     /// <summary>

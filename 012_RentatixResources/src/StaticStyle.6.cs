@@ -1,5 +1,4 @@
 using JalbeRa.Controls;
-using JalbeRa.Definitions.Abstraction;
 using JalbeRa.Definitions.Enums;
 using JalbeRa.Helpers;
 using Rentatix.Resources.Services;

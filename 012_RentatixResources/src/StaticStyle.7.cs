@@ -1,11 +1,8 @@
 using Rentatix.Resources.Services;
 using JalbeRa.Controls;
 using JalbeRa.Controls.Shadows;
-using JalbeRa.Controls.Tabs;
 using JalbeRa.Helpers;
 using Xamarin.Forms;
-using JalbeRa.Controls.Cards;
-using static JalbeRa.Helpers.Extensions.EnumExtensions;
 using JalbeRa.Definitions.Enums;
 
 namespace Rentatix.Resources

@@ -23,6 +23,7 @@ namespace Rentatix.Services.MELLARIX
             DependencyService.RegisterSingleton<IFeatureTogglesService>(new FeatureTogglesProdService());
             DependencyService.Register<IBuildConfigsService, BuildConfigsProdService>();
             DependencyService.Register<IEnvironmentConfigsService, EnvironmentConfigsPRODService>();
+            DependencyService.Register<IEnvironmentConfigsInjectionService, EnvironmentConfigsInjectionService>();
 
             EventsService eventsService = new EventsService();
             DependencyService.RegisterSingleton<JalbeRa.Definitions.Services.IJalbeRaEventsService>(eventsService);

@@ -1,6 +1,5 @@
 using Microsoft.AppCenter.Crashes;
 using JalbeRa.Helpers;
-using JalbeRa.Exceptions;
 using JalbeRa.Extensions;
 using System.Runtime.CompilerServices;
 using Xamarin.Forms;

@@ -45,7 +45,9 @@ namespace JalbeRa.Controls
         public enum VariantEnum
         {
             FullBorder = 0,
-            BottomBorder = 1
+            BottomBorder = 1,
+            Outlined = FullBorder,
+            Filled = BottomBorder
         }
 
         /// <summary>

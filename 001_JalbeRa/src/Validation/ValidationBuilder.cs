@@ -23,9 +23,9 @@ namespace JalbeRa.Validation
         /// <summary>
         /// Rules are added in call order, and each call returns the same builder for chaining.
         /// </summary>
-        public ValidationBuilder<T> Require(Func<T, bool> predicate, string message = null, ValidationFeedbackKind kind = ValidationFeedbackKind.Error)
+        public ValidationBuilder<T> Require(Func<T, bool> predicate, string message = null, ValidationFeedbackKind feedbackKind = ValidationFeedbackKind.Error)
         {
-            Validation.AddRule(new Custom<T>(predicate, kind, message));
+            Validation.AddRule(new Custom<T>(predicate, feedbackKind, message));
             return this;
         }
     }

@@ -74,7 +74,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                     {
                         new StoreSocialMediaLinkResponseModel
                         {
-                            Type = StoreSocialMediaType.LikeFacebook,
+                            Type = (int)SocialMediaType.FACEBOOK,
                             EnglishText = "Follow this store",
                             FrenchText = "Suivez cette succursale",
                             Url = "https://www.facebook.com/samplepharmacy/",

@@ -6,7 +6,6 @@ using Rentatix.Definitions.Models.Coupons;
 using Rentatix.Resources;
 using Rentatix.Services.Enums;
 using Rentatix.Services.FakeDataConfigs;
-using Rentatix.Services.Services;
 
 namespace Rentatix.Gateway.APIClient.FakeData
 {
@@ -70,7 +69,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 EndDate = DateTime.Parse("2023-07-08T23:59:59"),
                 DaysLeft = 20,
                 CannotUnclip = false,
-                Status = CouponStatus.ClippedWithoutPromo,
+                Status = CouponStatus.CouponClipped,
                 BannerCode = LoyaltyBanner.Gallavia,
             },
             new CouponModel
@@ -91,7 +90,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 DaysLeft = 20,
                 CannotUnclip = false,
 
-                Status = CouponStatus.NotClipped,
+                Status = CouponStatus.Accessible,
                 BannerCode = LoyaltyBanner.Gallavia,
 
 
@@ -114,7 +113,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 DaysLeft = 20,
                 CannotUnclip = true,
 
-                Status = CouponStatus.NotClipped,
+                Status = CouponStatus.Accessible,
                 BannerCode = LoyaltyBanner.Gallavia,
             },
             new CouponModel
@@ -135,7 +134,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 DaysLeft = 20,
                 CannotUnclip = false,
 
-                Status = CouponStatus.NotClippedWithPromo,
+                Status = CouponStatus.Available,
                 BannerCode = LoyaltyBanner.Metro,
             },
             new CouponModel
@@ -156,7 +155,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 DaysLeft = 20,
                 CannotUnclip = true,
 
-                Status = CouponStatus.ClippedWithPromo,
+                Status = CouponStatus.RegisteredClipped,
                 BannerCode = LoyaltyBanner.Metro,
             },
         };
@@ -185,7 +184,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 DaysLeft = 20,
                 CannotUnclip = true,
 
-                Status = CouponStatus.Burned,
+                Status = CouponStatus.CouponUsed,
                 BannerCode = LoyaltyBanner.Metro,
             },
             new CouponModel
@@ -206,7 +205,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 DaysLeft = 20,
                 CannotUnclip = true,
 
-                Status = CouponStatus.Burned,
+                Status = CouponStatus.CouponUsed,
                 BannerCode = LoyaltyBanner.Metro,
             },
         };
@@ -222,7 +221,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
         {
             return new CouponSummaryModel
             {
-                ClippedCouponsCount = _activeCoupons.Where(x => x.Status == CouponStatus.ClippedWithoutPromo || x.Status == CouponStatus.ClippedWithPromo).Count(),
+                ClippedCouponsCount = _activeCoupons.Where(x => x.Status == CouponStatus.CouponClipped || x.Status == CouponStatus.RegisteredClipped).Count(),
                 TotalCouponsCount = _activeCoupons.Count(),
                 TotalInDollars = 19.5m,
                 TotalInPoints = 9999m,

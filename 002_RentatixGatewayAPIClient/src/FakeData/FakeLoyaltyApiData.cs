@@ -8,7 +8,6 @@ using Rentatix.Definitions.Models.Loyalty;
 using Rentatix.Services;
 using Rentatix.Services.Enums;
 using Rentatix.Services.FakeDataConfigs;
-using Rentatix.Services.Implementations.Services;
 using Xamarin.Forms;
 
 namespace Rentatix.Gateway.APIClient.FakeData
@@ -24,7 +23,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
         /// </summary>
         private readonly Dictionary<string, (LoyaltyMembershipInfoModel, LoyaltyMemberInfoModel)> _data = new Dictionary<string, (LoyaltyMembershipInfoModel, LoyaltyMemberInfoModel)>
         {
-            { "testmember1@mail.example", (GetLoyaltyMembershipInfoModel(), GetLoyaltyMemberInfoModel()) }
+            { "testuser1@mail.example", (GetLoyaltyMembershipInfoModel(), GetLoyaltyMemberInfoModel()) }
         };
 
         /// <summary>
@@ -108,7 +107,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                     {
                         // This legacy card list lasts only until the first read, which rebuilds
                         // Cards with the virtual card type.
-                        _data["testmember1@mail.example"].Item1.Cards = new List<LoyaltyCardModel>
+                        _data["testuser1@mail.example"].Item1.Cards = new List<LoyaltyCardModel>
                         {
                             new LoyaltyCardModel("606171123411111111111", "E0003", LoyaltyCardType.CAPLegacy, DateTime.MinValue, true),
                         };
@@ -116,7 +115,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                     }
                 case FakeDataTypeEnum.NoCard:
                     {
-                        _data["testmember1@mail.example"].Item1.Cards = new List<LoyaltyCardModel>();
+                        _data["testuser1@mail.example"].Item1.Cards = new List<LoyaltyCardModel>();
                         return;
                     }
                 case FakeDataTypeEnum.NoMember:

@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Here.Sdk.Mapview {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapViewBase.PickMapFeaturesCallbackImpl']"
 	[global::Android.Runtime.Register ("com/here/sdk/mapview/MapViewBase$PickMapFeaturesCallbackImpl", DoNotGenerateAcw=true)]
-	public class MapViewBasePickMapFeaturesCallbackImpl : global::Com.Here.Sdk.Mapview.NativeBase, global::Com.Here.Sdk.Mapview.IMapViewBasePickMapFeaturesCallback
+	public class MapViewBasePickMapFeaturesCallbackImpl : global::Com.Here.Sdk.NativeBase, global::Com.Here.Sdk.Mapview.IMapViewBasePickMapFeaturesCallback
 	{
 
 		/// <summary>

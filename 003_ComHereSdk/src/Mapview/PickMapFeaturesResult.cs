@@ -60,7 +60,7 @@ namespace Com.Here.Sdk.Mapview
         internal PickMapFeaturesResult(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) {
         }
 
-        public global::System.Collections.Generic.IList<PickMapFeaturesResult.PoiResult> Pois {
+        public unsafe global::System.Collections.Generic.IList<PickMapFeaturesResult.PoiResult> Pois {
             [Register("getPois", "()Ljava/util/List;", "")]
             get
             {

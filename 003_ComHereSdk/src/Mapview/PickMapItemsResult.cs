@@ -56,7 +56,7 @@ namespace Com.Here.Sdk.Mapview
         /// ownership of the local reference. Cache the list when iterating rather than reading the
         /// property again.
         /// </summary>
-        public global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapMarkerCluster.Grouping> ClusteredMarkers {
+        public unsafe global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapMarkerCluster.Grouping> ClusteredMarkers {
             [Register("getClusteredMarkers", "()Ljava/util/List;", "")]
             get
             {
@@ -65,7 +65,7 @@ namespace Com.Here.Sdk.Mapview
             }
         }
         
-        public global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapMarker> Markers {
+        public unsafe global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapMarker> Markers {
             [Register("getMarkers", "()Ljava/util/List;", "")]
             get
             {
@@ -74,7 +74,7 @@ namespace Com.Here.Sdk.Mapview
             }
         }
         
-        public global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapPolygon> Polygons {
+        public unsafe global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapPolygon> Polygons {
             [Register("getPolygons", "()Ljava/util/List;", "")]
             get
             {
@@ -83,7 +83,7 @@ namespace Com.Here.Sdk.Mapview
             }
         }
         
-        public global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapPolyline> Polylines {
+        public unsafe global::System.Collections.Generic.IList<global::Com.Here.Sdk.Mapview.MapPolyline> Polylines {
             [Register("getPolylines", "()Ljava/util/List;", "")]
             get
             {

@@ -159,7 +159,7 @@ namespace Com.Here.Sdk.Routing
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.here.sdk.routing']/class[@name='EVCarOptions']/constructor[@name='EVCarOptions' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public EVCarOptions ()
+		public unsafe EVCarOptions ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// "()V" selects the Java constructor that takes no arguments, which is why no argument

@@ -129,7 +129,7 @@ namespace Com.Here.Sdk.Routing
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.here.sdk.routing']/class[@name='EVConsumptionModel']/constructor[@name='EVConsumptionModel' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public EVConsumptionModel ()
+		public unsafe EVConsumptionModel ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";

@@ -73,7 +73,7 @@ namespace Com.Here.Sdk.Routing
 		}
 
 		[Register (".ctor", "()V", "")]
-		public RouteTextOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe RouteTextOptions () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same guard as the other constructor, for wrappers attached to an existing Java
 			// object.

@@ -6,7 +6,7 @@ namespace Com.Here.Sdk.Routing {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.routing']/class[@name='TransitRoutingEngine']"
 	[global::Android.Runtime.Register ("com/here/sdk/routing/TransitRoutingEngine", DoNotGenerateAcw=true)]
-	public sealed partial class TransitRoutingEngine : global::Com.Here.Sdk.Routing.NativeBase {
+	public sealed partial class TransitRoutingEngine : global::Com.Here.Sdk.NativeBase {
 
 		internal static new IntPtr class_ref {
 			get {

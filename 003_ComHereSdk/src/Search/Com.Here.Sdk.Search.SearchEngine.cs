@@ -9,7 +9,7 @@ namespace Com.Here.Sdk.Search {
 	/// this type.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/here/sdk/search/SearchEngine", DoNotGenerateAcw=true)]
-	public sealed class SearchEngine : global::Com.Here.Sdk.Core.NativeBase {
+	public sealed class SearchEngine : global::Com.Here.Sdk.NativeBase {
 
 
 		/// <summary>

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Com.Here.Sdk.Core;
 using Java.Interop;
 using Java.Lang;
-using Java.Lang.Annotation;
 
 namespace Com.Here.Sdk.Search
 {

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 using Java.Lang;
-using Java.Lang.Annotation;
 
 namespace Com.Here.Sdk.Search
 {

@@ -22,7 +22,7 @@ namespace JalbeRa.Droid.Renderers
 {
     public class CustomButtonRenderer : ButtonRenderer
     {
-        private readonly Rect _drawableBounds = new Rect();
+        private readonly Android.Graphics.Rect _drawableBounds = new Android.Graphics.Rect();
 
         public CustomButtonRenderer(Android.Content.Context context) : base(context) { }
 

@@ -73,10 +73,10 @@ namespace JalbeRa.Droid.Renderers
 
             switch (e.PropertyName)
             {
-                case nameof(Picker.Placeholder):
+                case nameof(CustomPicker.Placeholder):
                     UpdatePlaceholder();
                     break;
-                case nameof(Picker.PlaceholderColor):
+                case nameof(CustomPicker.PlaceholderColor):
                 case nameof(CustomPicker.PlaceholderDisabledColor):
                     UpdatePlaceholderColor();
                     break;

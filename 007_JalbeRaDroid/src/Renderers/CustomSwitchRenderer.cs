@@ -139,7 +139,7 @@ namespace JalbeRa.Droid.Renderers
         protected void UpdateAccessibility() =>
             HandleException(() =>
             {
-                Control.SetContentDescription(Element, Extensions.ElementExtensions.GetAccessibilityValue(Element));
+                Control.SetContentDescription(Element, JalbeRa.Extensions.ElementExtensions.GetAccessibilityValue(Element));
             });
 
         /// <summary>

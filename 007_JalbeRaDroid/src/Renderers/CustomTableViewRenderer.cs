@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 
 using JalbeRa.Controls;
-using JalbeRa.Definitions.Interfaces;
 using JalbeRa.Droid.Helpers;
 using JalbeRa.Services;
 using Xamarin.Forms;

@@ -129,7 +129,7 @@ namespace JalbeRa.Droid.Renderers
         protected void UpdateAccessibility(CustomViewCell customViewCell) =>
             HandleException(() =>
             {
-                _view.SetContentDescription(customViewCell, Extensions.ElementExtensions.GetAccessibilityValue(customViewCell));
+                _view.SetContentDescription(customViewCell, JalbeRa.Extensions.ElementExtensions.GetAccessibilityValue(customViewCell));
             });
         #endregion
     }

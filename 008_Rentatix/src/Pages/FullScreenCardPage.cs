@@ -91,7 +91,7 @@ namespace Rentatix.Pages
         {
             await HandleExceptionAsync(async () =>
             {
-                await CustomApp.ConfigureStatusBarsAsync(true, Color.White);
+                await CustomApp.ConfigureStatusBarsAsync(true, Color.White, JalbeRa.Enums.StatusBarTextStyleEnum.Dark);
             });
         }
 

@@ -1,4 +1,6 @@
+using System.IO;
 using SQLite;
+using Xamarin.Essentials;
 
 namespace Rentatix.Dal.FileStorage.SQLite
 {
@@ -8,12 +10,13 @@ namespace Rentatix.Dal.FileStorage.SQLite
 
         /// <summary>
         /// The first path wins; later calls with a different path still get the first connection.
+        /// The database file keeps the path's file name and lives in the app data folder.
         /// </summary>
         public SQLiteAsyncConnection GetDatabase(string databasePath)
         {
             if (_database == null)
             {
-                _database = new SQLiteAsyncConnection(databasePath);
+                _database = new SQLiteAsyncConnection(Path.Combine(FileSystem.AppDataDirectory, Path.GetFileName(databasePath)));
             }
 
             return _database;

@@ -118,5 +118,15 @@ namespace Rentatix.Resources.Services
         string Wow250points { get; }
 
         #endregion
+
+        #region Coupons
+
+        string TextureCenterImage { get; }
+        string TextureLeftImage { get; }
+        string TextureRightImage { get; }
+        string TextureCountryLeftImage { get; }
+        string TextureCountryRightImage { get; }
+
+        #endregion
     }
 }

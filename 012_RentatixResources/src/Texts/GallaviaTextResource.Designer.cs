@@ -875,6 +875,12 @@ namespace Rentatix.Resources.Texts {
             }
         }
         
+        public static string CouponsView_ValidUntilText {
+            get {
+                return ResourceManager.GetString("CouponsView_ValidUntilText", resourceCulture);
+            }
+        }
+        
         public static string CouponViewModel_AtMoi {
             get {
                 return ResourceManager.GetString("CouponViewModel_AtMoi", resourceCulture);
@@ -902,6 +908,18 @@ namespace Rentatix.Resources.Texts {
         public static string CouponViewModel_DaysLeft {
             get {
                 return ResourceManager.GetString("CouponViewModel_DaysLeft", resourceCulture);
+            }
+        }
+        
+        public static string Coupon_Clipped {
+            get {
+                return ResourceManager.GetString("Coupon_Clipped", resourceCulture);
+            }
+        }
+        
+        public static string Coupon_DiscountLocalized {
+            get {
+                return ResourceManager.GetString("Coupon_DiscountLocalized", resourceCulture);
             }
         }
         
@@ -1445,6 +1463,12 @@ namespace Rentatix.Resources.Texts {
             }
         }
         
+        public static string Home_Greeting {
+            get {
+                return ResourceManager.GetString("Home_Greeting", resourceCulture);
+            }
+        }
+        
         public static string HowToBenefitPopup_CollectPoints {
             get {
                 return ResourceManager.GetString("HowToBenefitPopup_CollectPoints", resourceCulture);
@@ -1643,6 +1667,12 @@ namespace Rentatix.Resources.Texts {
             }
         }
         
+        public static string LoyaltyView_LastUpdate {
+            get {
+                return ResourceManager.GetString("LoyaltyView_LastUpdate", resourceCulture);
+            }
+        }
+        
         public static string LoyaltyView_ManageMyCards {
             get {
                 return ResourceManager.GetString("LoyaltyView_ManageMyCards", resourceCulture);
@@ -1742,6 +1772,12 @@ namespace Rentatix.Resources.Texts {
         public static string LoyaltyView_Reward {
             get {
                 return ResourceManager.GetString("LoyaltyView_Reward", resourceCulture);
+            }
+        }
+        
+        public static string LoyaltyView_RewardProgramHowItWorks {
+            get {
+                return ResourceManager.GetString("LoyaltyView_RewardProgramHowItWorks", resourceCulture);
             }
         }
         

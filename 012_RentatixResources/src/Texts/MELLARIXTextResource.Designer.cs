@@ -1302,6 +1302,15 @@ namespace Rentatix.Resources.Texts {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Offer valid until.
+        /// </summary>
+        public static string CouponsView_ValidUntilText {
+            get {
+                return ResourceManager.GetString("CouponsView_ValidUntilText", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Classic.
         /// </summary>
         public static string CouponViewModel_AtMoi {
@@ -1343,6 +1352,24 @@ namespace Rentatix.Resources.Texts {
         public static string CouponViewModel_DaysLeft {
             get {
                 return ResourceManager.GetString("CouponViewModel_DaysLeft", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Clipped.
+        /// </summary>
+        public static string Coupon_Clipped {
+            get {
+                return ResourceManager.GetString("Coupon_Clipped", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Discount.
+        /// </summary>
+        public static string Coupon_DiscountLocalized {
+            get {
+                return ResourceManager.GetString("Coupon_DiscountLocalized", resourceCulture);
             }
         }
         
@@ -2156,6 +2183,15 @@ namespace Rentatix.Resources.Texts {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Hello {0}.
+        /// </summary>
+        public static string Home_Greeting {
+            get {
+                return ResourceManager.GetString("Home_Greeting", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Collect points.
         /// </summary>
         public static string HowToBenefitPopup_CollectPoints {
@@ -2445,6 +2481,15 @@ namespace Rentatix.Resources.Texts {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Last update: {0}.
+        /// </summary>
+        public static string LoyaltyView_LastUpdate {
+            get {
+                return ResourceManager.GetString("LoyaltyView_LastUpdate", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized string similar to Manage my cards.
         /// </summary>
         public static string LoyaltyView_ManageMyCards {
@@ -2594,6 +2639,15 @@ namespace Rentatix.Resources.Texts {
         public static string LoyaltyView_Reward {
             get {
                 return ResourceManager.GetString("LoyaltyView_Reward", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to How it works?.
+        /// </summary>
+        public static string LoyaltyView_RewardProgramHowItWorks {
+            get {
+                return ResourceManager.GetString("LoyaltyView_RewardProgramHowItWorks", resourceCulture);
             }
         }
         

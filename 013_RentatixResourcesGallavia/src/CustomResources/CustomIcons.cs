@@ -20,13 +20,13 @@ namespace Rentatix.Resources.Gallavia.CustomResources
 
         public string CustomIconHealthButtonNotSelected => Fonts.FontGallavia.IconMyHealthOutlined;
 
-        public string CustomFontHomeButtonSelected => "FontGallavia";
+        public string CustomFontRpm9HomeButtonSelected => "FontGallavia";
 
-        public string CustomFontHomeButtonNotSelected => "FontGallavia";
+        public string CustomFontRpm9HomeButtonNotSelected => "FontGallavia";
 
-        public string CustomIconHomeButtonSelected => Fonts.FontGallavia.IconGallaviaSolid;
+        public string CustomIconRpm9HomeButtonSelected => Fonts.FontGallavia.IconGallaviaSolid;
 
-        public string CustomIconHomeButtonNotSelected => Fonts.FontGallavia.IconGallaviaLight;
+        public string CustomIconRpm9HomeButtonNotSelected => Fonts.FontGallavia.IconGallaviaLight;
 
         public string CustomFontPharmacyButtonSelected => "FontGallavia";
 

@@ -16,13 +16,13 @@ namespace Rentatix.Resources.Gallavia.CustomResources
         /// All four radio-button parts share one color, so checked and unchecked differ only in
         /// shape.
         /// </summary>
-        public Color RefillRadioButtonFrameBorderColor => StaticResource.TextSecondary;
+        public Color RadioButtonFrameBorderColor => StaticResource.TextSecondary;
 
-        public Color RefillRadioButtonOutlineColor => StaticResource.TextSecondary;
+        public Color RadioButtonOutlineColor => StaticResource.TextSecondary;
 
-        public Color RefillRadioButtonOutlineCheckedColor => StaticResource.TextSecondary;
+        public Color RadioButtonOutlineCheckedColor => StaticResource.TextSecondary;
 
-        public Color RefillRadioButtonCheckmarkColor => StaticResource.TextSecondary;
+        public Color RadioButtonCheckmarkColor => StaticResource.TextSecondary;
 
         public float WarningConerRadius => 12;
 

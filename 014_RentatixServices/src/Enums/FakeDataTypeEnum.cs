@@ -5,10 +5,10 @@ namespace Rentatix.Services.Enums
     /// </summary>
     public enum FakeDataTypeEnum
     {
-        CompleteValidData,
-        MemberWithoutCard,
-        UserWithLegacyCard,
-        UserWithoutMembership,
-        UserWithoutActiveCoupon
+        None,
+        NoCard,
+        Card,
+        NoMember,
+        Empty
     }
 }

@@ -8,6 +8,6 @@ namespace Rentatix.Services.FakeDataConfigs
         /// Mutable static fields, shared by the whole process; off by default.
         /// </summary>
         public static bool UseFakeData = false;
-        public static FakeDataTypeEnum FakeDataTypeEnum = FakeDataTypeEnum.CompleteValidData;
+        public static FakeDataTypeEnum FakeDataTypeEnum = FakeDataTypeEnum.None;
     }
 }

@@ -5,7 +5,7 @@ namespace Rentatix.Services.MELLARIX.BuildConfigs
 {
     public class BuildConfigsProdService : IBuildConfigsService
     {
-        public BuildEnum Build => BuildEnum.Release;
+        public BuildEnum Build => BuildEnum.Prod;
         public string AndroidAppCenter => "android=YOUR_APPCENTER_ANDROID_SECRET";
         public string iOSAppCenter => "ios=YOUR_APPCENTER_IOS_SECRET";
         public string HEREiOSAccessKeyId => "YOUR_HERE_ACCESS_KEY_ID";

@@ -48,7 +48,7 @@ namespace Rentatix.MapHere.Droid.Controls
 
             // Picks items within a radius of 2.0 around the tapped point, so a tap only has to
             // land near a marker.
-            PickMapItems(point2D: e.P0, 2.0, pickMapItemsCallback: _pickMapItemsCallback);
+            PickMapItems(e.P0, 2.0, _pickMapItemsCallback);
         }
 
         private void OnMarkerClick(object? sender, MarkerClickEventArgs e)

@@ -1,6 +1,6 @@
 using Com.Here.Sdk.Core;
 using Com.Here.Sdk.Mapview;
-using Com.Here.Sdk.Mapview.MapScene;
+using static Com.Here.Sdk.Mapview.MapScene;
 using Com.Here.Sdk.Search;
 using Rentatix.MapHere.Droid.Controls;
 using System;

@@ -1,7 +1,6 @@
 using Com.Here.Sdk.Search;
 using JalbeRa.Services;
 using Rentatix.MapHere.Droid.Controls;
-using Rentatix.MapHere.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using JalbeRa.Exceptions;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using JalbeRa.Services;

@@ -72,7 +72,7 @@ namespace Xamarin.Forms
             BindableProperty.BindingPropertyChangingDelegate changing = onChanging == null ? (BindableProperty.BindingPropertyChangingDelegate)null : (BindableObject target, object oldValue, object newValue) => onChanging((TTarget)target, oldValue == null ? default : (TValue)oldValue, newValue == null ? default : (TValue)newValue);
             // Validation also gets null mapped to default(TValue), but coercion receives the
             // incoming value as a raw object without a cast.
-            return BindableProperty.Create(name, propertyType, annotationType, boxedDefaultValue, defaultBindingMode1, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), createDefaultValue: createDefault);
+            return BindableProperty.Create(name, propertyType, annotationType, boxedDefaultValue, defaultBindingMode1, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), defaultValueCreator: createDefault);
         }
 
         public static BindableProperty CreateAttached<TValue>(
@@ -125,7 +125,7 @@ namespace Xamarin.Forms
             BindableProperty.CreateDefaultValueDelegate createDefault = defaultValueCreator == null ? (BindableProperty.CreateDefaultValueDelegate)null : (BindableObject target) => defaultValueCreator((TTarget)target);
             BindableProperty.BindingPropertyChangedDelegate changed = onChanged == null ? (BindableProperty.BindingPropertyChangedDelegate)null : (BindableObject target, object oldValue, object newValue) => onChanged((TTarget)target, oldValue == null ? default : (TValue)oldValue, newValue == null ? default : (TValue)newValue);
             BindableProperty.BindingPropertyChangingDelegate changing = onChanging == null ? (BindableProperty.BindingPropertyChangingDelegate)null : (BindableObject target, object oldValue, object newValue) => onChanging((TTarget)target, oldValue == null ? default : (TValue)oldValue, newValue == null ? default : (TValue)newValue);
-            return BindableProperty.CreateAttached(name, propertyType, annotationType, boxedDefaultValue, defaultBindingMode1, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), createDefaultValue: createDefault);
+            return BindableProperty.CreateAttached(name, propertyType, annotationType, boxedDefaultValue, defaultBindingMode1, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), defaultValueCreator: createDefault);
         }
     }
 }

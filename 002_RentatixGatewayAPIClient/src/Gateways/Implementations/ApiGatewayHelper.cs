@@ -1,7 +1,7 @@
 using Flurl.Http;
 using Rentatix.Gateway.APIClient.Models;
 using Rentatix.Gateway.API.Gateways;
-using Rentatix.Resources;
+using Rentatix.Resources.Texts;
 using Rentatix.Services.Events;
 using System;
 using System.Collections.Generic;
@@ -38,7 +38,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                     // The report call is not awaited, so a failure while reporting does not
                     // replace the original exception.
                     if (Connectivity.NetworkAccess != NetworkAccess.None)
-                        _reportingErrorService.TrackErrorAsync(exception);
+                        _reportingErrorService.ReportAsync(exception);
 
                     throw;
                 }
@@ -59,16 +59,16 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                     // the parsing exception is rethrown.
                     var responseString = await exception.GetResponseStringAsync();
                     if (Connectivity.NetworkAccess != NetworkAccess.None)
-                        _reportingErrorService.TrackErrorAsync(parsingException, new Dictionary<string, string>() { { "responseString", responseString } });
+                        _reportingErrorService.ReportWithExtraInfoAsync(parsingException, responseString);
 
                     throw; //Exception here that stop the process
                 }
                 catch (Exception ex) when (!(ex is FlurlHttpException))
                 {
                     if (Connectivity.NetworkAccess != NetworkAccess.None)
-                        _reportingErrorService.TrackErrorAsync(ex);
+                        _reportingErrorService.ReportAsync(ex);
 
-                    throw new Exception($"{AppResources.ErrorWithWebServices} ({(int)statusCode} {statusCode})");
+                    throw new Exception($"{MELLARIXTextResource.ErrorPage_Error500} ({(int)statusCode} {statusCode})");
                 }
             }
         }

@@ -6,7 +6,7 @@ namespace Com.Here.Sdk.Core.Threading {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.core.threading']/class[@name='Threading']"
 	[Register ("com/here/sdk/core/threading/Threading", DoNotGenerateAcw=true)]
-	public sealed partial class Threading : global::Com.Here.Sdk.Core.NativeBase {
+	public sealed partial class Threading : global::Com.Here.Sdk.NativeBase {
 
 		internal static new IntPtr class_ref {
 			get {

@@ -54,7 +54,7 @@ namespace JalbeRa.Droid.Renderers.BoxViewRenderers
             {
                 // The description goes on RootView because a box view has no separate native
                 // control to take it.
-                this.RootView.SetContentDescription(Element, Extensions.ElementExtensions.GetAccessibilityValue(Element));
+                this.RootView.SetContentDescription(Element, JalbeRa.Extensions.ElementExtensions.GetAccessibilityValue(Element));
             });
 
         /// <summary>

@@ -1,5 +1,3 @@
-using Rentatix.Application.Common.Stores;
-using Rentatix.Application.DependencyServices;
 using Rentatix.Application.ViewModels.Stores;
 using Xamarin.Forms;
 

@@ -11,6 +11,17 @@ namespace Rentatix.Components.Pharmacy
 {
     public partial class PharmacyDetails : ContentView
     {
+        private SvgCachedImage GallaviaBanner;
+        private CustomButton FavoriteButton;
+        private ActivityIndicator FavoriteButtonActivityIndicator;
+        private CustomButton PhoneButton;
+        private CustomButton ItineraryButton;
+        private CustomButton FacebookButton;
+        private NavigationButton GeneralServicesButton;
+        private NavigationButton ProfessionalServicesButton;
+        private NavigationButton CosmeticBrandsButton;
+        private NavigationButton AvailableJobsButton;
+
         /// <summary>
         /// Builds the whole panel in code; every binding resolves against the enclosing
         /// PharmacyDetails, so paths start with "Pharmacy."

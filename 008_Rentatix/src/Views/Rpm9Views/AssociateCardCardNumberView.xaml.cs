@@ -62,7 +62,7 @@ namespace Rentatix.Views.Rpm9Views
                     if (sender is Button)
                     {
                         //First step - Form validation
-                        if (await LinkCardNumberForm.LoyaltyCardNumberFormViewModel.ValidateAsync(showError: false, trackValidation: true))
+                        if (await LinkCardNumberForm.LoyaltyCardNumberFormViewModel.ValidateAsync(checkOnly: false, enableAutovalidation: true))
                         {
                             //Second step - Basic verification of the card
                             LoyaltyCardInfoViewModel loyaltyCardInfoViewModel = await _getCardByNumber.ExecuteAsync(LinkCardNumberForm.LoyaltyCardNumberFormViewModel.CardNumber, string.Empty, GetType(), _cancellationToken);
@@ -79,7 +79,7 @@ namespace Rentatix.Views.Rpm9Views
                                 // The next view is chosen from the route name the lookup returns:
                                 // only ValidatePostalCode asks for a postal code, and any other
                                 // route opens the card form.
-                                if (loyaltyCardInfoViewModel.Metadata.NextStep.Rel == nameof(ERoute.ValidatePostalCode))
+                                if (loyaltyCardInfoViewModel.Metadata.NextStep.Rel == "ValidatePostalCode")
                                 {
                                     await InnerNavigation.PushAsync(new AssociateCardZipCodeView(loyaltyCardInfoViewModel));
                                 }

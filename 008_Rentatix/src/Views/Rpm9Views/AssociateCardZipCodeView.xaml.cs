@@ -75,8 +75,7 @@ namespace Rentatix.Views.Rpm9Views
 			{
 				if (sender is Button)
 				{
-					// Captcha is skipped; terms of service are checked.
-					var valid = await LoyaltyPostalCodeViewModel.ValidateAsync(validateCaptcha: false, validateTos: true);
+					var valid = await LoyaltyPostalCodeViewModel.ValidateAsync(checkOnly: false, enableAutovalidation: true);
 					if (valid)
 					{
 						var validatedCard = await _getCartByNumber.ExecuteAsync(_cardInfo.CardNumber, LoyaltyPostalCodeViewModel.PostalCode, GetType(), _cancellationToken);

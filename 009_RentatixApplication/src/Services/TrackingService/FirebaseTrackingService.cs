@@ -1,3 +1,4 @@
+using JalbeRa.Definitions.Models;
 using JalbeRa.Services;
 using Rentatix.Application.Caches;
 using Rentatix.Application.Helpers;

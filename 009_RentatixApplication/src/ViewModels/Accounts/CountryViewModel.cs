@@ -60,8 +60,8 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_code != value)
                 {
                     _code = value;
-                    RaisePropertyChanged(x => x.Code);
-                    RaisePropertyChanged(x => x.CountryInfo);
+                    RaisePropertyChanged<CountryViewModel>(x => x.Code);
+                    RaisePropertyChanged<CountryViewModel>(x => x.CountryInfo);
                 }
             }
         }
@@ -74,7 +74,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_description != value)
                 {
                     _description = value;
-                    RaisePropertyChanged(x => x.Description);
+                    RaisePropertyChanged<CountryViewModel>(x => x.Description);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_provinces != value)
                 {
                     _provinces = value;
-                    RaisePropertyChanged(x => x.Provinces);
+                    RaisePropertyChanged<CountryViewModel>(x => x.Provinces);
                 }
             }
         }

@@ -45,8 +45,8 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_firstName != value)
                 {
                     _firstName = value;
-                    RaisePropertyChanged(x => x.FirstName);
-                    RaisePropertyChanged(x => x.FullName);
+                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.FirstName);
+                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.FullName);
                 }
             }
         }
@@ -59,8 +59,8 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_lastName != value)
                 {
                     _lastName = value;
-                    RaisePropertyChanged(x => x.LastName);
-                    RaisePropertyChanged(x => x.FullName);
+                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.LastName);
+                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.FullName);
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_email != value)
                 {
                     _email = value;
-                    RaisePropertyChanged(x => x.Email);
+                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.Email);
                 }
             }
         }

@@ -48,7 +48,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_code != value)
                 {
                     _code = value;
-                    RaisePropertyChanged(x=>x.Code);
+                    RaisePropertyChanged<ProvinceViewModel>(x=>x.Code);
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_description != value)
                 {
                     _description = value;
-                    RaisePropertyChanged(x => x.Description);
+                    RaisePropertyChanged<ProvinceViewModel>(x => x.Description);
                 }
             }
         }

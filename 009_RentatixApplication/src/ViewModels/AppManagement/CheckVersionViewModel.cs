@@ -75,7 +75,7 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_activeVersion != value)
                 {
                     _activeVersion = value;
-                    RaisePropertyChanged(x => x.ActiveVersion);
+                    RaisePropertyChanged<CheckVersionViewModel>(x => x.ActiveVersion);
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_versionState != value)
                 {
                     _versionState = value;
-                    RaisePropertyChanged(x => x.VersionState);
+                    RaisePropertyChanged<CheckVersionViewModel>(x => x.VersionState);
                 }
             }
         }
@@ -106,10 +106,10 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_message != value)
                 {
                     _message = value;
-                    RaisePropertyChanged(x => x.Message);
+                    RaisePropertyChanged<CheckVersionViewModel>(x => x.Message);
                     // HasMessage and HasException are computed, so their setters raise them
                     // alongside the backing property. Otherwise bindings would go stale.
-                    RaisePropertyChanged(x => x.HasMessage);
+                    RaisePropertyChanged<CheckVersionViewModel>(x => x.HasMessage);
                 }
             }
         }
@@ -123,8 +123,8 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_exception != value)
                 {
                     _exception = value;
-                    RaisePropertyChanged(instance => instance.Exception);
-                    RaisePropertyChanged(instance => instance.HasException);
+                    RaisePropertyChanged<CheckVersionViewModel>(instance => instance.Exception);
+                    RaisePropertyChanged<CheckVersionViewModel>(instance => instance.HasException);
                 }
             }
         }

@@ -26,7 +26,7 @@ namespace Rentatix.Application.ViewModels.Authentication
             {
                 // Notifies even when the value is unchanged.
                 _isSuccess = value;
-                RaisePropertyChanged(x => x.IsSuccess);
+                RaisePropertyChanged<SignInAnswerViewModel>(x => x.IsSuccess);
             }
         }
         #endregion

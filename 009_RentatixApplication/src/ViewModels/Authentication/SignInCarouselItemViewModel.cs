@@ -38,7 +38,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_image != value)
                 {
                     _image = value;
-                    RaisePropertyChanged(x => x.Image);
+                    RaisePropertyChanged<SignInCarouselItemViewModel>(x => x.Image);
                 }
             }
         }
@@ -51,7 +51,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_title != value)
                 {
                     _title = value;
-                    RaisePropertyChanged(x => x.Title);
+                    RaisePropertyChanged<SignInCarouselItemViewModel>(x => x.Title);
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_backgroundColor != value)
                 {
                     _backgroundColor = value;
-                    RaisePropertyChanged(x => x.BackgroundColor);
+                    RaisePropertyChanged<SignInCarouselItemViewModel>(x => x.BackgroundColor);
                 }
             }
         }

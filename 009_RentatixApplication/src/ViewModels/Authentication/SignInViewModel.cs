@@ -50,7 +50,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_biometricUserViewModel != value)
                 {
                     _biometricUserViewModel = value;
-                    RaisePropertyChanged(x => x.BiometricUserViewModel);
+                    RaisePropertyChanged<SignInViewModel>(x => x.BiometricUserViewModel);
                 }
             }
         }
@@ -63,7 +63,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_isBiometricAvailable != value)
                 {
                     _isBiometricAvailable = value;
-                    RaisePropertyChanged(x => x.IsBiometricAvailable);
+                    RaisePropertyChanged<SignInViewModel>(x => x.IsBiometricAvailable);
                 }
             }
         }
@@ -76,7 +76,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_isFingerprintAvailable != value)
                 {
                     _isFingerprintAvailable = value;
-                    RaisePropertyChanged(x => x.IsFingerprintAvailable);
+                    RaisePropertyChanged<SignInViewModel>(x => x.IsFingerprintAvailable);
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_isFaceIdAvailable != value)
                 {
                     _isFaceIdAvailable = value;
-                    RaisePropertyChanged(x => x.IsFaceIdAvailable);
+                    RaisePropertyChanged<SignInViewModel>(x => x.IsFaceIdAvailable);
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                     // When nothing is enrolled on the device, the stored biometric sign-in is
                     // disabled before the flag is cleared.
                     case FingerprintAvailability.NoEnrolment:
-                        await _disableBiometry.ExecuteAsync();
+                        await _disableBiometry.ExecuteAsync(default);
                         IsBiometricAvailable = false;
                         break;
                     default:

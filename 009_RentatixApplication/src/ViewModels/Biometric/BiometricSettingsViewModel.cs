@@ -62,7 +62,7 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_refusedOnce != value)
                 {
                     _refusedOnce = value;
-                    RaisePropertyChanged(instance => instance.RefusedOnce);
+                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.RefusedOnce);
                 }
             }
         }
@@ -104,10 +104,10 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_activeBiometricsUser != value)
                 {
                     _activeBiometricsUser = value;
-                    RaisePropertyChanged(instance => instance.ActiveBiometricsUser);
-                    RaisePropertyChanged(instance => instance.Available);
-                    RaisePropertyChanged(instance => instance.Enabled);
-                    RaisePropertyChanged(instance => instance.EnabledText);
+                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.ActiveBiometricsUser);
+                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.Available);
+                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.Enabled);
+                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.EnabledText);
                 }
             }
         }

@@ -55,7 +55,7 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_id != value)
                 {
                     _id = value;
-                    RaisePropertyChanged(x => x.Id);
+                    RaisePropertyChanged<BiometricUserViewModel>(x => x.Id);
                 }
             }
         }
@@ -68,10 +68,10 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_firstName != value)
                 {
                     _firstName = value;
-                    RaisePropertyChanged(x => x.FirstName);
+                    RaisePropertyChanged<BiometricUserViewModel>(x => x.FirstName);
                     // FullName is derived from both name parts, so it is notified when either one
                     // changes.
-                    RaisePropertyChanged(x => x.FullName);
+                    RaisePropertyChanged<BiometricUserViewModel>(x => x.FullName);
                 }
             }
         }
@@ -84,8 +84,8 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_lastName != value)
                 {
                     _lastName = value;
-                    RaisePropertyChanged(x => x.LastName);
-                    RaisePropertyChanged(x => x.FullName);
+                    RaisePropertyChanged<BiometricUserViewModel>(x => x.LastName);
+                    RaisePropertyChanged<BiometricUserViewModel>(x => x.FullName);
                 }
             }
         }
@@ -98,7 +98,7 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_refusedOnce != value)
                 {
                     _refusedOnce = value;
-                    RaisePropertyChanged(x => x.RefusedOnce);
+                    RaisePropertyChanged<BiometricUserViewModel>(x => x.RefusedOnce);
                 }
             }
         }

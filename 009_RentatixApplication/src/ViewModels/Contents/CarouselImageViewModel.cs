@@ -38,7 +38,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_imagePath != value)
                 {
                     _imagePath = value;
-                    this.RaisePropertyChanged(x => x.ImagePath);
+                    this.RaisePropertyChanged<CarouselImageViewModel>(x => x.ImagePath);
                 }
             }
         }
@@ -52,7 +52,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_heightRequest != value)
                 {
                     _heightRequest = value;
-                    this.RaisePropertyChanged(x => x.HeightRequest);
+                    this.RaisePropertyChanged<CarouselImageViewModel>(x => x.HeightRequest);
                 }
             }
         }
@@ -65,7 +65,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_widthRequest != value)
                 {
                     _widthRequest = value;
-                    this.RaisePropertyChanged(x => x.WidthRequest);
+                    this.RaisePropertyChanged<CarouselImageViewModel>(x => x.WidthRequest);
                 }
             }
         }

@@ -51,7 +51,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_id != value)
                 {
                     _id = value;
-                    RaisePropertyChanged(x => x.Id);
+                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.Id);
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_imagePath != value)
                 {
                     _imagePath = value;
-                    RaisePropertyChanged(x => x.ImagePath);
+                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.ImagePath);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_referenceLink != value)
                 {
                     _referenceLink = value;
-                    RaisePropertyChanged(x => x.ReferenceLink);
+                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.ReferenceLink);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_language != value)
                 {
                     _language = value;
-                    RaisePropertyChanged(x => x.Language);
+                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.Language);
                 }
             }
         }

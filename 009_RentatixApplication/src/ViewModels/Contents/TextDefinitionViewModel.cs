@@ -134,8 +134,8 @@ namespace Rentatix.Application.ViewModels.Contents
                 {
                     _headerText = value;
                     // HasHeaderText is derived from this field, so it is notified as well.
-                    RaisePropertyChanged(x => x.HeaderText);
-                    RaisePropertyChanged(x => x.HasHeaderText);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HeaderText);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HasHeaderText);
                 }
             }
         }
@@ -148,8 +148,8 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_bodyText != value)
                 {
                     _bodyText = value;
-                    RaisePropertyChanged(x => x.BodyText);
-                    RaisePropertyChanged(x => x.HasBodyText);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.BodyText);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HasBodyText);
                 }
             }
         }
@@ -162,8 +162,8 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_descriptionText != value)
                 {
                     _descriptionText = value;
-                    RaisePropertyChanged(x => x.DescriptionText);
-                    RaisePropertyChanged(x => x.HasDescriptionText);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.DescriptionText);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HasDescriptionText);
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_textColor != value)
                 {
                     _textColor = value;
-                    RaisePropertyChanged(x => x.TextColor);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.TextColor);
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_headerTextColor != value)
                 {
                     _headerTextColor = value;
-                    RaisePropertyChanged(x => x.HeaderTextColor);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HeaderTextColor);
                 }
             }
         }
@@ -204,8 +204,8 @@ namespace Rentatix.Application.ViewModels.Contents
                     _descriptionTextColor = value;
                     // DescriptionColor is derived from this string and has to be refreshed with
                     // it.
-                    RaisePropertyChanged(x => x.DescriptionTextColor);
-                    RaisePropertyChanged(x => x.DescriptionColor);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.DescriptionTextColor);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.DescriptionColor);
                 }
             }
         }
@@ -218,10 +218,10 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_alignH != value)
                 {
                     _alignH = value;
-                    RaisePropertyChanged(x => x.AlignH);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.AlignH);
                     // HorizontalOptions is computed from AlignH, so the bound layout only updates
                     // if it is notified too.
-                    RaisePropertyChanged(x => x.HorizontalOptions);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HorizontalOptions);
                 }
             }
         }
@@ -234,9 +234,9 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_alignV != value)
                 {
                     _alignV = value;
-                    RaisePropertyChanged(x => x.AlignV);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.AlignV);
                     // VerticalOptions is computed from AlignV and is notified for the same reason.
-                    RaisePropertyChanged(x => x.VerticalOptions);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.VerticalOptions);
                 }
             }
         }
@@ -249,10 +249,10 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_textZoneSize != value)
                 {
                     _textZoneSize = value;
-                    RaisePropertyChanged(x => x.TextZoneSize);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.TextZoneSize);
                     // TextZoneSizePercent is re-parsed from this string and so is notified
                     // alongside it.
-                    RaisePropertyChanged(x => x.TextZoneSizePercent);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.TextZoneSizePercent);
                 }
             }
         }
@@ -265,7 +265,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_language != value)
                 {
                     _language = value;
-                    RaisePropertyChanged(x => x.Language);
+                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.Language);
                 }
             }
         }

@@ -17,7 +17,7 @@ namespace Rentatix.Application.ViewModels.Contents
 
         #region Constructor
         public TileCollectionViewModel()
-            : this(null)
+            : this((List<TileModel>)null)
         {
         }
 
@@ -56,13 +56,13 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_tiles != value)
                 {
                     _tiles = value;
-                    RaisePropertyChanged(x => x.Tiles);
-                    RaisePropertyChanged(x => x.HasTiles);
-                    RaisePropertyChanged(x => x.HasOnlyOneTile);
-                    RaisePropertyChanged(x => x.HasMoreThanOneTile);
+                    RaisePropertyChanged<TileCollectionViewModel>(x => x.Tiles);
+                    RaisePropertyChanged<TileCollectionViewModel>(x => x.HasTiles);
+                    RaisePropertyChanged<TileCollectionViewModel>(x => x.HasOnlyOneTile);
+                    RaisePropertyChanged<TileCollectionViewModel>(x => x.HasMoreThanOneTile);
                     // Every derived flag and FirstTile depend on the list, so all of them are
                     // notified when it is replaced.
-                    RaisePropertyChanged(x => x.FirstTile);
+                    RaisePropertyChanged<TileCollectionViewModel>(x => x.FirstTile);
                 }
             }
         }

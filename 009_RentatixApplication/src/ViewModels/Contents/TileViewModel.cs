@@ -61,9 +61,9 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_textsDefinitions != value)
                 {
                     _textsDefinitions = value;
-                    RaisePropertyChanged(x => x.TextsDefinitions);
-                    RaisePropertyChanged(x => x.HasTexts);
-                    RaisePropertyChanged(x => x.TextDefinition);
+                    RaisePropertyChanged<TileViewModel>(x => x.TextsDefinitions);
+                    RaisePropertyChanged<TileViewModel>(x => x.HasTexts);
+                    RaisePropertyChanged<TileViewModel>(x => x.TextDefinition);
                 }
             }
         }
@@ -76,9 +76,9 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_imagesDefinitions != value)
                 {
                     _imagesDefinitions = value;
-                    RaisePropertyChanged(x => x.ImagesDefinitions);
-                    RaisePropertyChanged(x => x.HasImages);
-                    RaisePropertyChanged(x => x.ImageDefinition);
+                    RaisePropertyChanged<TileViewModel>(x => x.ImagesDefinitions);
+                    RaisePropertyChanged<TileViewModel>(x => x.HasImages);
+                    RaisePropertyChanged<TileViewModel>(x => x.ImageDefinition);
                 }
             }
         }
@@ -94,8 +94,8 @@ namespace Rentatix.Application.ViewModels.Contents
                     // The cached colour must be refreshed before the notification so that bindings
                     // read the new value.
                     _backgroundDisplayColor = ColorInputToXamarinColor(_backgroundColor);
-                    RaisePropertyChanged(x => x.BackgroundColor);
-                    RaisePropertyChanged(x => x.BackgroundDisplayColor);
+                    RaisePropertyChanged<TileViewModel>(x => x.BackgroundColor);
+                    RaisePropertyChanged<TileViewModel>(x => x.BackgroundDisplayColor);
                 }
             }
         }

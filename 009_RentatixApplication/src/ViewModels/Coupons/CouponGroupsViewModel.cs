@@ -48,7 +48,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponGroupViewModels != value)
                 {
                     _couponGroupViewModels = value;
-                    RaisePropertyChanged(x => x.CouponGroupViewModels);
+                    RaisePropertyChanged<CouponGroupsViewModel>(x => x.CouponGroupViewModels);
                 }
             }
         }

@@ -62,7 +62,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_clippedCouponsCount != value)
                 {
                     _clippedCouponsCount = value;
-                    RaisePropertyChanged(x => x.ClippedCouponsCount);
+                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.ClippedCouponsCount);
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_totalCouponsCount != value)
                 {
                     _totalCouponsCount = value;
-                    RaisePropertyChanged(x => x.TotalCouponsCount);
+                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.TotalCouponsCount);
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_totalInDollars != value)
                 {
                     _totalInDollars = value;
-                    RaisePropertyChanged(x => x.TotalInDollars);
+                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.TotalInDollars);
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_totalInPoints != value)
                 {
                     _totalInPoints = value;
-                    RaisePropertyChanged(x => x.TotalInPoints);
+                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.TotalInPoints);
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_coupons != value)
                 {
                     _coupons = value;
-                    RaisePropertyChanged(x => x.Coupons);
+                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.Coupons);
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_isValid != value)
                 {
                     _isValid = value;
-                    RaisePropertyChanged(x => x.IsValid);
+                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.IsValid);
                 }
             }
         }

@@ -89,7 +89,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponId != value)
                 {
                     _couponId = value;
-                    RaisePropertyChanged(x => x.CouponId);
+                    RaisePropertyChanged<CouponViewModel>(x => x.CouponId);
                 }
             }
         }
@@ -106,7 +106,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponTypeId != value)
                 {
                     _couponTypeId = value;
-                    RaisePropertyChanged(x => x.CouponTypeId);
+                    RaisePropertyChanged<CouponViewModel>(x => x.CouponTypeId);
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_eligibilityId != value)
                 {
                     _eligibilityId = value;
-                    RaisePropertyChanged(x => x.EligibilityId);
+                    RaisePropertyChanged<CouponViewModel>(x => x.EligibilityId);
                 }
             }
         }
@@ -140,11 +140,11 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_imageUrl != value)
                 {
                     _imageUrl = value;
-                    RaisePropertyChanged(x => x.ImageUrl);
+                    RaisePropertyChanged<CouponViewModel>(x => x.ImageUrl);
                     // HasImage and DisplayedImageUrl are derived from ImageUrl, so they are raised
                     // here too or bound views keep the old image.
-                    RaisePropertyChanged(x => x.HasImage);
-                    RaisePropertyChanged(x => x.DisplayedImageUrl);
+                    RaisePropertyChanged<CouponViewModel>(x => x.HasImage);
+                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedImageUrl);
                 }
             }
         }
@@ -181,7 +181,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponLine1 != value)
                 {
                     _couponLine1 = value;
-                    RaisePropertyChanged(x => x.CouponLine1);
+                    RaisePropertyChanged<CouponViewModel>(x => x.CouponLine1);
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponLine2 != value)
                 {
                     _couponLine2 = value;
-                    RaisePropertyChanged(x => x.CouponLine2);
+                    RaisePropertyChanged<CouponViewModel>(x => x.CouponLine2);
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponLine3 != value)
                 {
                     _couponLine3 = value;
-                    RaisePropertyChanged(x => x.CouponLine3);
+                    RaisePropertyChanged<CouponViewModel>(x => x.CouponLine3);
                 }
             }
         }
@@ -232,7 +232,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_legalNote != value)
                 {
                     _legalNote = value;
-                    RaisePropertyChanged(x => x.LegalNote);
+                    RaisePropertyChanged<CouponViewModel>(x => x.LegalNote);
                 }
             }
         }
@@ -250,8 +250,8 @@ namespace Rentatix.Application.ViewModels.Coupons
                 {
                     _startDate = value;
                     // DisplayedStartDate is derived from StartDate, so it is raised here too.
-                    RaisePropertyChanged(x => x.StartDate);
-                    RaisePropertyChanged(x => x.DisplayedStartDate);
+                    RaisePropertyChanged<CouponViewModel>(x => x.StartDate);
+                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedStartDate);
                 }
             }
         }
@@ -278,8 +278,8 @@ namespace Rentatix.Application.ViewModels.Coupons
                 {
                     _endDate = value;
                     // DisplayedEndDate is derived from EndDate, so it is raised here too.
-                    RaisePropertyChanged(x => x.EndDate);
-                    RaisePropertyChanged(x => x.DisplayedEndDate);
+                    RaisePropertyChanged<CouponViewModel>(x => x.EndDate);
+                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedEndDate);
                 }
             }
         }
@@ -304,10 +304,10 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_daysLeft != value)
                 {
                     _daysLeft = value;
-                    RaisePropertyChanged(x => x.DaysLeft);
+                    RaisePropertyChanged<CouponViewModel>(x => x.DaysLeft);
                     // DisplayedDaysLeft also depends on Status, but the Status setter does not
                     // raise it, so a status change alone leaves that text as it was.
-                    RaisePropertyChanged(x => x.DisplayedDaysLeft);
+                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedDaysLeft);
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_cannotUnclip != value)
                 {
                     _cannotUnclip = value;
-                    RaisePropertyChanged(x => x.CannotUnclip);
+                    RaisePropertyChanged<CouponViewModel>(x => x.CannotUnclip);
                 }
             }
         }
@@ -356,9 +356,9 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_status != value)
                 {
                     _status = value;
-                    RaisePropertyChanged(x => x.Status);
+                    RaisePropertyChanged<CouponViewModel>(x => x.Status);
                     // StatusIsAvailable is derived from Status, so it is raised here too.
-                    RaisePropertyChanged(x => x.StatusIsAvailable);
+                    RaisePropertyChanged<CouponViewModel>(x => x.StatusIsAvailable);
                 }
             }
         }
@@ -382,11 +382,11 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_bannerCode != value)
                 {
                     _bannerCode = value;
-                    RaisePropertyChanged(x => x.BannerCode);
+                    RaisePropertyChanged<CouponViewModel>(x => x.BannerCode);
                     // Both display properties depend on BannerCode, so both are raised along with
                     // it.
-                    RaisePropertyChanged(x => x.DisplayedBannerCode);
-                    RaisePropertyChanged(x => x.DisplayedBannerIcon);
+                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedBannerCode);
+                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedBannerIcon);
                 }
 
             }
@@ -439,7 +439,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_mobileOnly != value)
                 {
                     _mobileOnly = value;
-                    RaisePropertyChanged(x => x.MobileOnly);
+                    RaisePropertyChanged<CouponViewModel>(x => x.MobileOnly);
                 }
             }
         }

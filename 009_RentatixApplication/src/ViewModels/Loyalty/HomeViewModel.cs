@@ -1,11 +1,9 @@
 using JalbeRa.ViewModels;
 using Rentatix.Application.Caches;
 using Rentatix.Application.ViewModels.Coupons;
-using Rentatix.Definitions.Models.Coupon;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Xamarin.Forms;
-using static Rentatix.Definitions.Constants.CouponConstant;
 
 namespace Rentatix.Application.ViewModels.Loyalty
 {

@@ -148,7 +148,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style Address1MessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_address1Validation);
 
-        public Style Address1EntryStyle => StaticStyle.GetEntryStyle((ElementState)_address1Validation);
+        public Style Address1EntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_address1Validation);
 
         public string Address2
         {
@@ -175,7 +175,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style Address2MessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_address2Validation);
 
-        public Style Address2EntryStyle => StaticStyle.GetEntryStyle((ElementState)_address2Validation);
+        public Style Address2EntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_address2Validation);
 
         public string City
         {
@@ -202,7 +202,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style CityMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_cityValidation);
 
-        public Style CityEntryStyle => StaticStyle.GetEntryStyle((ElementState)_cityValidation);
+        public Style CityEntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_cityValidation);
 
         public string PostalCode
         {
@@ -229,7 +229,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style PostalCodeMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_postalCodeValidation);
 
-        public Style PostalCodeEntryStyle => StaticStyle.GetEntryStyle((ElementState)_postalCodeValidation);
+        public Style PostalCodeEntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_postalCodeValidation);
 
         /// <summary>
         /// The mask follows Country.Code, while the postal code rule compares CountryId. The two
@@ -267,7 +267,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style ProvinceMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_provinceValidation);
 
-        public Style ProvincePickerStyle => StaticStyle.GetPickerStyle((ElementState)_provinceValidation);
+        public Style ProvincePickerStyle => StaticStyle.GetOutlinedPickerStyle((ElementState)_provinceValidation);
 
         /// <summary>
         /// This comes from the country's region info, not from Country.Code. It is null when
@@ -344,7 +344,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style PhoneMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_phoneValidation);
 
-        public Style PhoneEntryStyle => StaticStyle.GetEntryStyle((ElementState)_phoneValidation);
+        public Style PhoneEntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_phoneValidation);
 
         public LoyaltyPhoneTypeViewModel SelectedPhoneType
         {
@@ -373,7 +373,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style PhoneTypeMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_phoneTypeValidation);
 
-        public Style PhoneTypePickerStyle => StaticStyle.GetPickerStyle((ElementState)_phoneTypeValidation);
+        public Style PhoneTypePickerStyle => StaticStyle.GetOutlinedPickerStyle((ElementState)_phoneTypeValidation);
 
         public async Task<bool> ValidateAsync(bool checkOnly = false, bool enableAutovalidation = true)
         {

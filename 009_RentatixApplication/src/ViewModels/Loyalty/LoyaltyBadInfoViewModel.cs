@@ -46,7 +46,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badEmail != value)
                 {
                     _badEmail = value;
-                    RaisePropertyChanged(x => x.BadEmail);
+                    RaisePropertyChanged<LoyaltyBadInfoViewModel>(x => x.BadEmail);
                 }
             }
         }
@@ -62,7 +62,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badPostal != value)
                 {
                     _badPostal = value;
-                    RaisePropertyChanged(x => x.BadPostal);
+                    RaisePropertyChanged<LoyaltyBadInfoViewModel>(x => x.BadPostal);
                 }
             }
         }
@@ -78,7 +78,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_messageBadInfo != value)
                 {
                     _messageBadInfo = value;
-                    RaisePropertyChanged(x => x.MessageBadInfo);
+                    RaisePropertyChanged<LoyaltyBadInfoViewModel>(x => x.MessageBadInfo);
                 }
             }
         }

@@ -45,7 +45,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_points != value)
                 {
                     _points = value;
-                    RaisePropertyChanged(x => x.Points);
+                    RaisePropertyChanged<LoyaltyBalanceViewModel>(x => x.Points);
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointValue != value)
                 {
                     _pointValue = value;
-                    RaisePropertyChanged(x => x.PointValue);
+                    RaisePropertyChanged<LoyaltyBalanceViewModel>(x => x.PointValue);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointValueForRedeem != value)
                 {
                     _pointValueForRedeem = value;
-                    RaisePropertyChanged(x => x.PointValueForRedeem);
+                    RaisePropertyChanged<LoyaltyBalanceViewModel>(x => x.PointValueForRedeem);
                 }
             }
         }

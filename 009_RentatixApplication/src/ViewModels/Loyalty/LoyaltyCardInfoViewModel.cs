@@ -67,7 +67,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardNumber != value)
                 {
                     _cardNumber = value;
-                    RaisePropertyChanged(x => x.CardNumber);
+                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardNumber);
                 }
             }
         }
@@ -83,7 +83,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardStatusId != value)
                 {
                     _cardStatusId = value;
-                    RaisePropertyChanged(x => x.CardStatusId);
+                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardStatusId);
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardTypeId != value)
                 {
                     _cardTypeId = value;
-                    RaisePropertyChanged(x => x.CardTypeId);
+                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardTypeId);
                 }
             }
         }
@@ -117,8 +117,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardCreationDate != value)
                 {
                     _cardCreationDate = value;
-                    RaisePropertyChanged(x => x.ActivationDate);
-                    RaisePropertyChanged(x => x.CardCreationDate);
+                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.ActivationDate);
+                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardCreationDate);
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_address != value)
                 {
                     _address = value;
-                    RaisePropertyChanged(x => x.Address);
+                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.Address);
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_metadata != value)
                 {
                     _metadata = value;
-                    RaisePropertyChanged(x => x.Metadata);
+                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.Metadata);
                 }
             }
         }

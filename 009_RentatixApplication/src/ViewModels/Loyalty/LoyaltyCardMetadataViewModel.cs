@@ -61,7 +61,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_state != value)
                 {
                     _state = value;
-                    RaisePropertyChanged(x => x.State);
+                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.State);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_isInvalid != value)
                 {
                     _isInvalid = value;
-                    RaisePropertyChanged(x => x.IsInvalid);
+                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.IsInvalid);
                 }
             }
         }
@@ -93,7 +93,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_askConsent != value)
                 {
                     _askConsent = value;
-                    RaisePropertyChanged(x => x.AskConsent);
+                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.AskConsent);
                 }
             }
         }
@@ -109,7 +109,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_askRegistrationBanner != value)
                 {
                     _askRegistrationBanner = value;
-                    RaisePropertyChanged(x => x.AskRegistrationBanner);
+                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.AskRegistrationBanner);
                 }
             }
         }
@@ -127,7 +127,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_messages != value)
                 {
                     _messages = value;
-                    RaisePropertyChanged(x => x.Messages);
+                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.Messages);
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_nextStep != value)
                 {
                     _nextStep = value;
-                    RaisePropertyChanged(x => x.NextStep);
+                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.NextStep);
                 }
             }
         }
@@ -159,7 +159,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_links != value)
                 {
                     _links = value;
-                    RaisePropertyChanged(x => x.Links);
+                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.Links);
                 }
             }
         }

@@ -57,11 +57,11 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         void OnCardNumberChanged()
         {
-            RaisePropertyChanged(x => x.CardNumberFormat);
-            RaisePropertyChanged(x => x.CardNumber);
-            RaisePropertyChanged(x => x.CardNumberMessage);
-            RaisePropertyChanged(x => x.CardNumberMessageStyle);
-            RaisePropertyChanged(x => x.CardNumberEntryStyle);
+            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberFormat);
+            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumber);
+            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberMessage);
+            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberMessageStyle);
+            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberEntryStyle);
         }
 
 
@@ -69,7 +69,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public Style CardNumberMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_cardNumberValidation);
 
-        public Style CardNumberEntryStyle => StaticStyle.GetEntryStyle(_cardNumberValidation);
+        public Style CardNumberEntryStyle => StaticStyle.GetOutlinedEntryStyle(_cardNumberValidation);
 
         public async Task<Boolean> ValidateAsync(Boolean checkOnly = false, Boolean enableAutovalidation = true)
         {

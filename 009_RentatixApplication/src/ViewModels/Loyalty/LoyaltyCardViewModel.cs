@@ -49,8 +49,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                     // CardNumberFormated is derived from the number and would go stale without its
                     // own notification.
                     _cardNumber = value;
-                    RaisePropertyChanged(x => x.CardNumber);
-                    RaisePropertyChanged(x => x.CardNumberFormated);
+                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardNumber);
+                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardNumberFormated);
                 }
             }
         }
@@ -66,7 +66,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardStatusId != value)
                 {
                     _cardStatusId = value;
-                    RaisePropertyChanged(x => x.CardStatusId);
+                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardStatusId);
                 }
             }
         }
@@ -82,7 +82,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardTypeId != value)
                 {
                     _cardTypeId = value;
-                    RaisePropertyChanged(x => x.CardTypeId);
+                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardTypeId);
                 }
             }
         }
@@ -100,8 +100,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                     _cardCreationDate = value;
                     // ActivationDate is derived from the creation date and would show the old
                     // value without this.
-                    RaisePropertyChanged(x => x.ActivationDate);
-                    RaisePropertyChanged(x => x.CardCreationDate);
+                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.ActivationDate);
+                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardCreationDate);
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_isPricipalCard != value)
                 {
                     _isPricipalCard = value;
-                    RaisePropertyChanged(x => x.IsPrincipalCard);
+                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.IsPrincipalCard);
                 }
             }
         }

@@ -65,7 +65,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badInfo != value)
                 {
                     _badInfo = value;
-                    RaisePropertyChanged(x => x.BadInfo);
+                    RaisePropertyChanged<LoyaltyMemberInfoViewModel>(x => x.BadInfo);
                 }
             }
         }
@@ -81,7 +81,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_address != value)
                 {
                     _address = value;
-                    RaisePropertyChanged(x => x.Address);
+                    RaisePropertyChanged<LoyaltyMemberInfoViewModel>(x => x.Address);
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_personalInfo != value)
                 {
                     _personalInfo = value;
-                    RaisePropertyChanged(x => x.PersonalInfo);
+                    RaisePropertyChanged<LoyaltyMemberInfoViewModel>(x => x.PersonalInfo);
                 }
             }
         }

@@ -87,7 +87,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_membershipId != value)
                 {
                     _membershipId = value;
-                    RaisePropertyChanged(x => x.MembershipId);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.MembershipId);
                 }
             }
         }
@@ -100,7 +100,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_membershipStartDate != value)
                 {
                     _membershipStartDate = value;
-                    RaisePropertyChanged(x => x.MembershipStartDate);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.MembershipStartDate);
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_instantRedeemBlock != value)
                 {
                     _instantRedeemBlock = value;
-                    RaisePropertyChanged(x => x.InstantRedeemBlock);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.InstantRedeemBlock);
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_membershipFraudBlock != value)
                 {
                     _membershipFraudBlock = value;
-                    RaisePropertyChanged(x => x.MembershipFraudBlock);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.MembershipFraudBlock);
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_eReceipt != value)
                 {
                     _eReceipt = value;
-                    RaisePropertyChanged(x => x.Ereceipt);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Ereceipt);
                 }
             }
         }
@@ -153,14 +153,14 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cards != value)
                 {
                     _cards = value;
-                    RaisePropertyChanged(x => x.Cards);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Cards);
                     // The card-derived flags have no setters, so they are raised here; replacing
                     // the list is the only change they report, and adding to or removing from it
                     // notifies nothing.
-                    RaisePropertyChanged(x => x.HasOneDigitalCard);
-                    RaisePropertyChanged(x => x.HasOnePhysicalCard);
-                    RaisePropertyChanged(x => x.HasOnePhysicalCardAndOneDigitalCard);
-                    RaisePropertyChanged(x => x.HasCard);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasOneDigitalCard);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasOnePhysicalCard);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasOnePhysicalCardAndOneDigitalCard);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasCard);
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_metadata != value)
                 {
                     _metadata = value;
-                    RaisePropertyChanged(x => x.Metadata);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Metadata);
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_balance != value)
                 {
                     _balance = value;
-                    RaisePropertyChanged(x => x.Balance);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Balance);
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badInfo != value)
                 {
                     _badInfo = value;
-                    RaisePropertyChanged(x => x.BadInfo);
+                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.BadInfo);
                 }
             }
         }

@@ -50,7 +50,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardMetadata != value)
                 {
                     _cardMetadata = value;
-                    RaisePropertyChanged(x => x.CardMetadata);
+                    RaisePropertyChanged<LoyaltyMetadataViewModel>(x => x.CardMetadata);
                 }
             }
         }

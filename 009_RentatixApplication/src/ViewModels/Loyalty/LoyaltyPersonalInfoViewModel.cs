@@ -28,7 +28,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
             // Rules run in order: empty text fails as mandatory; otherwise the parsed year must be
             // from 1900 to the current year, e.g. 1899 or next year fail as invalid.
-            _birthYearValidation = ValidationBuilder.Build(() => (BirthYearText, BirthYear))
+            _birthYearValidation = ValidationBuilder.Build<(string text, int value)>(() => ValueTuple.Create(BirthYearText, BirthYear))
                 .Require(x => !string.IsNullOrWhiteSpace(x.text), "Validation_MandatoryField")
                 .Require(x => x.value >= 1900, "Validation_Invalid")
                 .Require(x => x.value <= DateTime.Now.Year, "Validation_Invalid");
@@ -71,18 +71,18 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         private void OnBirthYearChanged()
         {
-            RaisePropertyChanged(x => x.BirthYear);
-            RaisePropertyChanged(x => x.BirthYearText);
-            RaisePropertyChanged(x => x.BirthYearMessage);
-            RaisePropertyChanged(x => x.BirthYearMessageStyle);
-            RaisePropertyChanged(x => x.BirthYearEntryStyle);
+            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYear);
+            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearText);
+            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearMessage);
+            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearMessageStyle);
+            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearEntryStyle);
         }
 
         public string BirthYearMessage => _birthYearValidation.FeedbackMessage;
 
         public Style BirthYearMessageStyle => Rentatix.Resources.StaticStyle.GetLabelAsValidationMessageStyle(_birthYearValidation);
 
-        public Style BirthYearEntryStyle => Rentatix.Resources.StaticStyle.GetEntryStyle(_birthYearValidation);
+        public Style BirthYearEntryStyle => Rentatix.Resources.StaticStyle.GetOutlinedEntryStyle(_birthYearValidation);
 
         #endregion Properties
 

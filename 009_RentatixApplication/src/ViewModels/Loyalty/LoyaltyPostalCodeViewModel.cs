@@ -63,8 +63,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         private void OnPostalCodeChanged()
         {
-            RaisePropertyChanged(x => x.PostalCode);
-            RaisePropertyChanged(x => x.PostalCodeMessage);
+            RaisePropertyChanged<LoyaltyPostalCodeViewModel>(x => x.PostalCode);
+            RaisePropertyChanged<LoyaltyPostalCodeViewModel>(x => x.PostalCodeMessage);
         }
 
         #endregion Properties

@@ -72,9 +72,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_points != value)
                 {
                     _points = value;
-                    RaisePropertyChanged(x => x.Points);
-                    RaisePropertyChanged(x => x.DisplayedPoints);
-                    RaisePropertyChanged(x => x.ShowPointsRemainingMessage);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.Points);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedPoints);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.ShowPointsRemainingMessage);
                 }
             }
         }
@@ -98,8 +98,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointsRemaining != value)
                 {
                     _pointsRemaining = value;
-                    RaisePropertyChanged(x => x.PointsRemaining);
-                    RaisePropertyChanged(x => x.DisplayedPointsRemaining);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.PointsRemaining);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedPointsRemaining);
                 }
             }
         }
@@ -114,8 +114,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointValue != value)
                 {
                     _pointValue = value;
-                    RaisePropertyChanged(x => x.PointValue);
-                    RaisePropertyChanged(x => x.DisplayedPointValue);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.PointValue);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedPointValue);
                 }
             }
         }
@@ -134,9 +134,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_hasMembership != value)
                 {
                     _hasMembership = value;
-                    RaisePropertyChanged(x => x.HasMembership);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.HasMembership);
                     // ShowRegisterOption also depends on login state, which raises nothing here.
-                    RaisePropertyChanged(x => x.ShowRegisterOption);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.ShowRegisterOption);
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_coupons != value)
                 {
                     _coupons = value;
-                    RaisePropertyChanged(x => x.Coupons);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.Coupons);
                     // Only a replaced collection updates the count; adding, removing or changing a
                     // coupon's status in place does not.
                     RefreshCounts();
@@ -169,7 +169,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_summaryCoupons != value)
                 {
                     _summaryCoupons = value;
-                    RaisePropertyChanged(x => x.SummaryCoupons);
+                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.SummaryCoupons);
                     // SummaryCoupons is not part of either count, but this still raises
                     // DisplayedCouponCount.
                     RefreshCounts();
@@ -203,7 +203,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public void RefreshCounts()
         {
-            RaisePropertyChanged(x => x.DisplayedCouponCount);
+            RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedCouponCount);
         }
 
         #endregion Methods

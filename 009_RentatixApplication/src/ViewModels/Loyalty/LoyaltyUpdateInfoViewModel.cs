@@ -45,7 +45,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_isUpdated != value)
                 {
                     _isUpdated = value;
-                    RaisePropertyChanged(x => x.IsUpdated);
+                    RaisePropertyChanged<LoyaltyUpdateInfoViewModel>(x => x.IsUpdated);
                 }
             }
         }

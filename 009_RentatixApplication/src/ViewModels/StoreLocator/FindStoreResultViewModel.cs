@@ -28,8 +28,8 @@ namespace Rentatix.Application.ViewModels.StoreLocator
 				if (_stores != value)
 				{
 					_stores = value;
-					RaisePropertyChanged(x => x.Stores);
-					RaisePropertyChanged(x => x.ShowStores);
+					RaisePropertyChanged<FindStoreResultViewModel>(x => x.Stores);
+					RaisePropertyChanged<FindStoreResultViewModel>(x => x.ShowStores);
 				}
 			}
 		}
@@ -43,8 +43,8 @@ namespace Rentatix.Application.ViewModels.StoreLocator
 				if (_isPhoneSupported != value)
 				{
 					_isPhoneSupported = value;
-					RaisePropertyChanged(x => x.IsPhoneSupported);
-					RaisePropertyChanged(x => x.ListViewRowHeight);
+					RaisePropertyChanged<FindStoreResultViewModel>(x => x.IsPhoneSupported);
+					RaisePropertyChanged<FindStoreResultViewModel>(x => x.ListViewRowHeight);
 				}
 			}
 		}

@@ -2,7 +2,6 @@ using JalbeRa.Resources.TranslateService;
 using JalbeRa.ViewModels;
 using Rentatix.Application.Extensions;
 using Rentatix.Application.Helpers;
-using Rentatix.Definitions.Models.Configurations;
 using Rentatix.Definitions.Models.Stores;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;

@@ -1,6 +1,5 @@
 using JalbeRa.Extensions;
 using JalbeRa.ViewModels;
-using Rentatix.Definitions.Models.Configurations;
 using Rentatix.Definitions.Models.Stores;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;

@@ -69,6 +69,11 @@ namespace Rentatix.Application.ViewModels.Stores
             _storeName = storeName;
         }
 
+        public SectionServiceViewModel(SectionServiceModel source, string storeName) : this(source.Id.ToString(), source.FrenchDescription, source.EnglishDescription, source.SortOrder, source.FrenchUrl, source.EnglishUrl, source.SubsectionId?.ToString(), source.SubsectionNoteId?.ToString(), source.Note, source.SubsectionsServices, source.Services, storeName)
+        {
+
+        }
+
         #endregion
 
         #region Bindable properties

@@ -39,9 +39,9 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Coupons
                     Status = coupon.Status,
                 };
 
-                // Only Clipable coupons can be clipped; any other status is reported as an error
-                // with its original status, and the shared data is left untouched.
-                if (coupon.Status != CouponStatus.Clipable)
+                // Only Accessible and Available coupons can be clipped; any other status is reported
+                // as an error with its original status, and the shared data is left untouched.
+                if (coupon.Status != CouponStatus.Accessible && coupon.Status != CouponStatus.Available)
                 {
                     result.IsError = true;
                     results.Add(result);
@@ -49,9 +49,9 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Coupons
                 }
 
                 result.CouponId = System.Guid.NewGuid().ToString();
-                // CannotUnclip decides which clipped status is stored, and only
-                // ClippedServerUnclip can later be unclipped.
-                result.Status = coupon.CannotUnclip ? CouponStatus.ClippedServerClip : CouponStatus.ClippedServerUnclip;
+                // CannotUnclip decides which clipped status is stored, and only CouponClipped can
+                // later be unclipped.
+                result.Status = coupon.CannotUnclip ? CouponStatus.RegisteredClipped : CouponStatus.CouponClipped;
                 // First throws if no canned coupon has this CouponTypeId.
                 var couponModel = FakeCouponsApiData.Instance.CouponSummaryModel.Coupons.First(x => x.CouponTypeId == result.CouponTypeId);
                 couponModel.CouponId = result.CouponId;
@@ -67,9 +67,9 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Coupons
         {
             await Task.Delay(FakeDelayDuration, cancellationToken);
 
-            // Only coupons in ClippedServerUnclip may be unclipped; any other status returns false
-            // and changes nothing.
-            if (coupon.Status != CouponStatus.ClippedServerUnclip)
+            // Only coupons in CouponClipped may be unclipped; any other status returns false and
+            // changes nothing.
+            if (coupon.Status != CouponStatus.CouponClipped)
             {
                 return false;
             }
@@ -78,7 +78,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Coupons
             // unclipped and its id cleared.
             var couponModel = FakeCouponsApiData.Instance.CouponSummaryModel.Coupons.First(x => x.CouponId == coupon.CouponId);
             couponModel.CouponId = null;
-            couponModel.Status = CouponStatus.Clipable;
+            couponModel.Status = CouponStatus.Accessible;
 
             return true;
         }

@@ -4,15 +4,11 @@ using JalbeRa.Controls;
 using JalbeRa.Controls.Popups.PopupPages;
 using JalbeRa.Controls.Popups.Services;
 using JalbeRa.Controls.Popups.Services.Implementations;
-using Rentatix.Application.ViewModels.LinkedCardInformation;
 using Rentatix.Application.ViewModels.Loyalty;
-using Rentatix.Components.Loader;
-using Rentatix.Definitions.Models.LinkedCardInformation;
 using Rentatix.Definitions.Models.Tracking;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
-using Rentatix.Views.LoyaltyViews;
-using TinyIoC;
+using Rentatix.Views.Rpm9Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

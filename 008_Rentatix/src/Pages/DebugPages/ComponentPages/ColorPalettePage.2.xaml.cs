@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class ColorPalettePage : BaseComponentPage
 	{
 	}

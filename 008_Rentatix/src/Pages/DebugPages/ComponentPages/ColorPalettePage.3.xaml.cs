@@ -4,8 +4,6 @@ using Rentatix.Application;
 using Rentatix.Definitions;
 using Rentatix.Pages;
 using Rentatix.Services;
-using Rentatix.UI;
-using Rentatix.UI.Bases;
 
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -13,7 +11,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class ColorPalettePage : BaseComponentPage
     {
     }

@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 namespace Rentatix.Pages.DebugPages.ComponentPages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages/DebugPages/ComponentPages/ColorPalettePage.xaml")]
     public partial class ColorPalettePage : BaseComponentPage
     {
         /// <summary>

@@ -1,6 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using JalbeRa.Pages;
 using Rentatix.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

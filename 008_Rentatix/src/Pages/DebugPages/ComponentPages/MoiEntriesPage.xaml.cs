@@ -1,5 +1,4 @@
 using JalbeRa.Extensions;
-using Rentatix.ModelView.DebugModelView.ComponentModelView;
 using Xamarin.Forms;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages

@@ -21,7 +21,7 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
         /// The default ViewModel is created once and shared by every page instance that never sets
         /// this property. OneWay keeps the bindings from writing a new model back.
         /// </summary>
-        public static BindableProperty DefaultViewModelProperty = BindableProperty.Create(nameof(DefaultViewModel), typeof(ViewModel), typeof(RadioButtonsPage), new ViewModel(), mode: BindingMode.OneWay);
+        public static BindableProperty DefaultViewModelProperty = BindableProperty.Create(nameof(DefaultViewModel), typeof(ViewModel), typeof(RadioButtonsPage), new ViewModel(), defaultBindingMode: BindingMode.OneWay);
         public ViewModel DefaultViewModel
         {
             get => (ViewModel)GetValue(DefaultViewModelProperty);
@@ -37,7 +37,7 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
         #endregion
 
         #region Custom
-        public static BindableProperty CustomViewModelProperty = BindableProperty.Create(nameof(CustomViewModel), typeof(ViewModel), typeof(RadioButtonsPage), new ViewModel(), mode: BindingMode.OneWay);
+        public static BindableProperty CustomViewModelProperty = BindableProperty.Create(nameof(CustomViewModel), typeof(ViewModel), typeof(RadioButtonsPage), new ViewModel(), defaultBindingMode: BindingMode.OneWay);
 
         public ViewModel CustomViewModel
         {
@@ -59,7 +59,7 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
         #endregion
 
         #region Special
-        public static BindableProperty SpecialViewModelProperty = BindableProperty.Create(nameof(SpecialViewModel), typeof(ViewModel), typeof(RadioButtonsPage), new ViewModel(), mode: BindingMode.OneWay);
+        public static BindableProperty SpecialViewModelProperty = BindableProperty.Create(nameof(SpecialViewModel), typeof(ViewModel), typeof(RadioButtonsPage), new ViewModel(), defaultBindingMode: BindingMode.OneWay);
 
         public ViewModel SpecialViewModel
         {

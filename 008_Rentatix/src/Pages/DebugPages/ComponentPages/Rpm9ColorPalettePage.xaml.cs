@@ -1,4 +1,3 @@
-using Rentatix.Services.DebugService;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

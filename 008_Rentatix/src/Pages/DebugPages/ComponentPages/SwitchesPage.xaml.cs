@@ -1,7 +1,6 @@
 using System;
 using Rentatix.Resources;
 using Xamarin.Forms;
-using Rentatix.Definitions.Enumerations;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages

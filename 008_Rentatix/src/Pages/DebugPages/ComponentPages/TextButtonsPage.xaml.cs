@@ -3,7 +3,6 @@ using JalbeRa.Controls;
 using Xamarin.Forms.Xaml;
 namespace Rentatix.Pages.DebugPages.ComponentPages {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath(@"Pages/DebugPages/ComponentPages/TextButtonsPage.xaml")]
     public partial class TextButtonsPage : BaseComponentPage {
         public TextButtonsPage() {
             InitializeComponent();

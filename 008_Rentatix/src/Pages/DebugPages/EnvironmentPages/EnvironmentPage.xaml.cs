@@ -123,7 +123,24 @@ namespace Rentatix.Pages.DebugPages.EnvironmentPages
 
         private async void Confirm_Clicked(object sender, EventArgs e)
         {
-            await Task.CompletedTask;
+            await HandleExceptionAsync(async () =>
+            {
+                await UseLockAsync(async () =>
+                {
+                    // The signed-in state of the old environment is dropped before switching.
+                    _userCache.ClearAsync();
+                    _loyaltyCache.ClearAsync();
+                    await _userSettingsService.UnloadSettingsAsync();
+
+                    // The scenario only applies to FakeData; the saved environment is applied at
+                    // once, then the app starts again from its loading page.
+                    FakeDataConfigs.FakeDataTypeEnum = _currentEnvironment == EnvironmentEnum.FakeData ? SelectedFakeDataType : FakeDataTypeEnum.None;
+                    await _saveEnvironment.ExecuteAsync(_currentEnvironment, _cancellationToken);
+                    await _loadEnvironment.ExecuteAsync(_cancellationToken);
+
+                    await App.NavigateToPageAsync<LoadingPage>();
+                });
+            });
         }
 
         private void CustomPicker_SelectedIndexChanged(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using Rentatix.Resources;
 using Xamarin.Forms;
-using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.FeaturePages

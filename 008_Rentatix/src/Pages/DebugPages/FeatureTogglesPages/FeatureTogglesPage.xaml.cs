@@ -10,6 +10,7 @@ using JalbeRa.Services;
 using Rentatix.Application.Caches;
 using Rentatix.Application.Services.UserServices;
 using Rentatix.Application.UseCases.QA;
+using Rentatix.Definitions.Models.QA;
 using Rentatix.Resources;
 
 namespace Rentatix.Pages.DebugPages.FeatureTogglesPages
@@ -38,7 +39,8 @@ namespace Rentatix.Pages.DebugPages.FeatureTogglesPages
         {
             await UseLockAsync(async () =>
             {
-
+                Rpm9FeatureToggleSwitch.IsToggled = _featureTogglesService.IsFeatureActivated(nameof(FeatureTogglesModel.GARRONOR));
+                await Task.CompletedTask;
             });
         });
 
@@ -48,7 +50,21 @@ namespace Rentatix.Pages.DebugPages.FeatureTogglesPages
         /// </summary>
         private async void Confirm_Clicked(object sender, EventArgs e)
         {
-            await Task.CompletedTask;
+            await HandleExceptionAsync(async () =>
+            {
+                await UseLockAsync(async () =>
+                {
+                    await _saveFeatureToggles.ExecuteAsync(Rpm9FeatureToggleSwitch.IsToggled, _cancellationToken);
+                    await _loadFeatureToggles.ExecuteAsync(_cancellationToken);
+
+                    // As the page says: signed out, then back to the start, which leads to sign-in.
+                    _userCache.ClearAsync();
+                    _loyaltyCache.ClearAsync();
+                    await _userSettingsService.UnloadSettingsAsync();
+
+                    await App.NavigateToPageAsync<LoadingPage>();
+                });
+            });
         }
     }
 }

@@ -30,7 +30,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
             {
                 IsLoggedOn = true,
                 UserId = Guid.NewGuid(),
-                Email = "test.user1@mail.example",
+                Email = "testuser1@mail.example",
                 Name = "Alex Sample",
                 FirstName = "Alex",
                 LastName = "Sample",
@@ -89,7 +89,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
             {
                 IsLoggedOn = true,
                 UserId = Guid.NewGuid(),
-                Email = "test.user1@mail.example",
+                Email = "testuser1@mail.example",
                 Name = "Alex Sample",
                 FirstName = "Alex",
                 LastName = "Sample",

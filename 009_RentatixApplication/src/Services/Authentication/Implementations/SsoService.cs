@@ -258,7 +258,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
                 // can be retried; if the call never succeeds, the model stays null and the signing
                 // step above cannot run.
                 createChallengeModel = await _biometricApiGateway.CreateChallengeAsync(userId, deviceId, applicationId);
-            });
+            }, default);
 
             // The challenge arrives Base64-encoded and is signed as raw bytes; the signed result
             // is then sent in place of the password, so the device key proves the user instead of

@@ -33,11 +33,11 @@ namespace Rentatix.Application.Services.StoresService.Implementations
                 // is fetched again rather than served stale forever.
                 var storeInformation = await _lruCacheFactory.CacheFor<StoreInformationModel>().FetchAsync(
                     key: store.Number,
-                    defaultValueGetter: () => _resiliencyService.NetworkPoliciesExecute(
+                    fetcher: () => _resiliencyService.NetworkPoliciesExecute(
                         function: async () => await _apiGateway.GetStoreAsync(store.Number, cancellationToken),
                         cancellationToken: cancellationToken
                     ),
-                    useCachePermanently: false
+                    skipCacheCheck: false
                 );
 
                 // A store that can no longer be fetched is dropped from the user's favourites, so

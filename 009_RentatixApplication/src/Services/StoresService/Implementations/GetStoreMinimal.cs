@@ -44,12 +44,10 @@ namespace Rentatix.Application.Services.StoresService.Implementations
 
                 if (!(userLocation is null))
                 {
-                    // Uses Latitude.Value and Longitude.Value, so a store without coordinates
-                    // throws here instead of getting a distance.
                     var calculateMatrixResult = await _resiliencyService.AppTokenPoliciesExecute(
                                                         function: async () => await _apiGateway.CalculateMatrixAsync(
                                                             new List<Location>() { userLocation },
-                                                            new List<Location>() { new Location(storeInfo.Latitude.Value, storeInfo.Longitude.Value) },
+                                                            new List<Location>() { new Location((double)storeInfo.Latitude, (double)storeInfo.Longitude) },
                                                             cancellationToken
                                                         ),
                                                         cancellationToken: cancellationToken

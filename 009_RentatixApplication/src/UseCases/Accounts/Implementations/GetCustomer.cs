@@ -4,7 +4,6 @@ using Rentatix.Application.Gateways;
 using Rentatix.Application.Services.ResiliencyService;
 using Rentatix.Application.ViewModels.Accounts;
 using Rentatix.Definitions.Models.Accounts;
-using Rentatix.Services.HttpClientService;
 using System.Threading;
 using System.Threading.Tasks;
 using Xamarin.Forms;

@@ -1,7 +1,6 @@
 using JalbeRa.Resources.TranslateService;
 using Rentatix.Application.Caches.Implementations;
 using Rentatix.Application.Repositories;
-using Rentatix.Application.Services.AppManagement;
 using Rentatix.Definitions.Models.AppManagement;
 using System.Threading;
 using System.Threading.Tasks;

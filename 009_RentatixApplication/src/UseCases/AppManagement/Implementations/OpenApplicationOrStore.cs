@@ -1,10 +1,8 @@
 using JalbeRa.Services;
 using JalbeRa.Services.Xamarin.Essentials;
 using Rentatix.Application.Caches.Implementations;
-using Rentatix.Application.Enums;
 using Rentatix.Application.Helpers;
 using Rentatix.Application.Repositories;
-using Rentatix.Application.Services.AppManagement;
 using Rentatix.Definitions.Models.AppManagement;
 using Rentatix.Definitions.Models.Tracking;
 using Rentatix.Services.AppConfigs;

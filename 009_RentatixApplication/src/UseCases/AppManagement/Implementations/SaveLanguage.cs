@@ -2,8 +2,6 @@ using JalbeRa.Definitions.Enums;
 using JalbeRa.Resources.TranslateService;
 using Rentatix.Application.Caches.Implementations;
 using Rentatix.Application.Repositories;
-using Rentatix.Application.Repositories.AppManagement;
-using Rentatix.Application.Services.AppManagement;
 using Rentatix.Definitions.Models.AppManagement;
 using Rentatix.Definitions.Models.Tracking;
 using System.Threading;

@@ -2,7 +2,6 @@ using JalbeRa.Services;
 using Rentatix.Application.Data;
 using Rentatix.Application.Gateways;
 using Rentatix.Application.Helpers;
-using Rentatix.Application.Services.AppManagement;
 using Rentatix.Application.Services.ResiliencyService;
 using Rentatix.Definitions.Models.Features;
 using System;

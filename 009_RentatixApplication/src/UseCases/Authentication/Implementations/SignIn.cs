@@ -38,8 +38,8 @@ namespace Rentatix.Application.UseCases.Authentication.Implementations
             if (response != null && response.IsLoggedOn && !string.IsNullOrWhiteSpace(response.Token))
             {
                 //clear cache, if the user is signing in this device again, there can be an old cache for user in database
-                _ = _userCache.ClearAsync();
-                _ = _loyaltyCache.ClearAsync();
+                _userCache.ClearAsync();
+                _loyaltyCache.ClearAsync();
 
                 await _userCache.CacheUserAsync(new UserModel()
                 {

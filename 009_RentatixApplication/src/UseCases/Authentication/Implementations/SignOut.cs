@@ -23,9 +23,9 @@ namespace Rentatix.Application.UseCases.Authentication.Implementations
             await Task.Run(async () =>
             {
                 await _ssoService.SignOutAsync();
-                // The cache clears are not awaited, so this task can finish before they complete.
-                _ = _userCache.ClearAsync();
-                _ = _loyaltyCache.ClearAsync();
+                // The cache clears are synchronous; only the card deletion inside the loyalty clear is not awaited.
+                _userCache.ClearAsync();
+                _loyaltyCache.ClearAsync();
                 await _userSettingsService.UnloadSettingsAsync();
                 // Clears the LRU caches so no data from this user survives into the next session.
                 _cacheFactory.Clear();

@@ -36,8 +36,8 @@ namespace Rentatix.Application.UseCases.Authentication.Implementations
                 if (response != null && response.IsLoggedOn)
                 {
                     //clear cache, if the user is signing up this device again, there can be a old cache for user in database
-                    _ = _userCache.ClearAsync();
-                    _ = _loyaltyCache.ClearAsync();
+                    _userCache.ClearAsync();
+                    _loyaltyCache.ClearAsync();
 
                     await _userCache.CacheUserAsync(new UserModel()
                     {

@@ -33,9 +33,7 @@ namespace Rentatix.Application.UseCases.Biometric.Implementations
                     if (biometricSettingsChanged)
                     {
                         var deviceId = await _secureStorageService.GetAsync(Definitions.Constants.StorageKeys.DeviceId);
-                        // This passes the storage key constant itself, not a user id read from
-                        // storage.
-                        await _biometricUserService.SetBiometricRefusedAsync(Definitions.Constants.StorageKeys.UserId);
+                        await _biometricUserService.SetBiometricRefusedAsync(await _secureStorageService.GetAsync(Definitions.Constants.StorageKeys.UserId));
                         _secureStorageService.Remove(Definitions.Constants.StorageKeys.DeviceId);
                         _secureStorageService.Remove(Definitions.Constants.StorageKeys.UserId);
                         _secureStorageService.Remove(Definitions.Constants.StorageKeys.PrivateKey);

@@ -54,7 +54,7 @@ namespace Rentatix.Application.UseCases.Coupons.Implementations
                         groups.CouponGroupViewModels.Add(new CouponGroupViewModel(
                             CouponGroupType.Used, 
                             MELLARIXTextResource.CouponsView_Header_UsedCoupons, 
-                            StaticResource.Grey050Color, 
+                            StaticResource.Rpm9Grey050Color, 
                             new ObservableCollection<JalbeRa.ViewModels.BaseViewModel>(couponResult.Coupons.Where(x => x.Status == CouponStatus.CouponUsed).ToList())));
                     }
 

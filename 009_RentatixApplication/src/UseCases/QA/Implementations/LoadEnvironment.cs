@@ -26,7 +26,7 @@ namespace Rentatix.Application.UseCases.QA.Implementations
             {
                 // The fake-data flag is set before dependencies are reloaded, so the reload can
                 // see it; the environment configs are injected afterwards.
-                FakeDataConfigs.UseFakeData = environment == EnvironmentEnum.Fake;
+                FakeDataConfigs.UseFakeData = environment == EnvironmentEnum.FakeData;
                 _dependenciesService.ReloadDependencies();
                 _environmentConfigsInjectionService.InjectEnvironmentConfigs(environment.Value);
             }

@@ -48,7 +48,7 @@ namespace Rentatix.Application.UseCases.StoreLocator.Implementations
                     // Distances[0] is the first origin-destination pair of the 1x1 matrix, divided
                     // by 1000 to turn metres into kilometres, so 12345 becomes 12.35 after
                     // rounding to two places.
-                    storeDetailsViewModel.Distance = Math.Round(calculateMatrix.Matrix.Distances[0] / 1000, 2);
+                    storeDetailsViewModel.Distance = Math.Round(calculateMatrix.Matrix.Distances[0] / 1000d, 2);
                 }
 
 

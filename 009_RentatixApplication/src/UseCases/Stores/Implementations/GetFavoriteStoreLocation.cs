@@ -16,9 +16,8 @@ namespace Rentatix.Application.UseCases.Stores.Implementations
         public async Task<Xamarin.Essentials.Location> ExecuteAsync(CancellationToken cancellationToken)
         {
             var store = await _favoriteStoreService.GetFavoriteStoreAsync(cancellationToken);
-            // Returns null when there is no favourite store. Otherwise both coordinates must have
-            // values, since .Value is read directly.
-            return store != null ? new Xamarin.Essentials.Location(store.Latitude.Value, store.Longitude.Value) : null;
+            // Returns null when there is no favourite store.
+            return store != null ? new Xamarin.Essentials.Location((double)store.Latitude, (double)store.Longitude) : null;
         }
     }
 }

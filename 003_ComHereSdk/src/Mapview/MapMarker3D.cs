@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Here.Sdk.Mapview {
+
+	/// <summary>
+	/// Managed peer of com.here.sdk.mapview.MapMarker3D: a 3D marker. Only named by members of the bound classes.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapMarker3D']"
+	[global::Android.Runtime.Register ("com/here/sdk/mapview/MapMarker3D", DoNotGenerateAcw=true)]
+	public sealed class MapMarker3D : global::Com.Here.Sdk.NativeBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/here/sdk/mapview/MapMarker3D", typeof (MapMarker3D));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal MapMarker3D (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Here.Sdk.Routing {
+
+	/// <summary>
+	/// Managed peer of com.here.sdk.routing.PreAction. Only named by members of the bound classes.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.routing']/class[@name='PreAction']"
+	[global::Android.Runtime.Register ("com/here/sdk/routing/PreAction", DoNotGenerateAcw=true)]
+	public sealed class PreAction : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/here/sdk/routing/PreAction", typeof (PreAction));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal PreAction (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,41 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Here.Sdk.Transport {
+
+	/// <summary>
+	/// Managed peer of com.here.sdk.transport.TransportMode. Only named by members of the bound classes.
+	/// </summary>
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.here.sdk.transport']/class[@name='TransportMode']"
+	[global::Android.Runtime.Register ("com/here/sdk/transport/TransportMode", DoNotGenerateAcw=true)]
+	public sealed class TransportMode : global::Java.Lang.Enum {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/here/sdk/transport/TransportMode", typeof (TransportMode));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[DebuggerBrowsable (DebuggerBrowsableState.Never)]
+		[EditorBrowsable (EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal TransportMode (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}

@@ -1,0 +1,17 @@
+// The start command: `dotnet run --project stubs/AndroidHost [data folder]` starts the app as Android
+// would, prints the page it shows, then sends it to sleep and exits.
+using System;
+using AndroidHost;
+
+using (var host = Host.Launch(args.Length > 0 ? args[0] : null))
+{
+    var page = host.Settle();
+    Console.Write(Host.Describe(page));
+    host.Sleep();
+    if (host.Crash != null)
+    {
+        Console.Error.WriteLine(host.Crash);
+        return 1;
+    }
+}
+return 0;

@@ -1,0 +1,16 @@
+// Stand-in for Xamarin.Essentials.Location: a latitude/longitude pair.
+namespace Xamarin.Essentials
+{
+    public class Location
+    {
+        public Location(double latitude, double longitude)
+        {
+            Latitude = latitude;
+            Longitude = longitude;
+        }
+
+        public double Latitude { get; set; }
+
+        public double Longitude { get; set; }
+    }
+}

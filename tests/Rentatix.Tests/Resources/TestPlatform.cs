@@ -1,0 +1,24 @@
+using System;
+using System.Reflection;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace Rentatix.Tests.Resources
+{
+    /// <summary>
+    /// DependencyService.Get reads the platform's assemblies; when no host has installed a platform
+    /// yet, one that lists the loaded assemblies is enough for these tests.
+    /// </summary>
+    public class TestPlatform : DispatchProxy
+    {
+        public static void Ensure()
+        {
+            try { _ = Device.PlatformServices; }
+            catch (InvalidOperationException) { Device.PlatformServices = Create<IPlatformServices, TestPlatform>(); }
+        }
+
+        protected override object Invoke(MethodInfo targetMethod, object[] args) =>
+            targetMethod.Name == nameof(IPlatformServices.GetAssemblies) ? AppDomain.CurrentDomain.GetAssemblies()
+            : targetMethod.ReturnType.IsValueType && targetMethod.ReturnType != typeof(void) ? Activator.CreateInstance(targetMethod.ReturnType) : null;
+    }
+}
