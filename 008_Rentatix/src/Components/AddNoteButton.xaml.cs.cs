@@ -19,7 +19,7 @@ namespace Rentatix.Components
             nameof(RightIcon),
             typeof(string),
             typeof(NavigationButton),
-            IconsFontAwesome.AngleRight,
+            StaticResource.IconAngleRight,
             defaultBindingMode: BindingMode.OneWay);
         /// <summary>
         /// The label text colors.

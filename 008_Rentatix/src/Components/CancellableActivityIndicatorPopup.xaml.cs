@@ -1,7 +1,5 @@
 using JalbeRa.Controls;
 using JalbeRa.Controls.Popups.PopupPages;
-using Rentatix.Application.Popups;
-using Rentatix.Definitions.Lockings;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
 using System;

@@ -12,12 +12,12 @@ namespace Rentatix.Components
 		/// Passed to the inner button's AutomationId through the XAML binding.
 		/// </summary>
 		public static readonly global::Xamarin.Forms.BindableProperty ChildAutomationIdProperty = global::Xamarin.Forms.BindableProperty.Create ("ChildAutomationId", typeof(string), typeof (global::Rentatix.Components.UsedCouponContentView), default(string));
-		public static global::Xamarin.Forms.BindableProperty CouponViewModelProperty = global::Xamarin.Forms.BindableProperty.Create ("CouponViewModel", typeof(global::Rentatix.Application.ViewModels.Coupons.CouponViewModel), typeof (global::Rentatix.Components.CouponContentView), default(global::Rentatix.Application.ViewModels.Coupons.CouponViewModel));
+		public static global::Xamarin.Forms.BindableProperty CouponViewModelProperty = global::Xamarin.Forms.BindableProperty.Create ("CouponViewModel", typeof(global::Rentatix.Application.ViewModels.Coupons.CouponViewModel), typeof (global::Rentatix.Components.UsedCouponContentView), default(global::Rentatix.Application.ViewModels.Coupons.CouponViewModel));
 		/// <summary>
 		/// The callback runs only when the value actually changes, so a card left at the default
 		/// false keeps the frame's own border color rather than Transparent.
 		/// </summary>
-		public static global::Xamarin.Forms.BindableProperty HasBorderProperty = global::Xamarin.Forms.BindableProperty.Create ("HasBorder", typeof(bool), typeof (global::Rentatix.Components.CouponContentView), false, propertyChanged: OnHasBorderPropertyChanged);
+		public static global::Xamarin.Forms.BindableProperty HasBorderProperty = global::Xamarin.Forms.BindableProperty.Create ("HasBorder", typeof(bool), typeof (global::Rentatix.Components.UsedCouponContentView), false, propertyChanged: OnHasBorderPropertyChanged);
 
 		public UsedCouponContentView()
 		{

@@ -44,6 +44,9 @@ namespace Rentatix.Pages {
             return LoadingTask = base.HandleExceptionAsync(async () => {
                 // Check if device is supported
                 await _phoneAvailabilityService.IsDeviceSupportedAsync();
+
+                // The environment a tester stored is applied before anything reads the services.
+                await _loadEnvironment.ExecuteAsync(_cancellationToken);
                 
                 await Task.WhenAll(new[] {
                     Task.Run(async () => await _userCache.LoadAsync()),

@@ -15,14 +15,10 @@ namespace Android.App
         /// <summary>The application context of the running app.</summary>
         public static Context Context => _context ??= new Application();
 
-        string _packageName = "ca.gallavia.mobile";
-
         public override Context ApplicationContext => this;
 
-        public override string PackageName => _packageName;
-
-        /// <summary>The host may name the package it runs as.</summary>
-        public void SetPackageName(string packageName) => _packageName = packageName;
+        /// <summary>The Gallavia package (its sign-in callback scheme is auth.&lt;package&gt;).</summary>
+        public override string PackageName => "ca.gallavia.mobile";
     }
 
     public class Activity : Context
@@ -37,25 +33,15 @@ namespace Android.App
 
         public virtual IWindowManager WindowManager => Android.Views.WindowManager.Device;
 
-        public bool IsFinishing { get; private set; }
+        /// <summary>The screen orientation the activity asks the system for.</summary>
+        public virtual Android.Content.PM.ScreenOrientation RequestedOrientation { get; set; } = Android.Content.PM.ScreenOrientation.Unspecified;
 
-        /// <summary>The last lifecycle callback that ran (OnCreate, OnStart, OnResume, OnPause, OnStop, OnDestroy).</summary>
-        public string LifecycleState { get; private set; }
-
-        protected internal virtual void OnCreate(Bundle savedInstanceState) => LifecycleState = nameof(OnCreate);
-        protected internal virtual void OnStart() => LifecycleState = nameof(OnStart);
-        protected internal virtual void OnResume() => LifecycleState = nameof(OnResume);
-        protected internal virtual void OnPause() => LifecycleState = nameof(OnPause);
-        protected internal virtual void OnStop() => LifecycleState = nameof(OnStop);
-        protected internal virtual void OnDestroy() => LifecycleState = nameof(OnDestroy);
-
-        public virtual void Finish() => IsFinishing = true;
-
-        public void RunOnUiThread(Action action)
-        {
-            if (Looper.MainLooper.IsCurrentThread) action();
-            else new Handler(Looper.MainLooper).Post(action);
-        }
+        protected internal virtual void OnCreate(Bundle savedInstanceState) { }
+        protected internal virtual void OnStart() { }
+        protected internal virtual void OnResume() { }
+        protected internal virtual void OnPause() { }
+        protected internal virtual void OnStop() { }
+        protected internal virtual void OnDestroy() { }
     }
 
     /// <summary>Drives an activity's lifecycle the way the system does (call on the main thread).</summary>
@@ -81,13 +67,6 @@ namespace Android.App
     {
         public bool Exported { get; set; }
         public bool MainLauncher { get; set; }
-        public string Label { get; set; }
-        public string Icon { get; set; }
-        public string Theme { get; set; }
-        public bool NoHistory { get; set; }
-        public Android.Content.PM.ConfigChanges ConfigurationChanges { get; set; }
-        public Android.Content.PM.LaunchMode LaunchMode { get; set; }
-        public Android.Content.PM.ScreenOrientation ScreenOrientation { get; set; }
     }
 
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
@@ -102,12 +81,3 @@ namespace Android.App
     }
 }
 
-namespace Android.Content.PM
-{
-    [Flags]
-    public enum ConfigChanges { Orientation = 0x80, ScreenSize = 0x400, UiMode = 0x200, ScreenLayout = 0x100, SmallestScreenSize = 0x800, Locale = 0x4, Keyboard = 0x10, KeyboardHidden = 0x20, Density = 0x1000 }
-
-    public enum LaunchMode { Multiple = 0, SingleTop = 1, SingleTask = 2, SingleInstance = 3 }
-
-    public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, Sensor = 4 }
-}

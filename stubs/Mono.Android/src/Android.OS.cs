@@ -46,11 +46,6 @@ namespace Android.OS
             }
         }
 
-        internal void Remove(Action action, object token)
-        {
-            lock (_gate) _items.RemoveAll(x => (action == null || x.action == action) && (token == null || x.token == token));
-        }
-
         internal void Quit()
         {
             lock (_gate) { _quit = true; Monitor.PulseAll(_gate); }
@@ -103,8 +98,6 @@ namespace Android.OS
         public bool IsCurrentThread => _thread == System.Threading.Thread.CurrentThread;
 
         public static Looper MyLooper() => _current;
-
-        public static MessageQueue MyQueue() => _current?.Queue;
 
         public static void Prepare()
         {
@@ -197,10 +190,6 @@ namespace Android.OS
         readonly Dictionary<string, object> _values = new Dictionary<string, object>();
 
         public Bundle() { }
-
-        public ICollection<string> KeySet() => _values.Keys;
-
-        public bool ContainsKey(string key) => _values.ContainsKey(key);
 
         public object Get(string key) => _values.TryGetValue(key, out var v) ? v : null;
 

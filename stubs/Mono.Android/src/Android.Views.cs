@@ -316,8 +316,6 @@ namespace Android.Views
     {
         public static class Type
         {
-            public static int StatusBars() => 1;
-
             public static int NavigationBars() => 2;
         }
     }
@@ -365,8 +363,6 @@ namespace Android.Views
     public class Display : Java.Lang.Object
     {
         public void GetRealMetrics(DisplayMetrics outMetrics) => Resources.System.DisplayMetrics.CopyTo(outMetrics);
-
-        public void GetMetrics(DisplayMetrics outMetrics) => Resources.System.DisplayMetrics.CopyTo(outMetrics);
     }
 
     public interface IWindowManager
@@ -383,7 +379,7 @@ namespace Android.Views
 
     public class KeyCharacterMap : Java.Lang.Object
     {
-        /// <summary>Hardware keys the device has (a current phone: none; a test may add Back/Home).</summary>
+        /// <summary>Hardware keys the device has (a current phone: none).</summary>
         public static ISet<Keycode> HardwareKeys { get; } = new HashSet<Keycode>();
 
         public static bool[] DeviceHasKeys(Keycode[] keyCodes) => Array.ConvertAll(keyCodes, HardwareKeys.Contains);

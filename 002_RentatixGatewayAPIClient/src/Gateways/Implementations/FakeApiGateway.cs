@@ -70,8 +70,22 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
         public virtual async Task<CalculateMatrixModel> CalculateMatrixAsync(List<Xamarin.Essentials.Location> origins, List<Xamarin.Essentials.Location> destinations, CancellationToken cancellationToken = default)
         {
             await Task.Delay(FakeDelayDuration, cancellationToken);
-            // The same matrix object is returned for any origins and destinations.
-            return FakeApiData.Instance.CalculateMatrix;
+            // One row from the first origin: the straight-line distance in metres to each
+            // destination, in the destinations' order.
+            var distances = destinations.Select(x => (int)DistanceInMetres(origins[0], x)).ToList();
+            return new CalculateMatrixModel
+            {
+                Id = FakeApiData.Instance.CalculateMatrix.Id,
+                Matrix = new MatrixModel(1, distances.Count, distances, distances),
+            };
+        }
+
+        private static double DistanceInMetres(Location from, Location to)
+        {
+            double Radians(double degrees) => degrees * Math.PI / 180d;
+            var a = Math.Pow(Math.Sin(Radians(to.Latitude - from.Latitude) / 2), 2)
+                    + Math.Cos(Radians(from.Latitude)) * Math.Cos(Radians(to.Latitude)) * Math.Pow(Math.Sin(Radians(to.Longitude - from.Longitude) / 2), 2);
+            return 6371000d * 2 * Math.Atan2(Math.Sqrt(a), Math.Sqrt(1 - a));
         }
 
         public virtual async Task<List<StoreSocialMediaLinkModel>> GetStoreSocialMediaLinksAsync(string number, CancellationToken cancellationToken = default)
@@ -115,8 +129,18 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
         {
             await Task.Delay(FakeDelayDuration, cancellationToken);
 
-            // The filters are ignored. Every store is listed by its number.
-            return FakeApiData.Instance.Stores.Values.Select(x => new FilteredStoreModel(x.Information.StoreNumber)).ToList();
+            // A store is listed when its services, brands and sections offer every filter id.
+            return FakeApiData.Instance.Stores.Values
+                .Where(x => filters.All(new[] { x.GeneralServices, x.ProfessionalServices, x.CosmeticsBrands }.SelectMany(ServiceIds).Contains))
+                .Select(x => new FilteredStoreModel(x.Information.StoreNumber)).ToList();
         }
+
+        private static IEnumerable<string> ServiceIds(StoreServiceModel services)
+            => (services?.Services ?? new List<ServiceModel>()).Select(x => x.Id.ToString())
+                .Concat((services?.SectionsServices ?? new List<SectionServiceModel>()).SelectMany(SectionServiceIds));
+
+        private static IEnumerable<string> SectionServiceIds(SectionServiceModel section)
+            => (section.Services ?? new List<ServiceModel>()).Select(x => x.Id.ToString())
+                .Concat((section.SubsectionsServices ?? new List<SectionServiceModel>()).SelectMany(SectionServiceIds));
     }
 }

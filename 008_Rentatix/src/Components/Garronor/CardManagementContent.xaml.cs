@@ -1,5 +1,3 @@
-using Rentatix.Application.Enums.General;
-using Rentatix.Application.Enums.Loyalty;
 using Rentatix.Application.ViewModels;
 using Rentatix.Application.ViewModels.Loyalty;
 using Rentatix.Resources;

@@ -5,16 +5,10 @@ using Xamarin.Forms.Xaml;
 using FFImageLoading.Svg.Forms;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
-using Rentatix.Application;
-using Rentatix.Application.Services;
-using Rentatix.Views.MenuViews;
-using Rentatix.Definitions;
-using Rentatix.Definitions.Objects;
 using JalbeRa.Controls;
 
 namespace Rentatix.Views.AccountViews
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class LoyaltyView : CustomContentView
     {		
     	private DataTemplate LoadDataTemplate()
@@ -113,7 +107,7 @@ namespace Rentatix.Views.AccountViews
                 couponDescriptionContainer.SetValue(Grid.RowProperty, 0);
                 couponDescriptionContainer.SetValue(Grid.ColumnProperty, 1);
                 couponDescriptionContainer.SetValue(View.MarginProperty, new Thickness(0, 20, 15, 0));
-                couponDescriptionContainer.SetValue(Layout.PaddingProperty, new Thickness(16));
+                couponDescriptionContainer.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(16));
                 couponDescriptionContainer.SetValue(View.HorizontalOptionsProperty, LayoutOptions.CenterAndExpand);
                 couponDescriptionContainer.SetValue(View.VerticalOptionsProperty, LayoutOptions.Center);
                 cardContainer.Children.Add(couponDescriptionContainer);

@@ -2,22 +2,21 @@ using FFImageLoading.Forms;
 using FFImageLoading.Svg.Forms;
 using JalbeRa;
 using JalbeRa.Controls;
-using JalbeRa.Definitions;
-using JalbeRa.Forms.Converters;
 using JalbeRa.Services;
-using JalbeRa.ViewModels;
-using Rentatix.Application.Definitions;
-using Rentatix.Application.ViewModels;
+using Rentatix.Application.Extensions;
+using Rentatix.Application.UseCases.Loyalty;
+using Rentatix.Application.ViewModels.Loyalty;
 using Rentatix.DataTemplateSelectors;
 using Rentatix.Pages;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
+using Rentatix.Services.Events;
+using Rentatix.Views.CouponsViews;
 using PanCardView.Extensions;
 using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Xamarin.Forms.Xaml.Diagnostics;
 
 namespace Rentatix.Views.AccountViews
 {
@@ -44,9 +43,9 @@ namespace Rentatix.Views.AccountViews
             // Every subscription here is removed in OnDisappearing. Without that, each appearance
             // would add another handler, and the view would stay referenced by these shared
             // services.
-            DependencyContainer.Get<INotificationManager>().ApplicationResuming += LoyaltyView_ApplicationResuming;
-            DependencyContainer.Get<IViewModel>().PropertyChanged += LoyaltyView_PropertyChanged;
-            (DependencyContainer.Get<IDefinitionProvider>() as AppDefinitionProvider)!.CustomerUpdated += LoyaltyView_CustomerUpdated;
+            DependencyService.Get<IEventsService>().OnResume += LoyaltyView_ApplicationResuming;
+            LoyaltySummaryViewModel.PropertyChanged += LoyaltyView_PropertyChanged;
+            DependencyService.Get<IEventsService>().OnUserLoyaltyChange += LoyaltyView_CustomerUpdated;
 
             // Passes updateIfDisabled: false, unlike the constructor and the customer-updated
             // handler, which call Update with its default.
@@ -57,9 +56,9 @@ namespace Rentatix.Views.AccountViews
         {
             base.OnDisappearing();
 
-            DependencyContainer.Get<INotificationManager>().ApplicationResuming -= LoyaltyView_ApplicationResuming;
-            DependencyContainer.Get<IViewModel>().PropertyChanged -= LoyaltyView_PropertyChanged;
-            (DependencyContainer.Get<IDefinitionProvider>() as AppDefinitionProvider)!.CustomerUpdated -= LoyaltyView_CustomerUpdated;
+            DependencyService.Get<IEventsService>().OnResume -= LoyaltyView_ApplicationResuming;
+            LoyaltySummaryViewModel.PropertyChanged -= LoyaltyView_PropertyChanged;
+            DependencyService.Get<IEventsService>().OnUserLoyaltyChange -= LoyaltyView_CustomerUpdated;
         }
 
         protected override async void OnPropertyChanged(string propertyName = null)
@@ -78,14 +77,14 @@ namespace Rentatix.Views.AccountViews
 
         async Task DisplayDateTimeAsync(DateTime date)
         {
-            var localizedDateTime = date.ToLocalDisplayFormattedStringAsyncNormalized();
+            var localizedDateTime = Task.FromResult(date.ToDisplayDate());
             
             UpdateTimeLabel.Text = String.Format(Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_LastUpdate, await localizedDateTime);
         }
 
         #region (event) LoyaltyView_ApplicationResuming
 
-        private async void LoyaltyView_ApplicationResuming(object sender, ApplicationResumingEventArgs e)
+        private async void LoyaltyView_ApplicationResuming()
         {
             // The refresh runs five seconds after the resume event fires, not at once.
             await Task.Delay(5000);
@@ -97,11 +96,12 @@ namespace Rentatix.Views.AccountViews
 
         #region LoyaltyView_CustomerUpdated
 
-        private void LoyaltyView_CustomerUpdated(object sender, (CustomerDefinition, OperationCompleteDefinition) e)
+        private Task LoyaltyView_CustomerUpdated()
         {
             // Update touches bound UI, so it is queued onto the main thread whatever thread raised
-            // CustomerUpdated.
+            // the loyalty change.
             Device.BeginInvokeOnMainThread(() => Update());
+            return Task.CompletedTask;
         }
 
         #endregion
@@ -112,11 +112,11 @@ namespace Rentatix.Views.AccountViews
         {
             switch (e.PropertyName)
             {
-                // Only a change to SummaryCoupons reaches the template selector. Other view-model
+                // Only a change to SummaryCoupons refreshes the carousel arrows. Other view-model
                 // property changes are ignored here.
-                case nameof(Rentatix.Application.ViewModels.Coupons.LoyaltySummaryViewModel.SummaryCoupons):
+                case nameof(LoyaltySummaryViewModel.SummaryCoupons):
                 {
-                    LoyaltyDataTemplateSelector.OnCouponsUpdated();
+                    RequestRefreshIndicatorViews();
                     break;
                 }
             }
@@ -130,10 +130,8 @@ namespace Rentatix.Views.AccountViews
         /// The first position dims and disables the left arrow. OnIndicatorView3IsCurrentChanged
         /// does the same to the right arrow, so the arrows assume four carousel positions, 0 to 3.
         /// </summary>
-        protected override void OnIndicatorView0IsCurrentChanged()
+        protected void OnIndicatorView0IsCurrentChanged()
         {
-            base.OnIndicatorView0IsCurrentChanged();
-
             CouponsLeftArrowIndicatorButton.IsEnabled = false;
             CouponsRightArrowIndicatorButton.IsEnabled = true;
 
@@ -144,10 +142,8 @@ namespace Rentatix.Views.AccountViews
         /// <summary>
         /// The middle positions enable both arrows at full opacity.
         /// </summary>
-        protected override void OnIndicatorView1IsCurrentChanged()
+        protected void OnIndicatorView1IsCurrentChanged()
         {
-            base.OnIndicatorView1IsCurrentChanged();
-
             CouponsLeftArrowIndicatorButton.IsEnabled = true;
             CouponsRightArrowIndicatorButton.IsEnabled = true;
 
@@ -155,10 +151,8 @@ namespace Rentatix.Views.AccountViews
             CouponsRightArrowIndicatorButton.Opacity = 1;
         }
 
-        protected override void OnIndicatorView2IsCurrentChanged()
+        protected void OnIndicatorView2IsCurrentChanged()
         {
-            base.OnIndicatorView2IsCurrentChanged();
-
             CouponsLeftArrowIndicatorButton.IsEnabled = true;
             CouponsRightArrowIndicatorButton.IsEnabled = true;
 
@@ -169,10 +163,8 @@ namespace Rentatix.Views.AccountViews
         /// <summary>
         /// The last position dims and disables the right arrow.
         /// </summary>
-        protected override void OnIndicatorView3IsCurrentChanged()
+        protected void OnIndicatorView3IsCurrentChanged()
         {
-            base.OnIndicatorView3IsCurrentChanged();
-
             CouponsLeftArrowIndicatorButton.IsEnabled = true;
             CouponsRightArrowIndicatorButton.IsEnabled = false;
 
@@ -186,8 +178,8 @@ namespace Rentatix.Views.AccountViews
 
         void HowItWorksButton_Clicked(object sender, EventArgs e)
         {
-            // Pushes onto the main page's navigation, unlike the other buttons, which go through
-            // PageBackStack.Peek().
+            // Pushes onto the main page's navigation, unlike the other buttons, which push onto
+            // the master page.
             _ = App.Current.MainPage.Navigation.PushAsync(new ContentPage
             {
                 Title = Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_RewardProgramHowItWorks,
@@ -202,12 +194,11 @@ namespace Rentatix.Views.AccountViews
 
         private void ModifyMyInformationButton_Clicked(object? sender, EventArgs e)
         {
-            // This pushes onto the navigation of the page returned by PageBackStack.Peek(), not
-            // onto this view's own navigation. ShowAllCoupons and ManageMyCards do the same.
-            _ = App.Current.MainPage.Navigation.PageBackStack.Peek().Navigation.PushAsync(new ContentPage
+            // This pushes onto the master page that shows this view. ShowAllCoupons and
+            // ManageMyCards do the same.
+            _ = InnerNavigation.PushAsync(new ModifyMyInformationView
             {
-                Title = Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_ModifyMyInformation,
-                Content = new ModifyMyInformationView()
+                Title = Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_ModifyMyInformation
             });
         }
 
@@ -217,12 +208,7 @@ namespace Rentatix.Views.AccountViews
 
         void ShowAllCouponsButton_Clicked(object? sender, EventArgs e)
         {
-            _ = App.Current.MainPage.Navigation.PageBackStack.Peek().Navigation.PushAsync(new ContentPage
-            {
-                Title = "MES COUPONS",
-                Content = new CouponsView(),
-                Style = Rentatix.Resources.StaticStyle.Rpm9EmptyContentPage
-            });
+            _ = InnerNavigation.PushAsync(new CouponsView());
         }
 
         #endregion
@@ -231,11 +217,101 @@ namespace Rentatix.Views.AccountViews
 
         private void ManageMyCardsButton_Clicked(object? sender, EventArgs e)
         {
-            _ = App.Current.MainPage.Navigation.PageBackStack.Peek().Navigation.PushAsync(new ContentPage
+            _ = InnerNavigation.PushAsync(new ParentCardsView
             {
-                Title = Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_ManageMyCards,
-                Content = new ParentCardsView()
+                Title = Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_ManageMyCards
             });
+        }
+
+        #endregion
+
+        #region Fields and update
+
+        private static IGetLoyaltySummary _getLoyaltySummary => DependencyService.Get<IGetLoyaltySummary>();
+
+        private LoyaltyDataTemplateSelector LoyaltyDataTemplateSelector;
+        private CustomScrollView MainCustomScrollView;
+        private CustomButton ShowHowItWorksButton;
+        private IndicatorView CouponsIndicatorView;
+        private PanCardView.CarouselView CouponsCarouselView;
+        private CustomButton CouponsLeftArrowIndicatorButton;
+        private CustomButton CouponsRightArrowIndicatorButton;
+        private CustomButton ShowAllCouponsButton;
+        private CustomButton ManageMyCardsButton;
+        private CustomButton ModifyMyInformationButton;
+        private readonly Label UpdateTimeLabel = new Label { HorizontalOptions = LayoutOptions.Start, Style = StaticStyle.Rpm9FonctionnelRegularBodyMediumLabel };
+
+        public static readonly BindableProperty LoyaltySummaryViewModelProperty =
+            BindableProperty.Create(nameof(LoyaltySummaryViewModel), typeof(LoyaltySummaryViewModel), typeof(LoyaltyView), defaultValueCreator: b => new LoyaltySummaryViewModel());
+
+        public LoyaltySummaryViewModel LoyaltySummaryViewModel
+        {
+            get => (LoyaltySummaryViewModel)GetValue(LoyaltySummaryViewModelProperty);
+            set => SetValue(LoyaltySummaryViewModelProperty, value);
+        }
+
+        /// <summary>
+        /// Within this time after the last update, Update(updateIfDisabled: false) does nothing.
+        /// </summary>
+        public TimeSpan EnableUpdateDuration { get; set; } = TimeSpan.Zero;
+
+        public DateTime UpdateTime { get; private set; } = DateTime.MinValue;
+
+        /// <summary>
+        /// Loads the points and the coupons of the summary again; updateIfDisabled forces it
+        /// while the last update is more recent than EnableUpdateDuration.
+        /// </summary>
+        private async void Update(bool updateIfDisabled = true)
+        {
+            if (!updateIfDisabled && DateTime.Now - UpdateTime < EnableUpdateDuration)
+                return;
+
+            await HandleExceptionAsync(async () =>
+            {
+                await UseLoadingAsync(async () =>
+                {
+                    LoyaltySummaryViewModel = await _getLoyaltySummary.ExecuteAsync(_cancellationToken);
+                    UpdateTime = DateTime.Now;
+                    OnPropertyChanged(nameof(UpdateTime));
+                    RequestRefreshIndicatorViews();
+                });
+            });
+        }
+
+        /// <summary>
+        /// Sets the coupon arrows for the carousel position: the first and last of the four
+        /// positions disable one arrow.
+        /// </summary>
+        private void RequestRefreshIndicatorViews()
+        {
+            CouponsCarouselView.PropertyChanged -= CouponsCarouselView_PropertyChanged;
+            CouponsCarouselView.PropertyChanged += CouponsCarouselView_PropertyChanged;
+
+            switch (CouponsCarouselView.SelectedIndex)
+            {
+                case 0: OnIndicatorView0IsCurrentChanged(); break;
+                case 1: OnIndicatorView1IsCurrentChanged(); break;
+                case 2: OnIndicatorView2IsCurrentChanged(); break;
+                default: OnIndicatorView3IsCurrentChanged(); break;
+            }
+        }
+
+        private void CouponsCarouselView_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName == nameof(PanCardView.CardsView.SelectedIndex))
+                RequestRefreshIndicatorViews();
+        }
+
+        private void CouponsLeftArrowIndicator_Clicked(object sender, EventArgs e)
+        {
+            if (CouponsCarouselView.SelectedIndex > 0)
+                CouponsCarouselView.SelectedIndex--;
+        }
+
+        private void CouponsRightArrowIndicator_Clicked(object sender, EventArgs e)
+        {
+            if (CouponsCarouselView.SelectedIndex < CouponsCarouselView.ItemsCount - 1)
+                CouponsCarouselView.SelectedIndex++;
         }
 
         #endregion
@@ -738,6 +814,7 @@ namespace Rentatix.Views.AccountViews
                             Style = StaticStyle.Rpm9FonctionnelRegularBodyMediumLabel,
                             Text = MELLARIXTextResource.LoyaltyView_RewardProgramLabel
                         },
+                        UpdateTimeLabel,
                         pointBalanceFrame,
                         couponsFrame,
                         myCardsFrame,

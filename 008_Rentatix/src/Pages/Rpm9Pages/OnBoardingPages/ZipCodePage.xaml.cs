@@ -4,7 +4,6 @@ using System.Threading.Tasks;
 using MELLARIX.Views.RefillViews;
 using Rentatix.Application.UseCases.Loyalty;
 using Rentatix.Application.ViewModels.Loyalty;
-using Rentatix.Models;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
 using Xamarin.Forms;

@@ -4,14 +4,21 @@ using Rentatix.Application.ViewModels.Stores;
 using Xamarin.Forms.Xaml;
 using Rentatix.Resources;
 using JalbeRa.Controls;
+using Rentatix.Application.ViewModels.Views;
 
 namespace Rentatix.Views.HomeViews.FindPharmacyViews
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FindPharmacyFiltersView : CustomPopupPage
     {
         #region PROPERTIES
-        public FilterInformationViewModel FilterInformationViewModel { get; set; }
+        private FilterInformationViewModel _filterInformationViewModel;
+        public FilterInformationViewModel FilterInformationViewModel
+        {
+            get => _filterInformationViewModel;
+            set { _filterInformationViewModel = value; OnPropertyChanged(); }
+        }
+
+        public FindPharmacyFiltersViewModel ViewModel { get; set; }
         #endregion
 
         #region DATA TEMPLATES

@@ -1,18 +1,14 @@
 using JalbeRa.Controls;
-using JalbeRa.Controls.Popups;
 using JalbeRa.Controls.Popups.PopupPages;
 using Rentatix.Application;
 using Rentatix.Application.ViewModels.Stores;
 using Rentatix.Resources;
-using Rentatix.Services.Factory;
-using Rentatix.Services.RealmService.Interactions;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Views.HomeViews.FindPharmacyViews
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FindPharmacyFiltersView : CustomPopupPage
     {
         /// <summary>

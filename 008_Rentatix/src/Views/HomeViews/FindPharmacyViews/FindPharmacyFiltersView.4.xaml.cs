@@ -2,23 +2,15 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
 {
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
+    using Xamarin.Forms.Internals;
     using JalbeRa;
     using JalbeRa.Controls.Popups.PopupPages;
     using JalbeRa.Controls;
-    using Rentatix.Definitions;
     using Rentatix.Application.ViewModels.Stores;
     using Rentatix.Resources;
 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FindPharmacyFiltersView : CustomPopupPage
     {
-        #region Constructors
-        public FindPharmacyFiltersView()
-        {
-            InitializeComponent();
-        }
-        #endregion
-
         #region Templates
         DataTemplate CreateFilterServiceTemplate()
         {
@@ -154,7 +146,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
             // casts yield null.
             foreach (var item in SectionStackLayout.Children)
             {
-                ((item as StackLayout).Children[0] as CustomButton).BackgroundColor = StaticStyle.PrimaryColor;
+                ((item as StackLayout).Children[0] as CustomButton).BackgroundColor = StaticResource.PrimaryMain;
                 (((item as StackLayout).Children[1] as StackLayout).Children[1] as Label).Text = "\uf054";
             }
 
@@ -186,7 +178,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
             var i = SectionStackLayout.Children.IndexOf((stackLayout.Parent as StackLayout).Parent as CustomButton);
             // The new checkbox value is the opposite of the section model's IsChecked, not of the
             // checkbox's own current state.
-            var isChecked = (SectionCheckBox.ItemsSource[i] as FilterSectionServiceViewModel).IsChecked;
+            var isChecked = (((System.Collections.IList)SectionCheckBox.ItemsSource)[i] as FilterSectionServiceViewModel).IsChecked;
 
             if (isChecked == false)
             {

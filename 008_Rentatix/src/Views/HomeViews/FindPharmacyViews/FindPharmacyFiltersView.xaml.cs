@@ -17,6 +17,22 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FindPharmacyFiltersView : CustomPopupPage
     {
+        private CustomButton BackButton;
+        private CustomButton CloseButton;
+        private NavigationServiceButton GeneralServicesButton;
+        private NavigationServiceButton ProfessionalServicesButton;
+        private NavigationServiceButton CosmeticBrandsButton;
+        private CustomScrollView GeneralServicesScrollView;
+        private CustomScrollView ProfessionalServicesScrollView;
+        private CustomScrollView ProfessionalServiceSectionsScrollView;
+        private CustomScrollView CosmeticServicesScrollView;
+        private CustomScrollView ServicesScrollView;
+        private CustomScrollView SectionsScrollView;
+        private CustomButton ClearButton;
+        private CustomButton ApplyButton;
+        private StackLayout SectionStackLayout;
+        private ListView SectionCheckBox;
+
         /// <summary>
         /// Initializes a new instance of the <see cref="FindPharmacyFiltersView"></see> class.
         /// </summary>
@@ -76,7 +92,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
             Grid.SetRow(header, 0);
 
             var headerLayout = new StackLayout { Orientation = StackOrientation.Horizontal };
-            headerLayout.SetBinding(Layout.PaddingProperty, "FilterInformationViewModel.HeaderPadding");
+            headerLayout.SetBinding(Xamarin.Forms.Layout.PaddingProperty, "FilterInformationViewModel.HeaderPadding");
             headerLayout.SetBinding(StackLayout.SpacingProperty, "FilterInformationViewModel.HeaderSpacing");
 
             BackButton = new CustomButton

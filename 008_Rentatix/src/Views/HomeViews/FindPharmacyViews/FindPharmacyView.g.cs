@@ -117,16 +117,16 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews {
             var suggestionsFrame = new ShadowFrame();
             Grid.SetRow(suggestionsFrame, 0);
             Grid.SetRowSpan(suggestionsFrame, 2);
-            suggestionsFrame.SetValue(Layout.PaddingProperty, StaticResource.SearchBarSuggestionsShadowFramePadding);
+            suggestionsFrame.SetValue(Xamarin.Forms.Layout.PaddingProperty, StaticResource.SearchBarSuggestionsShadowFramePadding);
             suggestionsFrame.SetValue(ShadowFrame.Android_UseiOSShadowColorProperty, StaticResource.ShadowFrameAndroid_UseiOSShadowColor);
             suggestionsFrame.SetValue(BackgroundColorProperty, StaticResource.BackgroundPaper);
             suggestionsFrame.SetValue(Frame.BorderColorProperty, StaticResource.BackgroundPaper);
-            suggestionsFrame.SetValue(Layout.CascadeInputTransparentProperty, true);
+            suggestionsFrame.SetValue(Xamarin.Forms.Layout.CascadeInputTransparentProperty, true);
             suggestionsFrame.SetValue(Frame.CornerRadiusProperty, StaticResource.SearchBarSuggestionsShadowFrameCornerRadius);
             suggestionsFrame.SetValue(Frame.HasShadowProperty, true);
             suggestionsFrame.SetValue(ShadowFrame.IOS_ShadowColorProperty, StaticResource.ShadowColor);
             suggestionsFrame.SetBinding(InputTransparentProperty, "IsLockInUse");
-            suggestionsFrame.SetValue(Layout.IsClippedToBoundsProperty, true);
+            suggestionsFrame.SetValue(Xamarin.Forms.Layout.IsClippedToBoundsProperty, true);
             suggestionsFrame.SetBinding(IsVisibleProperty, "FindStoreViewModel.ShowSuggestions");
 
             var suggestionsStack = new StackLayout { Spacing = 0 };
@@ -157,7 +157,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews {
             SearchHeaderControlStackLayout.VerticalOptions = LayoutOptions.Center;
 
             var searchBarFrame = new ShadowFrame();
-            searchBarFrame.SetValue(Layout.PaddingProperty, new Thickness(4, 4));
+            searchBarFrame.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(4, 4));
             searchBarFrame.SetValue(ShadowFrame.Android_UseiOSShadowColorProperty, StaticResource.ShadowFrameAndroid_UseiOSShadowColor);
             searchBarFrame.SetValue(BackgroundColorProperty, StaticResource.BackgroundPaper);
             searchBarFrame.SetValue(Frame.BorderColorProperty, StaticResource.BackgroundPaper);
@@ -279,7 +279,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews {
 
             // Success toast
             SuccessToast.Margin = new Thickness(16);
-            SuccessToast.SetValue(Layout.PaddingProperty, new Thickness(20, 20, 0, 16));
+            SuccessToast.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(20, 20, 0, 16));
             SuccessToast.SetValue(BackgroundColorProperty, StaticResource.BackgroundPaper);
             SuccessToast.SetValue(Frame.CornerRadiusProperty, StaticResource.CornerRadiusMediumFloat);
             SuccessToast.IsVisible = false;
@@ -316,7 +316,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews {
 
             // Sliding panel
             PanelContentFrame.Margin = new Thickness(0, 0, 0, -5);
-            PanelContentFrame.SetValue(Layout.PaddingProperty, new Thickness(0, 0, 0, -2));
+            PanelContentFrame.SetValue(Xamarin.Forms.Layout.PaddingProperty, new Thickness(0, 0, 0, -2));
             PanelContentFrame.SetValue(Xamarin.Forms.PlatformConfiguration.AndroidSpecific.VisualElement.ElevationProperty, StaticResource.PanelAndroidElevation);
             PanelContentFrame.SetValue(BackgroundColorProperty, StaticResource.BackgroundPaper);
             PanelContentFrame.SetValue(ShadowFrame.CustomCornerRadiusProperty, StaticResource.PanelCustomCornerRadius);
