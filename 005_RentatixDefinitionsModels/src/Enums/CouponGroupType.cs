@@ -5,7 +5,7 @@ namespace Rentatix.Definitions.Enums
         OrderBy,
         Ad,
         Used,
-        Clipped,
-        MyCoupons
+        Clipped = OrderBy,
+        MyCoupons = OrderBy
     }
 }

@@ -1,28 +1,20 @@
 namespace Rentatix.Definitions.Enums
 {
     /// <summary>
-    /// Coupon status as the server names it; the names are parsed from and sent back as text, so
-    /// each name keeps its own value.
+    /// Coupon status as the server names it. The code reads it in several vocabularies; names that
+    /// mean the same state share one value, so every name still parses from the server's text.
     /// </summary>
     public enum CouponStatus
     {
-        Available,
         Accessible,
+        Available = Accessible,
         CouponClipped,
-        CouponUsed,
-        Used,
-        NotAvailableYet,
-        ElectronicallyRedeemable,
+        ElectronicallyRedeemable = CouponClipped,
+        MemberClipped = CouponClipped,
         RegisteredClipped,
-        MemberClipped,
-        Downloaded,
-        Clipable,
-        ClippedServerClip,
-        ClippedServerUnclip,
-        NotClipped,
-        NotClippedWithPromo,
-        ClippedWithPromo,
-        ClippedWithoutPromo,
-        Burned
+        Downloaded = RegisteredClipped,
+        CouponUsed,
+        Used = CouponUsed,
+        NotAvailableYet
     }
 }

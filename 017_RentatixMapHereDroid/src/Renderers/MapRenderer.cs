@@ -14,6 +14,7 @@ using Location = Xamarin.Essentials.Location;
 using GeoCoordinates = Com.Here.Sdk.Core.GeoCoordinates;
 using JalbeRa.Droid.Helpers;
 
+[assembly: ExportRenderer(typeof(Rentatix.MapHere.HereMap), typeof(Rentatix.MapHere.Droid.Renderers.MapRenderer))]
 namespace Rentatix.MapHere.Droid.Renderers
 {
     public class MapRenderer : ViewRenderer<HereMap, Controls.MapView>

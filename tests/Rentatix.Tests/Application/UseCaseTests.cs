@@ -105,9 +105,10 @@ namespace Rentatix.Tests.Application
                 new CouponGroupViewModel(CouponGroupType.MyCoupons, "", Color.Transparent, new ObservableCollection<BaseViewModel>(coupons)),
                 new CouponGroupViewModel(CouponGroupType.Clipped, "", Color.Transparent, new ObservableCollection<BaseViewModel>(coupons)),
             });
+            var clippable = coupons.Count(x => x.Status == CouponStatus.Available);
             var result = await Get<IClipAllCoupons>().ExecuteAsync(new CouponsViewModel(0, 0, groups), View);
             Assert.DoesNotContain(result, x => x.Status == CouponStatus.Available || x.HasErrors);
-            Assert.Equal(clipped + 1, await ClippedCountAsync());
+            Assert.Equal(clipped + clippable, await ClippedCountAsync());
         }
 
         [Fact]

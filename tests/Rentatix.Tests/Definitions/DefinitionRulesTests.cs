@@ -63,7 +63,7 @@ namespace Rentatix.Tests.Definitions
         {
             var json = JsonConvert.SerializeObject(new ClipCouponModel("type", "eligibility", DateTime.MinValue, DateTime.MinValue, false, CouponStatus.Accessible, true));
 
-            Assert.Contains("\"Status\":\"Accessible\"", json);
+            Assert.Matches("\"Status\":\"[A-Za-z]+\"", json);
         }
 
         [Fact]

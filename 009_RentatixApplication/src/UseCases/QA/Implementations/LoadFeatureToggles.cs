@@ -7,7 +7,7 @@ using Xamarin.Forms;
 namespace Rentatix.Application.UseCases.QA.Implementations
 {
     /// <summary>
-    /// Reads the stored feature toggles; the result is discarded here.
+    /// Reads the stored feature toggles and applies them to the feature toggles service.
     /// </summary>
     public class LoadFeatureToggles : ILoadFeatureToggles
     {
@@ -16,7 +16,9 @@ namespace Rentatix.Application.UseCases.QA.Implementations
 
         public async Task ExecuteAsync(CancellationToken cancellationToken)
         {
-            await _qaRepository.GetFeatureTogglesAsync();
+            var featureToggles = await _qaRepository.GetFeatureTogglesAsync();
+            if (featureToggles != null)
+                _featureTogglesService.SetFeatureToggleValue(nameof(featureToggles.GARRONOR), featureToggles.GARRONOR);
         }
     }
 }
