@@ -20,6 +20,7 @@ namespace Rentatix.Droid
 
             global::JalbeRa.DependencyInjection.Inject();
             global::Rentatix.Resources.DependencyInjection.Inject();
+            global::Rentatix.Resources.Gallavia.DependencyInjection.Inject();
             global::Rentatix.Services.DependencyInjection.Inject();
             global::Rentatix.Services.Gallavia.DependencyInjection.Inject(useFakeData);
             global::Rentatix.Gateway.APIClient.DependencyInjection.Inject(useFakeData);
@@ -40,6 +41,7 @@ namespace Rentatix.Droid
             DependencyService.Register<IParentWindowLocatorService, ParentWindowLocatorService>();
             DependencyService.Register<IPhoneAvailabilityService, PhoneAvailabilityService>();
             DependencyService.Register<ISystemBarsService, SystemBarsService>();
+            DependencyService.Register<IOrientationService, OrientationService>();
 
             DependencyService.Register<IDependenciesService, DependenciesService>();
         }

@@ -32,6 +32,9 @@ namespace AndroidHost
         /// <summary>Each page that became the main page's current page, in order.</summary>
         public IReadOnlyList<Page> ShownPages => Run(() => _shownPages.ToList());
 
+        /// <summary>The popups shown over the page (JalbeRa's popup stack), bottom first.</summary>
+        public IReadOnlyList<Page> Popups => Run(() => JalbeRa.Controls.Popups.Services.Implementations.PopupNavigation.Instance.PopupStack.Cast<Page>().ToList());
+
         /// <summary>The page on screen now: the top modal page, else the current page of the main page.</summary>
         public Page ShownPage => Run(() => Top(Xamarin.Forms.Application.Current?.MainPage));
 
@@ -67,6 +70,8 @@ namespace AndroidHost
             dataFolder ??= System.IO.Path.Combine(System.IO.Path.GetTempPath(), "rentatix-" + Guid.NewGuid().ToString("N"));
             System.IO.Directory.CreateDirectory(dataFolder);
             Xamarin.Essentials.FileSystem.AppDataDirectory = dataFolder;
+            // Android reports the installed app's version (the head's), not the launching process's.
+            Xamarin.Essentials.VersionTracking.CurrentVersion = typeof(Rentatix.Droid.Resource).Assembly.GetName().Version.ToString(3);
 
             var host = new Host();
             try

@@ -39,8 +39,8 @@ namespace Rentatix.Gateway.APIClient.FakeData
         public CheckVersionModel DefaultVersion => _defaultVersion;
 
         /// <summary>
-        /// Only an exact version string matches. Any other version, including the "5.1.4" default,
-        /// gets the "2.0.0" optional-update entry. A null version throws from TryGetValue.
+        /// Only an exact version string matches; the "5.1.4" default needs no action. Any other
+        /// version gets the "2.0.0" optional-update entry. A null version throws from TryGetValue.
         /// </summary>
         public CheckVersionModel CheckVersion(string version)
         {
@@ -49,6 +49,11 @@ namespace Rentatix.Gateway.APIClient.FakeData
                 if (_versionDictionaries.TryGetValue(version, out var result))
                 {
                     return result;
+                }
+
+                if (version == _defaultVersion.ActiveVersion)
+                {
+                    return _defaultVersion;
                 }
 
                 return _versionDictionaries.GetValueOrDefault("2.0.0");
