@@ -172,6 +172,8 @@ namespace AndroidHost
         {
             Looper.MainLooper?.Quit();
             _thread.Join(5000);
+            // The process goes with Android's main thread: nothing may dispatch to the ended loop.
+            Device.PlatformServices = null;
         }
 
         /// <summary>The page's type, title and the texts of its visible labels, buttons and entries.</summary>

@@ -9,7 +9,8 @@ namespace Rentatix.Services.Gallavia.FeatureToggles
         {
             FeatureToggles = new Dictionary<string, bool>
             {
-                { "FirebaseAutomaticTracking", false }
+                { "FirebaseAutomaticTracking", false },
+                { "GARRONOR", false }
             };
         }
     }

@@ -28,8 +28,7 @@ namespace Rentatix.Tests.Application
         /// </summary>
         public static void Start()
         {
-            try { _ = Device.PlatformServices; }
-            catch (InvalidOperationException) { Device.PlatformServices = DispatchProxy.Create<IPlatformServices, AssembliesPlatform>(); }
+            TestPlatform.Ensure();
 
             FileSystem.AppDataDirectory = Path.Combine(Path.GetTempPath(), "rentatix-app-" + Guid.NewGuid().ToString("N"));
             FakeDataConfigs.UseFakeData = true;
@@ -48,13 +47,6 @@ namespace Rentatix.Tests.Application
         }
 
         public static T Get<T>() where T : class => DependencyService.Get<T>();
-
-        public class AssembliesPlatform : DispatchProxy
-        {
-            protected override object Invoke(MethodInfo targetMethod, object[] args) =>
-                targetMethod.Name == nameof(IPlatformServices.GetAssemblies) ? AppDomain.CurrentDomain.GetAssemblies()
-                : targetMethod.ReturnType.IsValueType && targetMethod.ReturnType != typeof(void) ? Activator.CreateInstance(targetMethod.ReturnType) : null;
-        }
 
         class NoPhone : IPhoneAvailabilityService
         {

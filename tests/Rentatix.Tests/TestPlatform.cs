@@ -3,7 +3,7 @@ using System.Reflection;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 
-namespace Rentatix.Tests.JalbeRa
+namespace Rentatix.Tests
 {
     /// <summary>
     /// DependencyService.Get reads the platform's assemblies; when no host has installed a platform
