@@ -174,6 +174,7 @@ namespace AndroidHost
             _thread.Join(5000);
             // The process goes with Android's main thread: nothing may dispatch to the ended loop.
             Device.PlatformServices = null;
+            Android.Hardware.OrientationSensor.Reset();
         }
 
         /// <summary>The page's type, title and the texts of its visible labels, buttons and entries.</summary>

@@ -1,8 +1,10 @@
 using JalbeRa.Controls;
 using Rentatix.Application.UseCases.Contents;
 using Rentatix.Application.UseCases.Loyalty;
+using Rentatix.Application.UseCases.Stores;
 using Rentatix.Application.ViewModels.Contents;
 using Rentatix.Application.ViewModels.Loyalty;
+using Rentatix.Application.ViewModels.Stores;
 using Rentatix.Definitions.Models.Tracking;
 using Rentatix.Pages.SignInPages;
 using System;
@@ -28,6 +30,7 @@ namespace Rentatix.Pages
 
         private static IGetHomeSummary _getHomeSummary => DependencyService.Get<IGetHomeSummary>();
         private static IGetTileCollection _getTileCollection => DependencyService.Get<IGetTileCollection>();
+        private static IGetFavoriteStoreMinimalDetails _getFavoriteStoreMinimalDetails => DependencyService.Get<IGetFavoriteStoreMinimalDetails>();
 
         #endregion
 
@@ -38,6 +41,9 @@ namespace Rentatix.Pages
 
         public static readonly BindableProperty TileCollectionProperty =
             BindableProperty.Create(nameof(TileCollection), typeof(TileCollectionViewModel), typeof(LandingPage), new TileCollectionViewModel());
+
+        public static readonly BindableProperty FavoriteStoreProperty =
+            BindableProperty.Create(nameof(FavoriteStore), typeof(StoreMinimalViewModel), typeof(LandingPage));
 
         #endregion
 
@@ -53,6 +59,12 @@ namespace Rentatix.Pages
         {
             get => (TileCollectionViewModel)GetValue(TileCollectionProperty);
             set => SetValue(TileCollectionProperty, value);
+        }
+
+        public StoreMinimalViewModel FavoriteStore
+        {
+            get => (StoreMinimalViewModel)GetValue(FavoriteStoreProperty);
+            set => SetValue(FavoriteStoreProperty, value);
         }
 
         #endregion
@@ -72,6 +84,7 @@ namespace Rentatix.Pages
 
                     TileCollection = await _getTileCollection.ExecuteAsync(TileLocation, _cancellationToken);
                     HomeViewModel = await _getHomeSummary.ExecuteAsync(_cancellationToken);
+                    FavoriteStore = await _getFavoriteStoreMinimalDetails.ExecuteAsync(null, _cancellationToken);
                 });
             });
         }

@@ -6,7 +6,7 @@ namespace Rentatix.Pages
     public partial class MasterPage
     {
         /// <summary>
-        /// Creates the coupon list that ShowAllCouponsAsync opens over the offers entry.
+        /// Creates the offers menu entry: the coupon list that ShowAllCouponsAsync opens.
         /// </summary>
         partial void CreateCouponsView(ref CustomContentView view) => view = new CouponsView();
     }

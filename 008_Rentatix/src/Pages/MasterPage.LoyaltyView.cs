@@ -6,8 +6,8 @@ namespace Rentatix.Pages
     public partial class MasterPage
     {
         /// <summary>
-        /// Creates the offers menu entry: the loyalty program (points, coupons) of the signed-in user.
+        /// Creates the loyalty program (points, coupons) of the signed-in user that ShowPointCardFidelityAsync opens.
         /// </summary>
-        partial void CreateOffersView(ref CustomContentView view) => view = new LoyaltyView();
+        partial void CreateLoyaltyView(ref CustomContentView view) => view = new LoyaltyView();
     }
 }

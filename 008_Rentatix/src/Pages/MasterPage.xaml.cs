@@ -207,18 +207,9 @@ namespace Rentatix.Pages
 
         #region Menu
 
-        public async Task ShowAllCouponsAsync()
-        {
-            await ShowOffersAsync();
+        public Task ShowAllCouponsAsync() => ShowOffersAsync(true);
 
-            CustomContentView couponsView = null;
-            CreateCouponsView(ref couponsView);
-
-            if (couponsView is object)
-                await PushAsync(couponsView);
-        }
-
-        public Task ShowPointCardFidelityAsync() => ShowOffersAsync();
+        public Task ShowPointCardFidelityAsync() => ShowOffersAsync(false);
 
         public Task ShowParametersAsync()
         {
@@ -227,9 +218,10 @@ namespace Rentatix.Pages
         }
 
         /// <summary>
-        /// The offers and the loyalty program need a signed-in user; anyone else goes to sign-in.
+        /// The offers entry shows the coupons, or the loyalty program; both need a signed-in user,
+        /// anyone else goes to sign-in.
         /// </summary>
-        async Task ShowOffersAsync()
+        async Task ShowOffersAsync(bool coupons)
         {
             if (!IsUserLogged)
             {
@@ -238,16 +230,20 @@ namespace Rentatix.Pages
             }
 
             CustomContentView offersView = null;
-            CreateOffersView(ref offersView);
+            if (coupons)
+                CreateCouponsView(ref offersView);
+            else
+                CreateLoyaltyView(ref offersView);
 
             if (offersView is object)
                 ShowMenuEntry(offersView, OffersMenuButton);
         }
 
         /// <summary>
-        /// Written in MasterPage.Views.cs, which joins the build once the views it creates compile.
+        /// Written in MasterPage.LoyaltyView.cs, MasterPage.CouponsView.cs and
+        /// MasterPage.FindPharmacyView.cs, each built once its view compiles.
         /// </summary>
-        partial void CreateOffersView(ref CustomContentView view);
+        partial void CreateLoyaltyView(ref CustomContentView view);
 
         partial void CreateCouponsView(ref CustomContentView view);
 
@@ -261,7 +257,7 @@ namespace Rentatix.Pages
             }));
 
         async void OffersMenuButton_Clicked(object sender, EventArgs e) =>
-            await HandleExceptionAsync(async () => await UseLockAsync(ShowOffersAsync));
+            await HandleExceptionAsync(async () => await UseLockAsync(ShowAllCouponsAsync));
 
         async void FindStoreMenuButton_Clicked(object sender, EventArgs e) =>
             await HandleExceptionAsync(async () => await UseLockAsync(async () =>

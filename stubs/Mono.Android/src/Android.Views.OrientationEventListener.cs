@@ -42,6 +42,12 @@ namespace Android.Hardware
             lock (_listeners) _listeners.Remove(listener);
         }
 
+        /// <summary>Forgets the listeners of an ended process.</summary>
+        public static void Reset()
+        {
+            lock (_listeners) _listeners.Clear();
+        }
+
         /// <summary>Turns the device to the given clockwise angle (negative: lays it flat) and tells every enabled listener.</summary>
         public static void Rotate(int degrees)
         {

@@ -100,15 +100,17 @@ namespace Rentatix.Tests.Application
             Assert.Equal(clipped, await ClippedCountAsync());
             Assert.False(coupon.HasErrors);
 
+            // Clip all takes the coupons that can be unclipped, so the fake coupons are left as found.
+            var clippable = coupons.Where(x => x.Status == CouponStatus.Available && !x.CannotUnclip).ToList();
             var groups = new CouponGroupsViewModel(new ObservableCollection<CouponGroupViewModel>
             {
-                new CouponGroupViewModel(CouponGroupType.MyCoupons, "", Color.Transparent, new ObservableCollection<BaseViewModel>(coupons)),
-                new CouponGroupViewModel(CouponGroupType.Clipped, "", Color.Transparent, new ObservableCollection<BaseViewModel>(coupons)),
+                new CouponGroupViewModel(CouponGroupType.Clipped, "", Color.Transparent, new ObservableCollection<BaseViewModel>(clippable)),
             });
-            var clippable = coupons.Count(x => x.Status == CouponStatus.Available);
             var result = await Get<IClipAllCoupons>().ExecuteAsync(new CouponsViewModel(0, 0, groups), View);
             Assert.DoesNotContain(result, x => x.Status == CouponStatus.Available || x.HasErrors);
-            Assert.Equal(clipped + clippable, await ClippedCountAsync());
+            Assert.Equal(clipped + clippable.Count, await ClippedCountAsync());
+            foreach (var clippedCoupon in clippable)
+                await Get<IClipUnclipCoupon>().ExecuteAsync(clippedCoupon, View);
         }
 
         [Fact]

@@ -55,7 +55,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews {
             SetValue(MasterPage.HasBottomMenuProperty, false);
             SetValue(MasterPage.HasShadowProperty, false);
             SetValue(MasterPage.HeaderBackgroundColorProperty, StaticResource.FindPharmacyHeaderColor);
-            this.SetBinding(BindingContextProperty, new Binding { Source = RelativeBindingSource.Self });
+            this.SetBinding(BindingContextProperty, new Binding { Path = ".", Source = RelativeBindingSource.Self });
 
             var rootGrid = new Grid();
 
