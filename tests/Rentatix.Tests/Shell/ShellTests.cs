@@ -1,0 +1,168 @@
+using System.Linq;
+using AndroidHost;
+using JalbeRa.Controls.Popups.Services.Implementations;
+using Rentatix.Pages;
+using Rentatix.Pages.SignInPages;
+using Rentatix.Resources.Texts;
+using Rentatix.ReusableViews;
+using Rentatix.ReusableViews.CheckVersion;
+using Rentatix.Services.AppConfigs;
+using Rentatix.Tests.Start;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xunit;
+
+namespace Rentatix.Tests.Shell
+{
+    /// <summary>The shell's jobs through the started app (FakeData): sign-in, the menu, language, health,
+    /// version check, sign-out.</summary>
+    [Collection("AppLayers")]
+    public class ShellTests
+    {
+        /// <summary>The element under root whose AutomationId (or x:Name) is automationId.</summary>
+        static T Find<T>(Element root, string automationId) where T : Element =>
+            (root.AutomationId == automationId || root.StyleId == automationId) && root is T found ? found
+            : ((IElementController)root).LogicalChildren.Select(x => Find<T>(x, automationId)).FirstOrDefault(x => x != null);
+
+        static Host Launch()
+        {
+            PopupNavigation.Instance.PopAllAsync(false).Wait();
+            return Host.Launch();
+        }
+
+        /// <summary>Once the first start has settled, starts again from LoadingPage (as after an environment
+        /// change) with the installed version reported as <paramref name="version"/>: the host installs the
+        /// head's version, which the fake check knows as current.</summary>
+        static void RestartAsVersion(Host host, string version)
+        {
+            host.Settle();
+            VersionTracking.CurrentVersion = version;
+            host.Run(() => App.NavigateToPageAsync<LoadingPage>());
+            host.Settle();
+        }
+
+        static Page Tap(Host host, string automationId)
+        {
+            host.Run(() => ((IButtonController)Find<Button>(host.ShownPage, automationId)).SendClicked());
+            return host.Settle();
+        }
+
+        /// <summary>A new user sees SignInPage; signing in shows MasterPage's home with the fake member's points.</summary>
+        static MasterPage SignIn(Host host)
+        {
+            Assert.IsType<SignInPage>(host.Settle());
+            return Assert.IsType<MasterPage>(Tap(host, "SignInButton"));
+        }
+
+        [Fact]
+        public void SigningIn_ShowsHomeWithThePoints()
+        {
+            using (var host = Launch())
+            {
+                var master = SignIn(host);
+
+                Assert.IsType<LandingPage>(master.CurrentContentView);
+                Assert.Equal("42", host.Run(() => Find<Label>(master, "PointsLabel").Text));
+            }
+        }
+
+        [Fact]
+        public void EachMenuEntry_ShowsItsView()
+        {
+            using (var host = Launch())
+            {
+                var master = SignIn(host);
+
+                foreach (var (button, view) in new[] { ("HealthMenuButton", "HealthView"), ("AccountMenuButton", "AccountView"),
+                    ("OffersMenuButton", "CouponsView"), ("FindStoreMenuButton", "FindPharmacyView"), ("HomeMenuButton", "LandingPage") })
+                {
+                    Tap(host, button);
+                    Assert.Equal(view, master.CurrentContentView.GetType().Name);
+                }
+            }
+        }
+
+        [Fact]
+        public void ChoosingFrench_SwitchesTheTexts()
+        {
+            using (var host = Launch())
+            {
+                SignIn(host);
+                Tap(host, "AccountMenuButton");
+                Tap(host, "LanguageNavigationButton");
+
+                var master = Assert.IsType<MasterPage>(Tap(host, "FrenchButton"));
+
+                Assert.Equal("fr", MELLARIXTextResource.Culture.TwoLetterISOLanguageName);
+                Assert.IsType<LandingPage>(master.CurrentContentView);
+            }
+        }
+
+        [Fact]
+        public void HealthButton_OpensTheHealthApp_OrItsStore()
+        {
+            using (var host = Launch())
+            {
+                SignIn(host);
+                Tap(host, "HealthMenuButton");
+                var package = host.Run(() => DependencyService.Get<IAppConfigsService>().HealthAppPackageNameAndroid);
+                var installed = Android.App.Application.Context.PackageManager.InstalledPackages;
+
+                host.Tap(MELLARIXTextResource.MyHealth_ButtonApplication);
+                Assert.Equal("https://play.google.com/store/apps/details?id=" + package, Browser.LastOpenedUri.ToString());
+
+                installed.Add(package);
+                try
+                {
+                    host.Tap(MELLARIXTextResource.MyHealth_ButtonApplication);
+                    Assert.Equal(package, Android.Content.Context.StartedActivities.Last().Package);
+                }
+                finally
+                {
+                    installed.Remove(package);
+                }
+            }
+        }
+
+        [Fact]
+        public void OptionalUpdate_ShowsThePopup_AndLaterGoesOn()
+        {
+            using (var host = Launch())
+            {
+                RestartAsVersion(host, "2.0.0");
+                Assert.IsType<UpdateAvailablePopup>(host.Popups.Single());
+
+                Assert.IsType<SignInPage>(host.Tap("LaterButton"));
+                Assert.Empty(host.Popups);
+            }
+        }
+
+        [Fact]
+        public void FailedVersionCheck_ShowsThePopup_AndRetryGoesOn()
+        {
+            using (var host = Launch())
+            {
+                // The fake check fails for a version it can't read.
+                RestartAsVersion(host, null);
+                Assert.IsType<CheckVersionFailedPopup>(host.Popups.Single());
+
+                VersionTracking.CurrentVersion = "5.1.4";
+                Assert.IsType<SignInPage>(host.Tap("RetryButton"));
+                Assert.Empty(host.Popups);
+            }
+        }
+
+        [Fact]
+        public void SigningOut_ReturnsToSignInPage()
+        {
+            using (var host = Launch())
+            {
+                SignIn(host);
+                Tap(host, "AccountMenuButton");
+
+                Assert.IsType<SignInPage>(Tap(host, "SignOutNavigationButton"));
+            }
+        }
+    }
+}
+
