@@ -45,8 +45,10 @@ namespace Rentatix.Pages {
                 // Check if device is supported
                 await _phoneAvailabilityService.IsDeviceSupportedAsync();
 
-                // The environment a tester stored is applied before anything reads the services.
+                // The environment and feature toggles a tester stored are applied before anything
+                // reads the services.
                 await _loadEnvironment.ExecuteAsync(_cancellationToken);
+                await _loadFeatureToggles.ExecuteAsync(_cancellationToken);
                 
                 await Task.WhenAll(new[] {
                     Task.Run(async () => await _userCache.LoadAsync()),

@@ -182,6 +182,15 @@ namespace Rentatix.Tests.Application
         }
 
         [Fact]
+        public async Task FeatureToggles_SavedThenLoaded_AreApplied()
+        {
+            await Get<ISaveFeatureToggles>().ExecuteAsync(true);
+            await Get<ILoadFeatureToggles>().ExecuteAsync(CancellationToken.None);
+
+            Assert.True(Get<global::JalbeRa.Services.IFeatureTogglesService>().IsFeatureActivated("GARRONOR"));
+        }
+
+        [Fact]
         public async Task NetworkPolicies_RetryOnceAfterNetworkUnavailable()
         {
             var calls = 0;
