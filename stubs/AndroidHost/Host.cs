@@ -73,6 +73,10 @@ namespace AndroidHost
             // Android reports the installed app's version (the head's), not the launching process's.
             Xamarin.Essentials.VersionTracking.CurrentVersion = typeof(Rentatix.Droid.Resource).Assembly.GetName().Version.ToString(3);
 
+            // Android loads the app package's assemblies when the process starts, so Forms.Init finds every
+            // [ExportRenderer] of the renderer assemblies.
+            Preload(typeof(Rentatix.Droid.Resource).Assembly, new HashSet<string>());
+
             var host = new Host();
             try
             {
@@ -84,6 +88,13 @@ namespace AndroidHost
                 throw;
             }
             return host;
+        }
+
+        static void Preload(Assembly assembly, HashSet<string> loaded)
+        {
+            foreach (var name in assembly.GetReferencedAssemblies())
+                if (loaded.Add(name.Name) && !name.Name.StartsWith("System"))
+                    Preload(Assembly.Load(name), loaded);
         }
 
         void Start()
