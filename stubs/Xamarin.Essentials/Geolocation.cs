@@ -10,10 +10,6 @@ namespace Xamarin.Essentials
         public FeatureNotEnabledException(string message) : base(message) { }
     }
 
-    public class FeatureNotSupportedException : NotSupportedException
-    {
-    }
-
     public class PermissionException : UnauthorizedAccessException
     {
         public PermissionException(string message) : base(message) { }

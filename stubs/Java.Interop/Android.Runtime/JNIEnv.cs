@@ -15,7 +15,6 @@ namespace Android.Runtime
 	{
 		[FieldOffset (0)] JniArgumentValue value;
 
-		public JValue (bool value) { this.value = new JniArgumentValue (value); }
 		public JValue (int value) { this.value = new JniArgumentValue (value); }
 		public JValue (long value) { this.value = new JniArgumentValue (value); }
 		public JValue (double value) { this.value = new JniArgumentValue (value); }

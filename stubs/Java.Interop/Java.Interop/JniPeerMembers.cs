@@ -94,18 +94,6 @@ namespace Java.Interop
 		{
 			return new JniObjectReference (Call (encodedMember, self, parameters) is IntPtr __h ? __h : IntPtr.Zero);
 		}
-		public unsafe bool InvokeNonvirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return Convert.ToBoolean (Call (encodedMember, self, parameters) ?? default (bool));
-		}
-		public unsafe int InvokeNonvirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return Convert.ToInt32 (Call (encodedMember, self, parameters) ?? default (int));
-		}
-		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
-		{
-			return new JniObjectReference (Call (encodedMember, self, parameters) is IntPtr __h ? __h : IntPtr.Zero);
-		}
 	}
 
 	public sealed class JniStaticMethods

@@ -13,7 +13,6 @@ namespace Java.Interop
 		}
 
 		public IntPtr Handle { get; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit, Size = 8)]

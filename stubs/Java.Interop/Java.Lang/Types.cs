@@ -54,10 +54,6 @@ namespace Java.Lang
 
 		protected object Value => JavaHeap.Get (Handle)?.Value ?? 0;
 
-		public int IntValue () => Convert.ToInt32 (Value);
-		public long LongValue () => Convert.ToInt64 (Value);
-		public double DoubleValue () => Convert.ToDouble (Value);
-
 		public override string ToString () => Convert.ToString (Value, System.Globalization.CultureInfo.InvariantCulture);
 	}
 
@@ -87,7 +83,5 @@ namespace Java.Lang
 	{
 		public Boolean (bool value) : base (JavaHeap.New ("java/lang/Boolean", value), JniHandleOwnership.TransferLocalRef) { }
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-
-		public bool BooleanValue () => JavaHeap.Get (Handle)?.Value is bool value && value;
 	}
 }

@@ -200,8 +200,6 @@ namespace Android.Content.Res
 
         public int[] Colors { get; }
 
-        public int DefaultColor => Colors.Length > 0 ? Colors[0] : 0;
-
         public int GetColorForState(int[] stateSet, int defaultColor)
         {
             for (int i = 0; i < States.Length; i++)
@@ -314,8 +312,6 @@ namespace Android.Net
 
         public static Uri FromParts(string scheme, string ssp, string fragment)
             => new Uri(scheme + ":" + ssp + (fragment != null ? "#" + fragment : ""));
-
-        public string Scheme => _text.IndexOf(':') is int i && i > 0 ? _text.Substring(0, i) : null;
 
         public override string ToString() => _text;
     }

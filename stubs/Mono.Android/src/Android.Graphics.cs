@@ -18,13 +18,6 @@ namespace Android.Graphics
         public static Color White => new Color(unchecked((int)0xFFFFFFFF));
         public static Color Transparent => new Color(0);
 
-        public byte A => (byte)(_argb >> 24);
-        public byte R => (byte)(_argb >> 16);
-        public byte G => (byte)(_argb >> 8);
-        public byte B => (byte)_argb;
-
-        public int ToArgb() => _argb;
-
         public static implicit operator int(Color color) => color._argb;
 
         public bool Equals(Color other) => _argb == other._argb;
@@ -320,10 +313,6 @@ namespace Android.Graphics.Drawables
         readonly Drawable[] _layers;
 
         public LayerDrawable(Drawable[] layers) => _layers = layers;
-
-        public int NumberOfLayers => _layers.Length;
-
-        public Drawable GetDrawable(int index) => _layers[index];
     }
 
     public class RippleDrawable : LayerDrawable

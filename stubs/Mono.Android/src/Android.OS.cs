@@ -97,8 +97,6 @@ namespace Android.OS
 
         public bool IsCurrentThread => _thread == System.Threading.Thread.CurrentThread;
 
-        public static Looper MyLooper() => _current;
-
         public static void Prepare()
         {
             if (_current != null)

@@ -17,8 +17,6 @@ namespace Android.Views
 
         public virtual void Enable() => OrientationSensor.Add(this);
 
-        public virtual void Disable() => OrientationSensor.Remove(this);
-
         /// <summary>The device's angle, 0-359 degrees clockwise from its natural position, or OrientationUnknown.</summary>
         public abstract void OnOrientationChanged(int orientation);
     }
@@ -35,11 +33,6 @@ namespace Android.Hardware
         {
             lock (_listeners)
                 if (!_listeners.Contains(listener)) _listeners.Add(listener);
-        }
-
-        internal static void Remove(OrientationEventListener listener)
-        {
-            lock (_listeners) _listeners.Remove(listener);
         }
 
         /// <summary>Forgets the listeners of an ended process.</summary>

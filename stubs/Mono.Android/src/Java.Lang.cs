@@ -1,5 +1,5 @@
 // Stands in for Mono.Android's java.lang framework classes beyond the JNI core: System properties and
-// Thread's default uncaught-exception handler.
+// Thread's uncaught-exception handler interface.
 using System.Collections.Generic;
 
 namespace Java.Lang
@@ -12,22 +12,10 @@ namespace Java.Lang
         {
             lock (Properties) return Properties.TryGetValue(name, out var value) ? value : null;
         }
-
-        public static string SetProperty(string name, string value)
-        {
-            lock (Properties)
-            {
-                Properties.TryGetValue(name, out var old);
-                if (value == null) Properties.Remove(name); else Properties[name] = value;
-                return old;
-            }
-        }
     }
 
     public class Thread : Object
     {
-        public static IUncaughtExceptionHandler DefaultUncaughtExceptionHandler { get; set; }
-
         public interface IUncaughtExceptionHandler
         {
             void UncaughtException(Thread t, Throwable e);

@@ -15,10 +15,6 @@ namespace Xamarin.Forms.Platform.Android
         bool _activityCreated;
         bool _stopped;
 
-        public static int TabLayoutResource { get; set; }
-
-        public static int ToolbarResource { get; set; }
-
         protected override void OnCreate(Bundle savedInstanceState)
         {
             base.OnCreate(savedInstanceState);

@@ -446,16 +446,6 @@ namespace Xamarin.Forms.Platform.Android
             _view = view;
         }
 
-        public int Count
-        {
-            get
-            {
-                int count = 0;
-                foreach (var section in _view.Root) count += 1 + section.Count;
-                return count;
-            }
-        }
-
         protected virtual Cell GetCellForPosition(int position)
         {
             foreach (var section in _view.Root)
@@ -484,12 +474,6 @@ namespace Xamarin.Forms.Platform.Android
 
     public abstract class CellRenderer : IRegisterable
     {
-        public AView GetCell(Cell item, AView convertView, global::Android.Views.ViewGroup parent, Context context)
-        {
-            item.PropertyChanged += OnCellPropertyChanged;
-            return GetCellCore(item, convertView, parent, context);
-        }
-
         protected virtual AView GetCellCore(Cell item, AView convertView, global::Android.Views.ViewGroup parent, Context context) => new LinearLayout(context);
 
         protected virtual void OnCellPropertyChanged(object sender, PropertyChangedEventArgs args) { }
