@@ -28,10 +28,11 @@ namespace Rentatix.Tests.Start
         public static bool Shows(this Host host, string text) =>
             host.Run(() => Roots(host).Any(root => Host.VisibleTexts(root).Any(x => x != null && x.Contains(text))));
 
-        /// <summary>Taps the element found by key (a button, or a view with a tap gesture), then lets the app settle.</summary>
+        /// <summary>Taps the element found by key (a button, or a view with a tap gesture), then lets the app settle;
+        /// a button is preferred to a wrapper that shares its name.</summary>
         public static Page Tap(this Host host, string key)
         {
-            var element = host.Find<Element>(key) ?? throw new InvalidOperationException($"Nothing named '{key}' is shown.");
+            var element = host.Find<Button>(key) ?? host.Find<Element>(key) ?? throw new InvalidOperationException($"Nothing named '{key}' is shown.");
             host.Run(() => Tap(element));
             return host.Settle();
         }
