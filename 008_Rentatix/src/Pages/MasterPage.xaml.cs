@@ -4,7 +4,9 @@ using Rentatix.Pages.SignInPages;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
 using Rentatix.Views.AccountViews;
+using Rentatix.Views.CouponsViews;
 using Rentatix.Views.HealthViews;
+using Rentatix.Views.HomeViews.FindPharmacyViews;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -229,25 +231,8 @@ namespace Rentatix.Pages
                 return;
             }
 
-            CustomContentView offersView = null;
-            if (coupons)
-                CreateCouponsView(ref offersView);
-            else
-                CreateLoyaltyView(ref offersView);
-
-            if (offersView is object)
-                ShowMenuEntry(offersView, OffersMenuButton);
+            ShowMenuEntry(coupons ? new CouponsView() : (CustomContentView)new LoyaltyView(), OffersMenuButton);
         }
-
-        /// <summary>
-        /// Written in MasterPage.LoyaltyView.cs, MasterPage.CouponsView.cs and
-        /// MasterPage.FindPharmacyView.cs, each built once its view compiles.
-        /// </summary>
-        partial void CreateLoyaltyView(ref CustomContentView view);
-
-        partial void CreateCouponsView(ref CustomContentView view);
-
-        partial void CreateFindStoreView(ref CustomContentView view);
 
         async void HomeMenuButton_Clicked(object sender, EventArgs e) =>
             await HandleExceptionAsync(async () => await UseLockAsync(async () =>
@@ -262,12 +247,7 @@ namespace Rentatix.Pages
         async void FindStoreMenuButton_Clicked(object sender, EventArgs e) =>
             await HandleExceptionAsync(async () => await UseLockAsync(async () =>
             {
-                CustomContentView findStoreView = null;
-                CreateFindStoreView(ref findStoreView);
-
-                if (findStoreView is object)
-                    ShowMenuEntry(findStoreView, FindStoreMenuButton);
-
+                ShowMenuEntry(new FindPharmacyView(), FindStoreMenuButton);
                 await Task.CompletedTask;
             }));
 
