@@ -1,10 +1,12 @@
 using JalbeRa.Definitions.Enums;
+using JalbeRa.Resources.TranslateService;
 using JalbeRa.Validation.Feedback;
 using JalbeRa.Validation.Rules;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
+using Xamarin.Forms;
 
 namespace JalbeRa.Validation
 {
@@ -19,6 +21,8 @@ namespace JalbeRa.Validation
         private readonly List<IValidationFeedback<T>> _feedback = new List<IValidationFeedback<T>>();
         private bool _autovalidation;
 
+        private static ITranslateService _translateService => DependencyService.Get<ITranslateService>();
+
         public Validation(Func<T> getValue)
         {
             _getValue = getValue;
@@ -29,9 +33,10 @@ namespace JalbeRa.Validation
         public bool HasErrors => _feedback.Count > 0;
 
         /// <summary>
-        /// The message of the first rule that failed, or null.
+        /// The message of the first rule that failed, or null. Rules carry text keys: the message is
+        /// the text its key names in the current language, or the message itself when it names none.
         /// </summary>
-        public string FeedbackMessage => _feedback.FirstOrDefault()?.Message;
+        public string FeedbackMessage => _feedback.FirstOrDefault()?.Message is string message ? _translateService.GetString(message) ?? message : null;
 
         public void AddRule(IValidationRule<T> rule) => _rules.Add(rule);
 

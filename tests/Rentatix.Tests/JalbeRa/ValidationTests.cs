@@ -1,14 +1,22 @@
 using System.Threading.Tasks;
 using JalbeRa.Definitions.Enums;
+using JalbeRa.Resources.TranslateService;
 using JalbeRa.Validation;
 using JalbeRa.Validation.Feedback;
+using Rentatix.Application.ViewModels.Loyalty;
+using Rentatix.Resources.Texts;
+using Rentatix.Tests.Application;
 using Xunit;
 
 namespace Rentatix.Tests.JalbeRa
 {
+    /// <summary>Feedback messages are resolved through the app's translate service.</summary>
+    [Collection(nameof(AppLayers))]
     public class ValidationTests
     {
         private string _value;
+
+        public ValidationTests() => AppLayers.Start();
 
         private Validation<string> Build(ValidationFeedbackKind secondKind = ValidationFeedbackKind.Error) =>
             ValidationBuilder.Build(() => _value)
@@ -65,6 +73,17 @@ namespace Rentatix.Tests.JalbeRa
             validation.NotifyValueChanged(() => notified++);
             Assert.False(validation.HasErrors);
             Assert.Equal(2, notified);
+        }
+
+        [Fact]
+        public async Task FailedRule_ShowsTheTextOfItsKey_InTheCurrentLanguage()
+        {
+            await AppLayers.Get<ITranslateService>().SetLanguageAsync(LanguageEnum.French);
+            var form = new LoyaltyCardNumberFormViewModel("12a");
+
+            Assert.False(await form.ValidateAsync());
+            Assert.Equal(MELLARIXTextResource.Validation_NumericField, form.CardNumberMessage);
+            Assert.NotEqual("Validation_NumericField", form.CardNumberMessage);
         }
     }
 }
