@@ -18,12 +18,13 @@ namespace Rentatix.Tests.Resources
             TestPlatform.Ensure();
             DependencyService.Register<IAppConfigsService, GallaviaAppConfigs>();
             var translateService = new TranslateService();
+            MELLARIXTextResource.Culture = new CultureInfo("en-CA");
 
             Assert.Equal("Rentatix.Resources.Texts.GallaviaTextResource", MELLARIXTextResource.ResourceManager.BaseName);
             Assert.Equal("Privacy policy", MELLARIXTextResource.AboutView_PrivacyPolivy);
             Assert.Equal("<b>Note :</b> Connection by email/password will still be available.", MELLARIXTextResource.ProfileView_BiometryNote);
             Assert.Equal("You didn't accept geolocation.\n", translateService.GetString("FindPharmacyView_GeolocationPermission_Title", new CultureInfo("en-CA")));
-            Assert.Equal("Privacy policy", translateService.GetString("AboutView_PrivacyPolivy", new CultureInfo("fr-CA")));
+            Assert.Equal("Politique de confidentialité", translateService.GetString("AboutView_PrivacyPolivy", new CultureInfo("fr-CA")));
         }
 
         [Fact]

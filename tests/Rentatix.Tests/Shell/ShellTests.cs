@@ -88,13 +88,23 @@ namespace Rentatix.Tests.Shell
             using (var host = Launch())
             {
                 SignIn(host);
-                Tap(host, "AccountMenuButton");
-                Tap(host, "LanguageNavigationButton");
 
-                var master = Assert.IsType<MasterPage>(Tap(host, "FrenchButton"));
+                // The home's greeting after choosing the language on the account's language view.
+                string GreetingIn(string languageButton)
+                {
+                    host.Tap("AccountMenuButton");
+                    host.Tap("LanguageNavigationButton");
+                    var master = Assert.IsType<MasterPage>(host.Tap(languageButton));
+                    Assert.IsType<LandingPage>(master.CurrentContentView);
+                    var greeting = host.Find<Label>("GreetingLabel");
+                    return host.Run(() => greeting.Text);
+                }
+
+                var english = GreetingIn("EnglishButton");
+                var french = GreetingIn("FrenchButton");
 
                 Assert.Equal("fr", MELLARIXTextResource.Culture.TwoLetterISOLanguageName);
-                Assert.IsType<LandingPage>(master.CurrentContentView);
+                Assert.NotEqual(english, french);
             }
         }
 
