@@ -9,6 +9,12 @@ namespace Rentatix.Application.Services.Authentication.Implementations
     /// </summary>
     public class FakeSsoService : ISsoService
     {
+        /// <summary>
+        /// The fake user's id: the member id FakeLoyaltyApiData uses, so what the app keeps per user
+        /// outlives a restart.
+        /// </summary>
+        private static readonly Guid FakeUserId = new Guid("573b8420-4ef0-4f6f-a771-88e09cadfb95");
+
         private UserContext _activeUserContext;
 
         /// <summary>
@@ -24,12 +30,11 @@ namespace Rentatix.Application.Services.Authentication.Implementations
 
         public Task<UserContext> SignInAsync(AuthenticationType authenticationType)
         {
-            // Each sign-in creates a fresh context with a new random UserId, so user ids differ
-            // between sign-ins.
+            // Each sign-in creates a fresh context for the one fake user.
             _activeUserContext = new UserContext()
             {
                 IsLoggedOn = true,
-                UserId = Guid.NewGuid(),
+                UserId = FakeUserId,
                 Email = "testuser1@mail.example",
                 Name = "Alex Sample",
                 FirstName = "Alex",
@@ -47,7 +52,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
         public Task<UserContext> SignOutAsync()
         {
             // Returns a logged-off context but leaves the stored context in place, so a later
-            // HealthRecordSignInAsync or SignUpAsync still returns the previous user.
+            // HealthRecordSignInAsync still returns the previous user.
             return Task.Run(() =>
             {
 
@@ -58,12 +63,12 @@ namespace Rentatix.Application.Services.Authentication.Implementations
             });
         }
 
+        /// <summary>
+        /// Signs the new user up as SignInAsync signs one in.
+        /// </summary>
         public Task<UserContext> SignUpAsync()
         {
-            return Task.Run(() =>
-            {
-                return _activeUserContext;
-            });
+            return SignInAsync(AuthenticationType.Onelogin);
         }
 
         /// <summary>
@@ -81,14 +86,14 @@ namespace Rentatix.Application.Services.Authentication.Implementations
         }
 
         /// <summary>
-        /// Behaves the same as SignInAsync: it replaces the active context with a new sample user.
+        /// Behaves the same as SignInAsync: it replaces the active context with the sample user.
         /// </summary>
         public Task<UserContext> GetBiometricTokenSilentAsync()
         {
             _activeUserContext = new UserContext()
             {
                 IsLoggedOn = true,
-                UserId = Guid.NewGuid(),
+                UserId = FakeUserId,
                 Email = "testuser1@mail.example",
                 Name = "Alex Sample",
                 FirstName = "Alex",
