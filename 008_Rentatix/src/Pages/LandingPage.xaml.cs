@@ -99,6 +99,13 @@ namespace Rentatix.Pages
             await HandleExceptionAsync(async () => await UseLockAsync(async () =>
                 await ((MasterPage)InnerNavigation).ShowPointCardFidelityAsync()));
 
+        /// <summary>
+        /// The favourite store's tile opens Find a store, as the bottom menu's entry does.
+        /// </summary>
+        private async void FavoriteStoreStackLayout_Tapped(object sender, EventArgs e) =>
+            await HandleExceptionAsync(async () => await UseLockAsync(async () =>
+                await ((MasterPage)InnerNavigation).ShowFindStoreAsync()));
+
         private async void MyAccountBeginButton_Clicked(object sender, EventArgs e) =>
             await HandleExceptionAsync(async () => await UseLockAsync(async () =>
                 await App.NavigateToPageAsync<SignInPage>()));

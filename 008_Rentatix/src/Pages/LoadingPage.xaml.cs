@@ -80,15 +80,7 @@ namespace Rentatix.Pages {
                 if (await _signIn.ExecuteAsync(GetType(), Definitions.Enums.AuthenticationType.FromTheme, _cancellationToken)) {
                     await _eventsService.ConnectedOnStart();
 
-                    // A user with no membership who has not been asked yet sees onboarding once,
-                    // because the flag is saved before navigating.
-                    if (!_loyaltyCache.HasAskSubscribe && !_loyaltyCache.HasMembership) {
-                        await _loyaltyCache.SetHasAskSubscribe(_userCache.UserId, true);
-
-                        await App.NavigateToPageAsync<OnBoardingPage>();
-                    } else {
-                        await App.NavigateToPageAsync<MasterPage>();
-                    }
+                    await NavigateSignedInUserAsync();
                 } else {
                     await App.NavigateToPageAsync<SignInPage>();
                 }
@@ -98,6 +90,21 @@ namespace Rentatix.Pages {
 
             // This runs after every navigation branch and replaces the loading background.
             _backgroundService.SetSingleColorBackground(StaticResource.BackgroundDefault);
+        }
+
+        /// <summary>
+        /// Where a signed-in user goes, at start or right after signing in.
+        /// </summary>
+        internal static async Task NavigateSignedInUserAsync() {
+            // A user with no membership who has not been asked yet sees onboarding once,
+            // because the flag is saved before navigating.
+            if (!_loyaltyCache.HasAskSubscribe && !_loyaltyCache.HasMembership) {
+                await _loyaltyCache.SetHasAskSubscribe(_userCache.UserId, true);
+
+                await App.NavigateToPageAsync<OnBoardingPage>();
+            } else {
+                await App.NavigateToPageAsync<MasterPage>();
+            }
         }
 
         /// <summary>

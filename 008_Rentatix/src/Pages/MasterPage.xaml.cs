@@ -220,6 +220,15 @@ namespace Rentatix.Pages
         }
 
         /// <summary>
+        /// Find a store, a new one unless the caller gives the view to show.
+        /// </summary>
+        public Task ShowFindStoreAsync(FindPharmacyView findPharmacyView = null)
+        {
+            ShowMenuEntry(findPharmacyView ?? new FindPharmacyView(), FindStoreMenuButton);
+            return Task.CompletedTask;
+        }
+
+        /// <summary>
         /// The offers entry shows the coupons, or the loyalty program; both need a signed-in user,
         /// anyone else goes to sign-in.
         /// </summary>
@@ -245,11 +254,7 @@ namespace Rentatix.Pages
             await HandleExceptionAsync(async () => await UseLockAsync(ShowAllCouponsAsync));
 
         async void FindStoreMenuButton_Clicked(object sender, EventArgs e) =>
-            await HandleExceptionAsync(async () => await UseLockAsync(async () =>
-            {
-                ShowMenuEntry(new FindPharmacyView(), FindStoreMenuButton);
-                await Task.CompletedTask;
-            }));
+            await HandleExceptionAsync(async () => await UseLockAsync(() => ShowFindStoreAsync()));
 
         async void HealthMenuButton_Clicked(object sender, EventArgs e) =>
             await HandleExceptionAsync(async () => await UseLockAsync(async () =>
@@ -261,20 +266,31 @@ namespace Rentatix.Pages
         async void AccountMenuButton_Clicked(object sender, EventArgs e) =>
             await HandleExceptionAsync(async () => await UseLockAsync(ShowParametersAsync));
 
+        /// <summary>
+        /// As the back key: the shown view handles it first, else the view stack is popped.
+        /// </summary>
         async void BackButton_Clicked(object sender, EventArgs e) =>
-            await HandleExceptionAsync(async () => await UseLockAsync(PopAsync));
+            await HandleExceptionAsync(async () => await UseLockAsync(async () =>
+            {
+                if (CurrentContentView?.OnBackButtonPressed() != true)
+                    await PopAsync();
+            }));
 
         /// <summary>
-        /// A menu entry replaces the whole view stack with its root view.
+        /// A menu entry replaces the whole view stack with its root view. A view without the bottom
+        /// menu is stacked on the shown one instead, so that its back button returns there.
         /// </summary>
         void ShowMenuEntry(CustomContentView rootView, Button menuButton)
         {
             HideCurrentView();
-            _views.Clear();
-            _views.Add(rootView);
+            if (GetHasBottomMenu(rootView))
+            {
+                _views.Clear();
 
-            foreach (var button in new[] { HomeMenuButton, OffersMenuButton, FindStoreMenuButton, HealthMenuButton, AccountMenuButton })
-                button.Style = button == menuButton ? StaticStyle.SelectedBottomMenuButton : StaticStyle.BottomMenuButton;
+                foreach (var button in new[] { HomeMenuButton, OffersMenuButton, FindStoreMenuButton, HealthMenuButton, AccountMenuButton })
+                    button.Style = button == menuButton ? StaticStyle.SelectedBottomMenuButton : StaticStyle.BottomMenuButton;
+            }
+            _views.Add(rootView);
 
             ShowCurrentView();
         }
@@ -324,7 +340,8 @@ namespace Rentatix.Pages
             if (toolbarItemsView is object)
                 SetInheritedBindingContext(toolbarItemsView, view.BindingContext);
 
-            BackButton.IsVisible = GetHasBackButton(view) && _views.Count > 1;
+            // A view without the bottom menu always has the back button as its way out.
+            BackButton.IsVisible = (GetHasBackButton(view) || !GetHasBottomMenu(view)) && _views.Count > 1;
             HeaderStackLayout.BackgroundColor = GetHeaderBackgroundColor(view);
             HeaderShadowBoxView.IsVisible = GetHasShadow(view);
             BottomMenuGrid.IsVisible = GetHasBottomMenu(view);

@@ -68,7 +68,7 @@ namespace Rentatix.Pages.SignInPages
                 if (ViewModel.IsBiometricAvailable)
                 {
                     if (await ViewModel.GetAuthenticationResult(GetType()) == FingerprintAuthenticationResultStatus.Succeeded)
-                        await App.NavigateToPageAsync<MasterPage>();
+                        await LoadingPage.NavigateSignedInUserAsync();
 
                     return;
                 }
@@ -93,10 +93,14 @@ namespace Rentatix.Pages.SignInPages
 
         #endregion
 
+        /// <summary>
+        /// A signed-in user goes where LoadingPage sends one at start: a non-member not asked yet is
+        /// offered onboarding.
+        /// </summary>
         private async Task OnSignedInAsync(bool isSignedIn)
         {
             if (isSignedIn)
-                await App.NavigateToPageAsync<MasterPage>();
+                await LoadingPage.NavigateSignedInUserAsync();
             else
                 await PopupNavigation.Instance.PushAsync(new GenericLoginErrorPopup());
         }
