@@ -36,6 +36,7 @@ namespace Rentatix.Droid
             DependencyService.Register<IAndroidWindowSetSoftInputMode, AndroidWindowSetSoftInputMode>();
             DependencyService.Register<IApplicationStoreService, ApplicationStoreService>();
             DependencyService.Register<IBackgroundService, BackgroundService>();
+            DependencyService.Register<IBiometricService, BiometricService>();
             DependencyService.Register<IBrightnessService, BrightnessService>();
             DependencyService.Register<INavigationBarService, NavigationBarService>();
             DependencyService.Register<IParentWindowLocatorService, ParentWindowLocatorService>();

@@ -1,6 +1,7 @@
 // Stands in for Mono.Android's Android.Content / Android.Content.PM / Android.Content.Res / Android.Provider /
-// Android.Net: contexts, intents (kept as built), the package manager (which packages are installed and
-// which actions some app handles), content settings and resources with a phone's display metrics.
+// Android.Net: contexts, intents (kept as built), the package manager (which packages are installed,
+// which actions some app handles, which hardware features the device has), content settings and resources
+// with a phone's display metrics.
 using System;
 using System.Collections.Generic;
 using Android.Content.PM;
@@ -148,7 +149,15 @@ namespace Android.Content.PM
     /// <summary>What is installed on the device and which app handles which action.</summary>
     public class PackageManager : Java.Lang.Object
     {
+        public const string FeatureFingerprint = "android.hardware.fingerprint";
+        public const string FeatureFace = "android.hardware.biometrics.face";
+
         internal static PackageManager Device { get; } = new PackageManager();
+
+        /// <summary>The device's hardware features (a phone with a fingerprint reader); a test may change them.</summary>
+        public ISet<string> SystemFeatures { get; } = new HashSet<string> { FeatureFingerprint };
+
+        public bool HasSystemFeature(string featureName) => SystemFeatures.Contains(featureName);
 
         /// <summary>Packages installed besides the app itself; a test may add or remove some.</summary>
         public ISet<string> InstalledPackages { get; } = new HashSet<string>();

@@ -72,10 +72,10 @@ namespace AndroidX.Core.View
 
 namespace AndroidX.Core.Content
 {
-    public static class ContextCompat { }
+    public static partial class ContextCompat { }
 }
 
 namespace AndroidX.AppCompat.App
 {
-    public class AppCompatActivity : Android.App.Activity { }
+    public class AppCompatActivity : AndroidX.Fragment.App.FragmentActivity { }
 }

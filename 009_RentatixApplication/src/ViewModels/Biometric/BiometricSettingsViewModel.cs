@@ -138,7 +138,8 @@ namespace Rentatix.Application.ViewModels.Biometric
 
                     var result = await _biometricService.AuthenticateAsync(new JalbeRa.Definitions.Models.AuthenticationRequestConfiguration(
                             title: string.Format(MELLARIXTextResource.Biometrics_Authenticate_Title, authenticationType),
-                            reason: string.Format(MELLARIXTextResource.Biometrics_Authenticate_Reason, authenticationType)),
+                            reason: string.Format(MELLARIXTextResource.Biometrics_Authenticate_Reason, authenticationType))
+                            { CancelTitle = MELLARIXTextResource.SignInViewModel_Cancel },
                             cancellationToken);
 
                     if (result.Authenticated)
