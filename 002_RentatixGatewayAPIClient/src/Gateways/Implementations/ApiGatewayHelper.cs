@@ -1,11 +1,13 @@
 using Flurl.Http;
 using Rentatix.Gateway.APIClient.Models;
 using Rentatix.Gateway.API.Gateways;
+using Rentatix.Definitions.Exceptions;
 using Rentatix.Resources.Texts;
 using Rentatix.Services.Events;
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -21,7 +23,8 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
         /// <summary>
         /// Runs func and rethrows FlurlHttpException in one of three forms: unchanged when there is
         /// no response, a business-rule message from the body, or a generic message that includes
-        /// the status code.
+        /// the status code. With callEventService set, a service-unavailable answer first raises the
+        /// ServiceUnavailable event.
         /// </summary>
         public static async Task<T> HandleHttpExceptionsAsync<T>(Func<Task<T>> func, bool callEventService = true)
         {
@@ -44,6 +47,9 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                 }
 
                 var statusCode = exception.Call.Response.StatusCode;
+                if (callEventService && statusCode == (int)HttpStatusCode.ServiceUnavailable)
+                    _eventsService.ServiceUnavailable(new ServiceUnavailableException($"{MELLARIXTextResource.ErrorPage_Error500} {MELLARIXTextResource.ErrorPage_Description1}", exception));
+
                 try
                 {
                     var genericApiException = await exception.GetResponseJsonAsync<BaseApiResponse>();
