@@ -10,6 +10,7 @@ using Rentatix.Services.Gallavia.FeatureToggles;
 using Rentatix.Services.BuildConfigs;
 using Rentatix.Services.Constants;
 using Rentatix.Services.EnvironmentConfigs;
+using Rentatix.Services.Enums;
 using Rentatix.Services.Events;
 using Rentatix.Services.FeatureToggles;
 using Xamarin.Forms;
@@ -24,7 +25,7 @@ namespace Rentatix.Services.Gallavia
             DependencyService.Register<IStoreBanner, StoreBanner>();
             DependencyService.RegisterSingleton<IFeatureTogglesService>(new FeatureTogglesProdService());
             DependencyService.Register<IBuildConfigsService, BuildConfigsProdService>();
-            DependencyService.Register<IEnvironmentConfigsService, EnvironmentConfigsPRODService>();
+            DependencyService.RegisterSingleton<IEnvironmentConfigsService>(new EnvironmentConfigsPRODService { Environment = useFakeData ? EnvironmentEnum.FakeData : EnvironmentEnum.PROD });
             DependencyService.Register<IEnvironmentConfigsInjectionService, EnvironmentConfigsInjectionService>();
 
             var eventsService = new EventsService();

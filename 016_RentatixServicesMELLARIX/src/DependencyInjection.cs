@@ -3,6 +3,7 @@ using Rentatix.Services.AppConfigs;
 using Rentatix.Services.BuildConfigs;
 using Rentatix.Services.Constants;
 using Rentatix.Services.EnvironmentConfigs;
+using Rentatix.Services.Enums;
 using Rentatix.Services.Events;
 using Rentatix.Services.MELLARIX.AppConfigs;
 using Rentatix.Services.MELLARIX.BuildConfigs;
@@ -22,7 +23,7 @@ namespace Rentatix.Services.MELLARIX
             DependencyService.Register<IStoreBanner, StoreBanner>();
             DependencyService.RegisterSingleton<IFeatureTogglesService>(new FeatureTogglesProdService());
             DependencyService.Register<IBuildConfigsService, BuildConfigsProdService>();
-            DependencyService.Register<IEnvironmentConfigsService, EnvironmentConfigsPRODService>();
+            DependencyService.RegisterSingleton<IEnvironmentConfigsService>(new EnvironmentConfigsPRODService { Environment = useFakeData ? EnvironmentEnum.FakeData : EnvironmentEnum.PROD });
             DependencyService.Register<IEnvironmentConfigsInjectionService, EnvironmentConfigsInjectionService>();
 
             EventsService eventsService = new EventsService();

@@ -5,14 +5,14 @@ using Xamarin.Forms;
 namespace Rentatix.Services.MELLARIX.EnvironmentConfigs
 {
     /// <summary>
-    /// Only the PROD configurations exist, so every environment is served by them; FakeData
-    /// additionally switches the app to fake data.
+    /// Only the PROD configurations exist, so every environment is served by them, each reporting
+    /// the environment chosen; FakeData additionally switches the app to fake data.
     /// </summary>
     public class EnvironmentConfigsInjectionService : IEnvironmentConfigsInjectionService
     {
         public void InjectEnvironmentConfigs(EnvironmentEnum currentEnvironment)
         {
-            DependencyService.Register<IEnvironmentConfigsService, EnvironmentConfigsPRODService>();
+            DependencyService.RegisterSingleton<IEnvironmentConfigsService>(new EnvironmentConfigsPRODService { Environment = currentEnvironment });
             FakeDataConfigs.FakeDataConfigs.UseFakeData = currentEnvironment == EnvironmentEnum.FakeData;
         }
     }

@@ -6,7 +6,7 @@ namespace Rentatix.Services.MELLARIX.EnvironmentConfigs
 {
     public class EnvironmentConfigsPRODService : IEnvironmentConfigsService
     {
-        public EnvironmentEnum Environment => EnvironmentEnum.PROD;
+        public EnvironmentEnum Environment { get; set; } = EnvironmentEnum.PROD;
         public int APIVersion => 1;
 
         public bool EnableAnalytics => true;

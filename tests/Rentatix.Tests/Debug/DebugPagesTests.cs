@@ -30,7 +30,9 @@ namespace Rentatix.Tests.Debug
             {
                 host.Settle();
                 Push(host, () => new EnvironmentPage());
-                host.Run(() => host.Find<RadioButton>("FakeDataRadioButton").IsChecked = true);
+                // The page shows the environment the app runs in (FakeData); a scenario picked, then put back, enables Confirm.
+                Assert.True(host.Run(() => host.Find<RadioButton>("FakeDataRadioButton").IsChecked));
+                host.Run(() => { var scenario = Ui.Descendants(host.ShownPage).OfType<Picker>().Single(); scenario.SelectedIndex = 1; scenario.SelectedIndex = 0; });
 
                 // Signed out and back to the start, which leads to sign-in.
                 Assert.Equal("SignInPage", host.Tap("ConfirmButton").GetType().Name);

@@ -20,11 +20,12 @@ namespace Rentatix.Tests.Resources
             try
             {
                 new MellarixInjection().InjectEnvironmentConfigs(EnvironmentEnum.FakeData);
-                Assert.IsType<MellarixProd>(DependencyService.Get<IEnvironmentConfigsService>(DependencyFetchTarget.NewInstance));
+                Assert.IsType<MellarixProd>(DependencyService.Get<IEnvironmentConfigsService>());
 
                 FakeDataConfigs.UseFakeData = false;
                 new GallaviaInjection().InjectEnvironmentConfigs(EnvironmentEnum.FakeData);
-                Assert.IsType<GallaviaProd>(DependencyService.Get<IEnvironmentConfigsService>(DependencyFetchTarget.NewInstance));
+                Assert.IsType<GallaviaProd>(DependencyService.Get<IEnvironmentConfigsService>());
+                Assert.Equal(EnvironmentEnum.FakeData, DependencyService.Get<IEnvironmentConfigsService>().Environment);
                 Assert.True(FakeDataConfigs.UseFakeData);
             }
             finally
