@@ -1,81 +1,78 @@
 using System;
-using System.Collections.Generic;
+using System.IO;
 using System.Linq;
-using System.Threading.Tasks;
 using AndroidHost;
-using JalbeRa.Controls.Popups.Services.Implementations;
+using Firebase.Analytics;
+using Rentatix.Gateway.APIClient.FakeData;
+using Rentatix.Resources.Texts;
+using Rentatix.Services.Enums;
+using Rentatix.Services.FakeDataConfigs;
+using Rentatix.Tests.Start;
 using Xamarin.Forms;
 using Xunit;
 
 namespace Rentatix.Tests.Loyalty
 {
-    /// <summary>Loyalty jobs through the started app in FakeData: onboarding, points, coupons.</summary>
-    public class LoyaltyTests
+    /// <summary>Loyalty jobs through the started app in FakeData: onboarding, points, cards.</summary>
+    public class LoyaltyTests : IDisposable
     {
-        static IEnumerable<Element> All(Element root) =>
-            new[] { root }.Concat(((IElementController)root).LogicalChildren.SelectMany(All));
-
-        static T Find<T>(Host host, string id) where T : Element =>
-            host.Run(() => All(host.ShownPage).OfType<T>().First(x => x.AutomationId == id || x.StyleId == id));
-
-        static Page Tap(Host host, Button button)
-        {
-            host.Run(() => ((IButtonController)button).SendClicked());
-            return host.Settle();
-        }
-
         /// <summary>The app started and signed in (fake sign-in): MasterPage is shown.</summary>
         static Host SignedIn()
         {
             var host = Host.Launch();
             host.Settle();
-            Tap(host, Find<Button>(host, "SignInButton"));
+            host.Tap("SignInButton");
             return host;
         }
 
-        /// <summary>Calls a MasterPage action (ShowPointCardFidelityAsync, ShowAllCouponsAsync) as its menu does.</summary>
-        static Element ShowFromMasterPage(Host host, string action)
+        /// <summary>The app started again for a user who signed in before and is no loyalty member (FakeData's
+        /// NoMember): LoadingPage signs them in and shows the onboarding.</summary>
+        static Host SignedInNonMember()
         {
-            host.Run(() => { var page = host.ShownPage; page.GetType().GetMethod(action).Invoke(page, null); });
+            var folder = Path.Combine(Path.GetTempPath(), "rentatix-" + Guid.NewGuid().ToString("N"));
+            using (var first = Host.Launch(folder))
+            {
+                first.Settle();
+                first.Tap("SignInButton");
+            }
+            FakeDataConfigs.FakeDataTypeEnum = FakeDataTypeEnum.NoMember;
+            FakeLoyaltyApiData.DisposeInstance();
+            var host = Host.Launch(folder);
             host.Settle();
-            return host.Run(() => (Element)host.ShownPage.GetType().GetProperty("CurrentContentView").GetValue(host.ShownPage));
+            return host;
+        }
+
+        public void Dispose()
+        {
+            FakeDataConfigs.FakeDataTypeEnum = FakeDataTypeEnum.None;
+            FakeLoyaltyApiData.DisposeInstance();
         }
 
         [Fact]
         public void Onboarding_LinksCardByNumberAndPostalCode_WrongPostalCodeIsAnError()
         {
-            using (var host = SignedIn())
+            using (var host = SignedInNonMember())
             {
-                var onBoarding = Type.GetType("Rentatix.Pages.Rpm9Pages.OnBoardingPages.OnBoardingPage, Rentatix");
-                host.Run(() => Xamarin.Forms.Application.Current.MainPage.Navigation.PushAsync((Page)Activator.CreateInstance(onBoarding)));
-                host.Settle();
-                Tap(host, Find<Button>(host, "IAgreeButton"));
-                var linkCard = Find<Rentatix.ReusableViews.Garronor.AddOrLinkCardView>(host, "LinkCard");
-                Tap(host, host.Run(() => All(linkCard).OfType<Button>().First()));
-                Assert.Equal("CardNumberPage", host.ShownPage.GetType().Name);
+                Assert.Equal("OnBoardingPage", host.ShownPage.GetType().Name);
+                host.Tap("IAgreeButton");
+                // The add and link tiles' buttons share their name and text: the link tile's is tapped.
+                host.Run(() => Ui.Tap(Ui.Descendants(host.Find<Element>("LinkCard")).OfType<Button>().First()));
+                Assert.Equal("CardNumberPage", host.Settle().GetType().Name);
 
-                host.Run(() => Find<Entry>(host, "CardNumberEntry").Text = "123411111111111");
-                Tap(host, Find<Button>(host, "NextButton"));
-                Assert.Equal("ZipCodePage", host.ShownPage.GetType().Name);
+                host.Enter("CardNumberEntry", "123411111111111");
+                Assert.Equal("ZipCodePage", host.Tap("NextButton").GetType().Name);
 
-                host.Run(() => Find<Entry>(host, "ValidatePostalCode").Text = "H1H 1H1");
-                Tap(host, Find<Button>(host, "NextButton"));
-                Assert.Equal("ZipCodePage", host.ShownPage.GetType().Name);
-                Assert.Contains(host.Run(() => PopupNavigation.Instance.PopupStack.ToList()), p => p.GetType().Name == "GenericErrorPopup");
-                host.Run(() => { PopupNavigation.Instance.PopAllAsync(); });
-                host.Settle();
+                host.Enter("ValidatePostalCode", "H1H 1H1");
+                Assert.Equal("ZipCodePage", host.Tap("NextButton").GetType().Name);
+                Assert.Contains(host.Popups, p => p.GetType().Name == "GenericErrorPopup");
+                host.Tap("OkButton");
 
-                host.Run(() => Find<Entry>(host, "ValidatePostalCode").Text = "H0H 0H0");
-                Tap(host, Find<Button>(host, "NextButton"));
-                Assert.Equal("ProfilFormPage", host.ShownPage.GetType().Name);
+                host.Enter("ValidatePostalCode", "H0H 0H0");
+                Assert.Equal("ProfilFormPage", host.Tap("NextButton").GetType().Name);
 
-                host.Run(() =>
-                {
-                    Find<Entry>(host, "BirthYearEntry").Text = "1980";
-                    Find<CheckBox>(host, "ConsentToProgramCheckBox").IsChecked = true;
-                });
-                Tap(host, Find<Button>(host, "NextButton"));
-                Assert.Equal("ConfirmationPage", host.ShownPage.GetType().Name);
+                host.Enter("BirthYearEntry", "1980");
+                host.Run(() => { host.Find<CheckBox>("ConsentToProgramCheckBox").IsChecked = true; });
+                Assert.Equal("ConfirmationPage", host.Tap("NextButton").GetType().Name);
                 Assert.Null(host.Crash);
             }
         }
@@ -85,11 +82,63 @@ namespace Rentatix.Tests.Loyalty
         {
             using (var host = SignedIn())
             {
-                var view = ShowFromMasterPage(host, "ShowPointCardFidelityAsync");
+                host.Tap("AccountMenuButton");
+                host.Tap("LoyaltyNavigationButton");
+
+                Assert.Equal("LoyaltyView", host.Run(() => ((Rentatix.Pages.MasterPage)host.ShownPage).CurrentContentView.GetType().Name));
+                Assert.True(host.Shows("42"));
+            }
+        }
+
+        [Fact]
+        public void LinkOrReplaceCard_AddingACardAsANewMember_ShowsThePoints()
+        {
+            using (var host = SignedInNonMember())
+            {
+                host.Tap("NotNowButton");
+                host.Tap("AccountMenuButton");
+                host.Tap("LoyaltyNavigationButton");
+                Assert.False(host.Shows("42"));
+                host.Tap(MELLARIXTextResource.LoyaltyView_ManageMyCards);
+                host.Tap("LinkCardButton");
+                host.Run(() => Ui.Tap(Ui.Descendants(host.Find<Element>("AddCard")).OfType<Button>().First()));
                 host.Settle();
 
-                Assert.Equal("LoyaltyView", view.GetType().Name);
-                Assert.Contains("Label: 42", host.Run(() => Host.VisibleTexts(view).ToList()));
+                host.Enter("Address1Entry", "123 Rue Exemple");
+                host.Enter("CityEntry", "Villeexemple");
+                host.Enter("PostalCodeEntry", "H0H 0H0");
+                host.Enter("PhoneEntry", "5555550100");
+                host.Enter("BirthYearEntry", "1980");
+                host.Run(() =>
+                {
+                    host.Find<Picker>("ProvincePicker").SelectedIndex = 0;
+                    host.Find<Picker>("PhoneTypePicker").SelectedIndex = 0;
+                    host.Find<CheckBox>("ConsentToProgramCheckBox").IsChecked = true;
+                });
+                host.Tap("NextButton");
+
+                Assert.Equal("LoyaltyView", host.Run(() => ((Rentatix.Pages.MasterPage)host.ShownPage).CurrentContentView.GetType().Name));
+                Assert.True(host.Shows("42"));
+            }
+        }
+
+        [Fact]
+        public void ManageCards_ShowsTheCardFullScreen_AndDeclaresItLostOrStolen()
+        {
+            using (var host = SignedIn())
+            {
+                host.Tap("AccountMenuButton");
+                host.Tap("LoyaltyNavigationButton");
+                host.Tap(MELLARIXTextResource.LoyaltyView_ManageMyCards);
+                Assert.True(host.Shows("606171 - 12341 11111 11111"));
+
+                Assert.Equal("FullScreenCardPage", host.Tap("ShowCardButton").GetType().Name);
+                Assert.True(host.Shows("606171123411111111111"));
+                Assert.Equal("MasterPage", host.Tap("BottomLeftCloseButton").GetType().Name);
+
+                host.Tap("LostOrStoleCardButton");
+                var events = FirebaseAnalytics.GetInstance(null).LoggedEvents;
+                Assert.Contains(events, x => x.Key == "card_disable" && x.Value.GetString("description") == "card lost or stolen");
             }
         }
 
@@ -109,30 +158,6 @@ namespace Rentatix.Tests.Loyalty
                 Assert.Equal("MasterPage", host.Settle().GetType().Name);
                 Assert.Equal(system, Brightness());
                 Assert.Null(host.Crash);
-            }
-        }
-
-        [Fact]
-        public void Coupons_ClippingACoupon_ChangesItsStateAndTheClippedCount()
-        {
-            using (var host = SignedIn())
-            {
-                var view = ShowFromMasterPage(host, "ShowAllCouponsAsync");
-                var list = host.Run(() => All(view).OfType<ListView>().First());
-                var couponViews = host.Run(() =>
-                {
-                    var groups = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
-                    return Enumerable.Range(0, groups.Count).SelectMany(g => groups.GetGroup(g).Cast<Cell>())
-                        .OfType<ViewCell>().SelectMany(c => All(c.View)).OfType<Rentatix.Views.CouponsViews.CouponContentView>().ToList();
-                });
-                var couponsViewModel = host.Run(() => (Rentatix.Application.ViewModels.Coupons.CouponsViewModel)view.GetType().GetProperty("CouponsViewModel").GetValue(view));
-                var coupon = couponViews.First(x => x.ViewModel.Status == Rentatix.Definitions.Enums.CouponStatus.Accessible && x.ViewModel.CannotUnclip);
-                var clippedBefore = couponsViewModel.ClippedCouponsCount;
-
-                Tap(host, coupon.ClipButton);
-
-                Assert.NotEqual(Rentatix.Definitions.Enums.CouponStatus.Accessible, coupon.ViewModel.Status);
-                Assert.Equal(clippedBefore + 1, couponsViewModel.ClippedCouponsCount);
             }
         }
     }

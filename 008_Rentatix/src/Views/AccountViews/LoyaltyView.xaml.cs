@@ -46,6 +46,7 @@ namespace Rentatix.Views.AccountViews
             DependencyService.Get<IEventsService>().OnResume += LoyaltyView_ApplicationResuming;
             LoyaltySummaryViewModel.PropertyChanged += LoyaltyView_PropertyChanged;
             DependencyService.Get<IEventsService>().OnUserLoyaltyChange += LoyaltyView_CustomerUpdated;
+            DependencyService.Get<IEventsService>().OnUserSignedUp += LoyaltyView_CustomerUpdated;
 
             // Passes updateIfDisabled: false, unlike the constructor and the customer-updated
             // handler, which call Update with its default.
@@ -59,6 +60,7 @@ namespace Rentatix.Views.AccountViews
             DependencyService.Get<IEventsService>().OnResume -= LoyaltyView_ApplicationResuming;
             LoyaltySummaryViewModel.PropertyChanged -= LoyaltyView_PropertyChanged;
             DependencyService.Get<IEventsService>().OnUserLoyaltyChange -= LoyaltyView_CustomerUpdated;
+            DependencyService.Get<IEventsService>().OnUserSignedUp -= LoyaltyView_CustomerUpdated;
         }
 
         protected override async void OnPropertyChanged(string propertyName = null)

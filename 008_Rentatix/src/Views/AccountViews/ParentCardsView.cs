@@ -3,8 +3,10 @@ using JalbeRa.Controls;
 using JalbeRa.Controls.Popups.Services.Implementations;
 using Rentatix.Application.UseCases.Loyalty;
 using Rentatix.Application.ViewModels.Loyalty;
+using Rentatix.Components.Garronor;
 using Rentatix.Components.Popup.Loyalty;
 using Rentatix.Definitions.Models.Tracking;
+using Rentatix.Pages;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
 using Xamarin.Forms;
@@ -12,8 +14,8 @@ using Xamarin.Forms;
 namespace Rentatix.Views.AccountViews
 {
     /// <summary>
-    /// The member's cards: number and activation date of each, declaring one lost or stolen, and
-    /// linking or adding a card.
+    /// The member's cards, one CardManagementContent each (number, activation date, declaring it
+    /// lost or stolen, showing it full screen), and linking or adding a card.
     /// </summary>
     public class ParentCardsView : CustomContentView
     {
@@ -69,35 +71,17 @@ namespace Rentatix.Views.AccountViews
 
         private View CreateCardView(LoyaltyCardViewModel card)
         {
-            var lostOrStolenButton = new CustomButton
-            {
-                AutomationId = "LostOrStoleCardButton",
-                HorizontalOptions = LayoutOptions.Start,
-                Style = StaticStyle.Rpm9MediumTextButton,
-                Text = MELLARIXTextResource.CardManagementContent_LostOrStoleCard
-            };
-            lostOrStolenButton.Clicked += async (s, e) => await HandleExceptionAsync(() => UseLockAsync(async () =>
+            var cardContent = new CardManagementContent { LoyaltyCardViewModel = card };
+            // The content's frame binds to the content's BindingContext, which is the content itself.
+            cardContent.BindingContext = cardContent;
+            cardContent.LostOrStoleCardClicked += async (s, e) => await HandleExceptionAsync(() => UseLockAsync(async () =>
             {
                 await _deactivateMemberCard.ExecuteAsync(GetType(), card.CardNumber, true, _cancellationToken);
                 await LoadAsync();
             }));
-
-            return new Frame
-            {
-                BackgroundColor = StaticResource.Rpm9BackgroundPaperColor,
-                CornerRadius = StaticResource.CornerRadiusXLargeFloat,
-                HasShadow = false,
-                Content = new StackLayout
-                {
-                    Children =
-                    {
-                        new Label { Style = StaticStyle.Rpm9FonctionnelSemiBoldBodyMediumLabel, Text = MELLARIXTextResource.CardManagementContent_CardNumber },
-                        new Label { AutomationId = "CardNumberLabel", Style = StaticStyle.Rpm9FonctionnelHeadingSmallLabel, Text = card.CardNumberFormated },
-                        new Label { Style = StaticStyle.Rpm9FonctionnelRegularBodyMediumLabel, Text = MELLARIXTextResource.CardManagementContent_ActivationDate + card.ActivationDate },
-                        lostOrStolenButton
-                    }
-                }
-            };
+            cardContent.ShowCardButtonClicked += async (s, e) => await HandleExceptionAsync(() => UseLockAsync(() =>
+                App.Current.MainPage.Navigation.PushAsync(new FullScreenCardPage(0))));
+            return cardContent;
         }
     }
 }

@@ -3,12 +3,15 @@ using System.Linq;
 using System.Threading.Tasks;
 using JalbeRa.Controls;
 using JalbeRa.Controls.Popups.Services.Implementations;
+using JalbeRa.Resources.TranslateService;
 using MELLARIX.Views.RefillViews;
+using Rentatix.Application.Services.BrowserService;
 using Rentatix.Application.UseCases.Coupons;
 using Rentatix.Application.ViewModels.Coupons;
 using Rentatix.Definitions.Models.Tracking;
 using Rentatix.Resources;
 using Rentatix.Resources.Texts;
+using Rentatix.Services.EnvironmentConfigs;
 using Rentatix.Views.AccountViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -27,6 +30,9 @@ namespace Rentatix.Views.CouponsViews
         private static IGetCoupons _getCoupons => DependencyService.Get<IGetCoupons>();
         private static IClipUnclipCoupon _clipUnclipCoupon => DependencyService.Get<IClipUnclipCoupon>();
         private static IClipAllCoupons _clipAllCoupons => DependencyService.Get<IClipAllCoupons>();
+        private static IBrowserService _browserService => DependencyService.Get<IBrowserService>();
+        private static IEnvironmentConfigsService _environmentConfigsService => DependencyService.Get<IEnvironmentConfigsService>();
+        private static ITranslateService _translateService => DependencyService.Get<ITranslateService>();
 
         #endregion
 
@@ -134,9 +140,16 @@ namespace Rentatix.Views.CouponsViews
             });
         }
 
-        private void AdContentView_OnAdAccessed(object sender, EventArgs e)
+        private async void AdContentView_OnAdAccessed(object sender, EventArgs e)
         {
-            _trackingService?.Track(new ActionTrackingModel(GetType(), "ad_access"));
+            await HandleExceptionAsync(async () =>
+            {
+                _trackingService?.Track(new ActionTrackingModel(GetType(), "ad_access"));
+
+                // The offers page of the app's current language.
+                var isFrench = _translateService.Language.TwoLetterISOLanguageName == "fr";
+                await _browserService.OpenAsync(isFrench ? _environmentConfigsService.OffersFrUrl : _environmentConfigsService.OffersEnUrl);
+            });
         }
 
         private void CouponsListView_ItemAppearing(object sender, ItemVisibilityEventArgs e)

@@ -11,8 +11,8 @@ using Rentatix.Application.UseCases.Loyalty;
 using Rentatix.Application.ViewModels;
 using Rentatix.Application.ViewModels.Loyalty;
 using Rentatix.Definitions.Models.Tracking;
+using Rentatix.Pages;
 using Rentatix.Resources.Texts;
-using Rentatix.Views.AccountViews;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
@@ -86,10 +86,12 @@ namespace Rentatix.Views.Rpm9Views
                     else
                         errors = await _registerMember.ExecuteAsync(RegistrationInfo, Address, PersonalInfo, GetType(), _cancellationToken);
 
+                    // On success the loyalty program is shown anew: the loyalty view under this form
+                    // was hidden (and not listening) while the membership changed.
                     if (errors.Any())
                         await PopupNavigation.Instance.PushAsync(new GenericErrorPopup(errors), true);
                     else
-                        await InnerNavigation.PopToView(typeof(LoyaltyView));
+                        await ((MasterPage)InnerNavigation).ShowPointCardFidelityAsync();
                 });
             });
         }
