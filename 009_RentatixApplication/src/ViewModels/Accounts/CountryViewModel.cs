@@ -60,8 +60,8 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_code != value)
                 {
                     _code = value;
-                    RaisePropertyChanged<CountryViewModel>(x => x.Code);
-                    RaisePropertyChanged<CountryViewModel>(x => x.CountryInfo);
+                    RaisePropertyChanged(x => x.Code);
+                    RaisePropertyChanged(x => x.CountryInfo);
                 }
             }
         }
@@ -74,7 +74,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_description != value)
                 {
                     _description = value;
-                    RaisePropertyChanged<CountryViewModel>(x => x.Description);
+                    RaisePropertyChanged(x => x.Description);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_provinces != value)
                 {
                     _provinces = value;
-                    RaisePropertyChanged<CountryViewModel>(x => x.Provinces);
+                    RaisePropertyChanged(x => x.Provinces);
                 }
             }
         }
@@ -106,5 +106,7 @@ namespace Rentatix.Application.ViewModels.Accounts
 
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<CountryViewModel, object>> e) => RaisePropertyChanged<CountryViewModel>(e);
     }
 }

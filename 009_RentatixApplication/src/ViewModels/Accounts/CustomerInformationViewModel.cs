@@ -45,8 +45,8 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_firstName != value)
                 {
                     _firstName = value;
-                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.FirstName);
-                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.FullName);
+                    RaisePropertyChanged(x => x.FirstName);
+                    RaisePropertyChanged(x => x.FullName);
                 }
             }
         }
@@ -59,8 +59,8 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_lastName != value)
                 {
                     _lastName = value;
-                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.LastName);
-                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.FullName);
+                    RaisePropertyChanged(x => x.LastName);
+                    RaisePropertyChanged(x => x.FullName);
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_email != value)
                 {
                     _email = value;
-                    RaisePropertyChanged<CustomerInformationViewModel>(x => x.Email);
+                    RaisePropertyChanged(x => x.Email);
                 }
             }
         }
@@ -101,5 +101,7 @@ namespace Rentatix.Application.ViewModels.Accounts
         }
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<CustomerInformationViewModel, object>> e) => RaisePropertyChanged<CustomerInformationViewModel>(e);
     }
 }

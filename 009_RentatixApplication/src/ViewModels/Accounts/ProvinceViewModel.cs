@@ -48,7 +48,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_code != value)
                 {
                     _code = value;
-                    RaisePropertyChanged<ProvinceViewModel>(x=>x.Code);
+                    RaisePropertyChanged(x=>x.Code);
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace Rentatix.Application.ViewModels.Accounts
                 if (_description != value)
                 {
                     _description = value;
-                    RaisePropertyChanged<ProvinceViewModel>(x => x.Description);
+                    RaisePropertyChanged(x => x.Description);
                 }
             }
         }
@@ -79,5 +79,7 @@ namespace Rentatix.Application.ViewModels.Accounts
 
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<ProvinceViewModel, object>> e) => RaisePropertyChanged<ProvinceViewModel>(e);
     }
 }

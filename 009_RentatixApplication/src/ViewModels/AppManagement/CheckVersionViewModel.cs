@@ -75,7 +75,7 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_activeVersion != value)
                 {
                     _activeVersion = value;
-                    RaisePropertyChanged<CheckVersionViewModel>(x => x.ActiveVersion);
+                    RaisePropertyChanged(x => x.ActiveVersion);
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_versionState != value)
                 {
                     _versionState = value;
-                    RaisePropertyChanged<CheckVersionViewModel>(x => x.VersionState);
+                    RaisePropertyChanged(x => x.VersionState);
                 }
             }
         }
@@ -106,10 +106,10 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_message != value)
                 {
                     _message = value;
-                    RaisePropertyChanged<CheckVersionViewModel>(x => x.Message);
+                    RaisePropertyChanged(x => x.Message);
                     // HasMessage and HasException are computed, so their setters raise them
                     // alongside the backing property. Otherwise bindings would go stale.
-                    RaisePropertyChanged<CheckVersionViewModel>(x => x.HasMessage);
+                    RaisePropertyChanged(x => x.HasMessage);
                 }
             }
         }
@@ -123,8 +123,8 @@ namespace Rentatix.Application.ViewModels.AppManagement
                 if (_exception != value)
                 {
                     _exception = value;
-                    RaisePropertyChanged<CheckVersionViewModel>(instance => instance.Exception);
-                    RaisePropertyChanged<CheckVersionViewModel>(instance => instance.HasException);
+                    RaisePropertyChanged(instance => instance.Exception);
+                    RaisePropertyChanged(instance => instance.HasException);
                 }
             }
         }
@@ -141,5 +141,7 @@ namespace Rentatix.Application.ViewModels.AppManagement
 
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<CheckVersionViewModel, object>> e) => RaisePropertyChanged<CheckVersionViewModel>(e);
     }
 }

@@ -26,9 +26,11 @@ namespace Rentatix.Application.ViewModels.Authentication
             {
                 // Notifies even when the value is unchanged.
                 _isSuccess = value;
-                RaisePropertyChanged<SignInAnswerViewModel>(x => x.IsSuccess);
+                RaisePropertyChanged(x => x.IsSuccess);
             }
         }
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<SignInAnswerViewModel, object>> e) => RaisePropertyChanged<SignInAnswerViewModel>(e);
     }
 }

@@ -38,7 +38,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_image != value)
                 {
                     _image = value;
-                    RaisePropertyChanged<SignInCarouselItemViewModel>(x => x.Image);
+                    RaisePropertyChanged(x => x.Image);
                 }
             }
         }
@@ -51,7 +51,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_title != value)
                 {
                     _title = value;
-                    RaisePropertyChanged<SignInCarouselItemViewModel>(x => x.Title);
+                    RaisePropertyChanged(x => x.Title);
                 }
             }
         }
@@ -64,11 +64,13 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_backgroundColor != value)
                 {
                     _backgroundColor = value;
-                    RaisePropertyChanged<SignInCarouselItemViewModel>(x => x.BackgroundColor);
+                    RaisePropertyChanged(x => x.BackgroundColor);
                 }
             }
         }
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<SignInCarouselItemViewModel, object>> e) => RaisePropertyChanged<SignInCarouselItemViewModel>(e);
     }
 }

@@ -50,7 +50,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_biometricUserViewModel != value)
                 {
                     _biometricUserViewModel = value;
-                    RaisePropertyChanged<SignInViewModel>(x => x.BiometricUserViewModel);
+                    RaisePropertyChanged(x => x.BiometricUserViewModel);
                 }
             }
         }
@@ -63,7 +63,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_isBiometricAvailable != value)
                 {
                     _isBiometricAvailable = value;
-                    RaisePropertyChanged<SignInViewModel>(x => x.IsBiometricAvailable);
+                    RaisePropertyChanged(x => x.IsBiometricAvailable);
                 }
             }
         }
@@ -76,7 +76,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_isFingerprintAvailable != value)
                 {
                     _isFingerprintAvailable = value;
-                    RaisePropertyChanged<SignInViewModel>(x => x.IsFingerprintAvailable);
+                    RaisePropertyChanged(x => x.IsFingerprintAvailable);
                 }
             }
         }
@@ -89,7 +89,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 if (_isFaceIdAvailable != value)
                 {
                     _isFaceIdAvailable = value;
-                    RaisePropertyChanged<SignInViewModel>(x => x.IsFaceIdAvailable);
+                    RaisePropertyChanged(x => x.IsFaceIdAvailable);
                 }
             }
         }
@@ -209,5 +209,7 @@ namespace Rentatix.Application.ViewModels.Authentication
         }
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<SignInViewModel, object>> e) => RaisePropertyChanged<SignInViewModel>(e);
     }
 }

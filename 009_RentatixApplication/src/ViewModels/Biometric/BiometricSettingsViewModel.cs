@@ -62,7 +62,7 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_refusedOnce != value)
                 {
                     _refusedOnce = value;
-                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.RefusedOnce);
+                    RaisePropertyChanged(instance => instance.RefusedOnce);
                 }
             }
         }
@@ -104,10 +104,10 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_activeBiometricsUser != value)
                 {
                     _activeBiometricsUser = value;
-                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.ActiveBiometricsUser);
-                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.Available);
-                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.Enabled);
-                    RaisePropertyChanged<BiometricSettingsViewModel>(instance => instance.EnabledText);
+                    RaisePropertyChanged(instance => instance.ActiveBiometricsUser);
+                    RaisePropertyChanged(instance => instance.Available);
+                    RaisePropertyChanged(instance => instance.Enabled);
+                    RaisePropertyChanged(instance => instance.EnabledText);
                 }
             }
         }
@@ -167,5 +167,7 @@ namespace Rentatix.Application.ViewModels.Biometric
         }
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<BiometricSettingsViewModel, object>> e) => RaisePropertyChanged<BiometricSettingsViewModel>(e);
     }
 }

@@ -55,7 +55,7 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_id != value)
                 {
                     _id = value;
-                    RaisePropertyChanged<BiometricUserViewModel>(x => x.Id);
+                    RaisePropertyChanged(x => x.Id);
                 }
             }
         }
@@ -68,10 +68,10 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_firstName != value)
                 {
                     _firstName = value;
-                    RaisePropertyChanged<BiometricUserViewModel>(x => x.FirstName);
+                    RaisePropertyChanged(x => x.FirstName);
                     // FullName is derived from both name parts, so it is notified when either one
                     // changes.
-                    RaisePropertyChanged<BiometricUserViewModel>(x => x.FullName);
+                    RaisePropertyChanged(x => x.FullName);
                 }
             }
         }
@@ -84,8 +84,8 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_lastName != value)
                 {
                     _lastName = value;
-                    RaisePropertyChanged<BiometricUserViewModel>(x => x.LastName);
-                    RaisePropertyChanged<BiometricUserViewModel>(x => x.FullName);
+                    RaisePropertyChanged(x => x.LastName);
+                    RaisePropertyChanged(x => x.FullName);
                 }
             }
         }
@@ -98,7 +98,7 @@ namespace Rentatix.Application.ViewModels.Biometric
                 if (_refusedOnce != value)
                 {
                     _refusedOnce = value;
-                    RaisePropertyChanged<BiometricUserViewModel>(x => x.RefusedOnce);
+                    RaisePropertyChanged(x => x.RefusedOnce);
                 }
             }
         }
@@ -122,5 +122,7 @@ namespace Rentatix.Application.ViewModels.Biometric
         }
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<BiometricUserViewModel, object>> e) => RaisePropertyChanged<BiometricUserViewModel>(e);
     }
 }

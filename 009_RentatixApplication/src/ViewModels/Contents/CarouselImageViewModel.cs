@@ -38,7 +38,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_imagePath != value)
                 {
                     _imagePath = value;
-                    this.RaisePropertyChanged<CarouselImageViewModel>(x => x.ImagePath);
+                    this.RaisePropertyChanged(x => x.ImagePath);
                 }
             }
         }
@@ -52,7 +52,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_heightRequest != value)
                 {
                     _heightRequest = value;
-                    this.RaisePropertyChanged<CarouselImageViewModel>(x => x.HeightRequest);
+                    this.RaisePropertyChanged(x => x.HeightRequest);
                 }
             }
         }
@@ -65,10 +65,12 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_widthRequest != value)
                 {
                     _widthRequest = value;
-                    this.RaisePropertyChanged<CarouselImageViewModel>(x => x.WidthRequest);
+                    this.RaisePropertyChanged(x => x.WidthRequest);
                 }
             }
         }
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<CarouselImageViewModel, object>> e) => RaisePropertyChanged<CarouselImageViewModel>(e);
     }
 }

@@ -51,7 +51,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_id != value)
                 {
                     _id = value;
-                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.Id);
+                    RaisePropertyChanged(x => x.Id);
                 }
             }
         }
@@ -64,7 +64,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_imagePath != value)
                 {
                     _imagePath = value;
-                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.ImagePath);
+                    RaisePropertyChanged(x => x.ImagePath);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_referenceLink != value)
                 {
                     _referenceLink = value;
-                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.ReferenceLink);
+                    RaisePropertyChanged(x => x.ReferenceLink);
                 }
             }
         }
@@ -90,7 +90,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_language != value)
                 {
                     _language = value;
-                    RaisePropertyChanged<ImageDefinitionViewModel>(x => x.Language);
+                    RaisePropertyChanged(x => x.Language);
                 }
             }
         }
@@ -107,5 +107,7 @@ namespace Rentatix.Application.ViewModels.Contents
             return new ImageDefinitionModel(_id, _imagePath, _referenceLink, _language);
         }
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<ImageDefinitionViewModel, object>> e) => RaisePropertyChanged<ImageDefinitionViewModel>(e);
     }
 }

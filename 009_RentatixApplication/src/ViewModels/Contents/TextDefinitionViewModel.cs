@@ -134,8 +134,8 @@ namespace Rentatix.Application.ViewModels.Contents
                 {
                     _headerText = value;
                     // HasHeaderText is derived from this field, so it is notified as well.
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HeaderText);
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HasHeaderText);
+                    RaisePropertyChanged(x => x.HeaderText);
+                    RaisePropertyChanged(x => x.HasHeaderText);
                 }
             }
         }
@@ -148,8 +148,8 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_bodyText != value)
                 {
                     _bodyText = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.BodyText);
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HasBodyText);
+                    RaisePropertyChanged(x => x.BodyText);
+                    RaisePropertyChanged(x => x.HasBodyText);
                 }
             }
         }
@@ -162,8 +162,8 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_descriptionText != value)
                 {
                     _descriptionText = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.DescriptionText);
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HasDescriptionText);
+                    RaisePropertyChanged(x => x.DescriptionText);
+                    RaisePropertyChanged(x => x.HasDescriptionText);
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_textColor != value)
                 {
                     _textColor = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.TextColor);
+                    RaisePropertyChanged(x => x.TextColor);
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_headerTextColor != value)
                 {
                     _headerTextColor = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HeaderTextColor);
+                    RaisePropertyChanged(x => x.HeaderTextColor);
                 }
             }
         }
@@ -204,8 +204,8 @@ namespace Rentatix.Application.ViewModels.Contents
                     _descriptionTextColor = value;
                     // DescriptionColor is derived from this string and has to be refreshed with
                     // it.
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.DescriptionTextColor);
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.DescriptionColor);
+                    RaisePropertyChanged(x => x.DescriptionTextColor);
+                    RaisePropertyChanged(x => x.DescriptionColor);
                 }
             }
         }
@@ -218,10 +218,10 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_alignH != value)
                 {
                     _alignH = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.AlignH);
+                    RaisePropertyChanged(x => x.AlignH);
                     // HorizontalOptions is computed from AlignH, so the bound layout only updates
                     // if it is notified too.
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.HorizontalOptions);
+                    RaisePropertyChanged(x => x.HorizontalOptions);
                 }
             }
         }
@@ -234,9 +234,9 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_alignV != value)
                 {
                     _alignV = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.AlignV);
+                    RaisePropertyChanged(x => x.AlignV);
                     // VerticalOptions is computed from AlignV and is notified for the same reason.
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.VerticalOptions);
+                    RaisePropertyChanged(x => x.VerticalOptions);
                 }
             }
         }
@@ -249,10 +249,10 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_textZoneSize != value)
                 {
                     _textZoneSize = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.TextZoneSize);
+                    RaisePropertyChanged(x => x.TextZoneSize);
                     // TextZoneSizePercent is re-parsed from this string and so is notified
                     // alongside it.
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.TextZoneSizePercent);
+                    RaisePropertyChanged(x => x.TextZoneSizePercent);
                 }
             }
         }
@@ -265,7 +265,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_language != value)
                 {
                     _language = value;
-                    RaisePropertyChanged<TextDefinitionViewModel>(x => x.Language);
+                    RaisePropertyChanged(x => x.Language);
                 }
             }
         }
@@ -277,5 +277,7 @@ namespace Rentatix.Application.ViewModels.Contents
             return new TextDefinitionModel(_headerText, _bodyText, _descriptionText, _textColor, _headerTextColor, _descriptionTextColor, _alignH, _alignV, _textZoneSize, _language);
         }
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<TextDefinitionViewModel, object>> e) => RaisePropertyChanged<TextDefinitionViewModel>(e);
     }
 }

@@ -56,13 +56,13 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_tiles != value)
                 {
                     _tiles = value;
-                    RaisePropertyChanged<TileCollectionViewModel>(x => x.Tiles);
-                    RaisePropertyChanged<TileCollectionViewModel>(x => x.HasTiles);
-                    RaisePropertyChanged<TileCollectionViewModel>(x => x.HasOnlyOneTile);
-                    RaisePropertyChanged<TileCollectionViewModel>(x => x.HasMoreThanOneTile);
+                    RaisePropertyChanged(x => x.Tiles);
+                    RaisePropertyChanged(x => x.HasTiles);
+                    RaisePropertyChanged(x => x.HasOnlyOneTile);
+                    RaisePropertyChanged(x => x.HasMoreThanOneTile);
                     // Every derived flag and FirstTile depend on the list, so all of them are
                     // notified when it is replaced.
-                    RaisePropertyChanged<TileCollectionViewModel>(x => x.FirstTile);
+                    RaisePropertyChanged(x => x.FirstTile);
                 }
             }
         }
@@ -74,5 +74,7 @@ namespace Rentatix.Application.ViewModels.Contents
             return new TileCollectionModel(_tiles.ConvertAll(x => x.ToModel()));
         }
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<TileCollectionViewModel, object>> e) => RaisePropertyChanged<TileCollectionViewModel>(e);
     }
 }

@@ -61,9 +61,9 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_textsDefinitions != value)
                 {
                     _textsDefinitions = value;
-                    RaisePropertyChanged<TileViewModel>(x => x.TextsDefinitions);
-                    RaisePropertyChanged<TileViewModel>(x => x.HasTexts);
-                    RaisePropertyChanged<TileViewModel>(x => x.TextDefinition);
+                    RaisePropertyChanged(x => x.TextsDefinitions);
+                    RaisePropertyChanged(x => x.HasTexts);
+                    RaisePropertyChanged(x => x.TextDefinition);
                 }
             }
         }
@@ -76,9 +76,9 @@ namespace Rentatix.Application.ViewModels.Contents
                 if (_imagesDefinitions != value)
                 {
                     _imagesDefinitions = value;
-                    RaisePropertyChanged<TileViewModel>(x => x.ImagesDefinitions);
-                    RaisePropertyChanged<TileViewModel>(x => x.HasImages);
-                    RaisePropertyChanged<TileViewModel>(x => x.ImageDefinition);
+                    RaisePropertyChanged(x => x.ImagesDefinitions);
+                    RaisePropertyChanged(x => x.HasImages);
+                    RaisePropertyChanged(x => x.ImageDefinition);
                 }
             }
         }
@@ -94,8 +94,8 @@ namespace Rentatix.Application.ViewModels.Contents
                     // The cached colour must be refreshed before the notification so that bindings
                     // read the new value.
                     _backgroundDisplayColor = ColorInputToXamarinColor(_backgroundColor);
-                    RaisePropertyChanged<TileViewModel>(x => x.BackgroundColor);
-                    RaisePropertyChanged<TileViewModel>(x => x.BackgroundDisplayColor);
+                    RaisePropertyChanged(x => x.BackgroundColor);
+                    RaisePropertyChanged(x => x.BackgroundDisplayColor);
                 }
             }
         }
@@ -123,5 +123,7 @@ namespace Rentatix.Application.ViewModels.Contents
                 return Color.FromHex(color);
         }
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<TileViewModel, object>> e) => RaisePropertyChanged<TileViewModel>(e);
     }
 }

@@ -48,11 +48,13 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponGroupViewModels != value)
                 {
                     _couponGroupViewModels = value;
-                    RaisePropertyChanged<CouponGroupsViewModel>(x => x.CouponGroupViewModels);
+                    RaisePropertyChanged(x => x.CouponGroupViewModels);
                 }
             }
         }
 
         #endregion
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<CouponGroupsViewModel, object>> e) => RaisePropertyChanged<CouponGroupsViewModel>(e);
     }
 }

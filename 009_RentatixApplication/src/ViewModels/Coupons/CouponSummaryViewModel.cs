@@ -62,7 +62,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_clippedCouponsCount != value)
                 {
                     _clippedCouponsCount = value;
-                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.ClippedCouponsCount);
+                    RaisePropertyChanged(x => x.ClippedCouponsCount);
                 }
             }
         }
@@ -79,7 +79,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_totalCouponsCount != value)
                 {
                     _totalCouponsCount = value;
-                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.TotalCouponsCount);
+                    RaisePropertyChanged(x => x.TotalCouponsCount);
                 }
             }
         }
@@ -96,7 +96,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_totalInDollars != value)
                 {
                     _totalInDollars = value;
-                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.TotalInDollars);
+                    RaisePropertyChanged(x => x.TotalInDollars);
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_totalInPoints != value)
                 {
                     _totalInPoints = value;
-                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.TotalInPoints);
+                    RaisePropertyChanged(x => x.TotalInPoints);
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_coupons != value)
                 {
                     _coupons = value;
-                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.Coupons);
+                    RaisePropertyChanged(x => x.Coupons);
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_isValid != value)
                 {
                     _isValid = value;
-                    RaisePropertyChanged<CouponSummaryViewModel>(x => x.IsValid);
+                    RaisePropertyChanged(x => x.IsValid);
                 }
             }
         }
@@ -164,5 +164,7 @@ namespace Rentatix.Application.ViewModels.Coupons
             // Converts every coupon, so this throws if Coupons was set to null after construction.
             return new CouponSummaryModel(_clippedCouponsCount, _totalCouponsCount, _totalInDollars, _totalInPoints, _coupons.ConvertAll(x => x.ToModel()));
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<CouponSummaryViewModel, object>> e) => RaisePropertyChanged<CouponSummaryViewModel>(e);
     }
 }

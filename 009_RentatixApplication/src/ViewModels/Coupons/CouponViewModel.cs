@@ -89,7 +89,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponId != value)
                 {
                     _couponId = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.CouponId);
+                    RaisePropertyChanged(x => x.CouponId);
                 }
             }
         }
@@ -106,7 +106,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponTypeId != value)
                 {
                     _couponTypeId = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.CouponTypeId);
+                    RaisePropertyChanged(x => x.CouponTypeId);
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_eligibilityId != value)
                 {
                     _eligibilityId = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.EligibilityId);
+                    RaisePropertyChanged(x => x.EligibilityId);
                 }
             }
         }
@@ -140,11 +140,11 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_imageUrl != value)
                 {
                     _imageUrl = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.ImageUrl);
+                    RaisePropertyChanged(x => x.ImageUrl);
                     // HasImage and DisplayedImageUrl are derived from ImageUrl, so they are raised
                     // here too or bound views keep the old image.
-                    RaisePropertyChanged<CouponViewModel>(x => x.HasImage);
-                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedImageUrl);
+                    RaisePropertyChanged(x => x.HasImage);
+                    RaisePropertyChanged(x => x.DisplayedImageUrl);
                 }
             }
         }
@@ -181,7 +181,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponLine1 != value)
                 {
                     _couponLine1 = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.CouponLine1);
+                    RaisePropertyChanged(x => x.CouponLine1);
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponLine2 != value)
                 {
                     _couponLine2 = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.CouponLine2);
+                    RaisePropertyChanged(x => x.CouponLine2);
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_couponLine3 != value)
                 {
                     _couponLine3 = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.CouponLine3);
+                    RaisePropertyChanged(x => x.CouponLine3);
                 }
             }
         }
@@ -232,7 +232,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_legalNote != value)
                 {
                     _legalNote = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.LegalNote);
+                    RaisePropertyChanged(x => x.LegalNote);
                 }
             }
         }
@@ -250,8 +250,8 @@ namespace Rentatix.Application.ViewModels.Coupons
                 {
                     _startDate = value;
                     // DisplayedStartDate is derived from StartDate, so it is raised here too.
-                    RaisePropertyChanged<CouponViewModel>(x => x.StartDate);
-                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedStartDate);
+                    RaisePropertyChanged(x => x.StartDate);
+                    RaisePropertyChanged(x => x.DisplayedStartDate);
                 }
             }
         }
@@ -278,8 +278,8 @@ namespace Rentatix.Application.ViewModels.Coupons
                 {
                     _endDate = value;
                     // DisplayedEndDate is derived from EndDate, so it is raised here too.
-                    RaisePropertyChanged<CouponViewModel>(x => x.EndDate);
-                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedEndDate);
+                    RaisePropertyChanged(x => x.EndDate);
+                    RaisePropertyChanged(x => x.DisplayedEndDate);
                 }
             }
         }
@@ -304,10 +304,10 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_daysLeft != value)
                 {
                     _daysLeft = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.DaysLeft);
+                    RaisePropertyChanged(x => x.DaysLeft);
                     // DisplayedDaysLeft also depends on Status, but the Status setter does not
                     // raise it, so a status change alone leaves that text as it was.
-                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedDaysLeft);
+                    RaisePropertyChanged(x => x.DisplayedDaysLeft);
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_cannotUnclip != value)
                 {
                     _cannotUnclip = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.CannotUnclip);
+                    RaisePropertyChanged(x => x.CannotUnclip);
                 }
             }
         }
@@ -356,9 +356,9 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_status != value)
                 {
                     _status = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.Status);
+                    RaisePropertyChanged(x => x.Status);
                     // StatusIsAvailable is derived from Status, so it is raised here too.
-                    RaisePropertyChanged<CouponViewModel>(x => x.StatusIsAvailable);
+                    RaisePropertyChanged(x => x.StatusIsAvailable);
                 }
             }
         }
@@ -382,11 +382,11 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_bannerCode != value)
                 {
                     _bannerCode = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.BannerCode);
+                    RaisePropertyChanged(x => x.BannerCode);
                     // Both display properties depend on BannerCode, so both are raised along with
                     // it.
-                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedBannerCode);
-                    RaisePropertyChanged<CouponViewModel>(x => x.DisplayedBannerIcon);
+                    RaisePropertyChanged(x => x.DisplayedBannerCode);
+                    RaisePropertyChanged(x => x.DisplayedBannerIcon);
                 }
 
             }
@@ -439,7 +439,7 @@ namespace Rentatix.Application.ViewModels.Coupons
                 if (_mobileOnly != value)
                 {
                     _mobileOnly = value;
-                    RaisePropertyChanged<CouponViewModel>(x => x.MobileOnly);
+                    RaisePropertyChanged(x => x.MobileOnly);
                 }
             }
         }
@@ -476,5 +476,7 @@ namespace Rentatix.Application.ViewModels.Coupons
             // language, e.g. 23:59.
             return string.Format(MELLARIXTextResource.CouponViewModel_DateFormat, date.ToString(format, _translateService.Language), date.ToString("HH:mm"));
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<CouponViewModel, object>> e) => RaisePropertyChanged<CouponViewModel>(e);
     }
 }

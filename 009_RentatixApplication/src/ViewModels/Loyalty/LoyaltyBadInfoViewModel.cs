@@ -46,7 +46,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badEmail != value)
                 {
                     _badEmail = value;
-                    RaisePropertyChanged<LoyaltyBadInfoViewModel>(x => x.BadEmail);
+                    RaisePropertyChanged(x => x.BadEmail);
                 }
             }
         }
@@ -62,7 +62,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badPostal != value)
                 {
                     _badPostal = value;
-                    RaisePropertyChanged<LoyaltyBadInfoViewModel>(x => x.BadPostal);
+                    RaisePropertyChanged(x => x.BadPostal);
                 }
             }
         }
@@ -78,7 +78,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_messageBadInfo != value)
                 {
                     _messageBadInfo = value;
-                    RaisePropertyChanged<LoyaltyBadInfoViewModel>(x => x.MessageBadInfo);
+                    RaisePropertyChanged(x => x.MessageBadInfo);
                 }
             }
         }
@@ -91,5 +91,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         {
             return new LoyaltyBadInfoModel(BadEmail, BadPostal, MessageBadInfo);
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyBadInfoViewModel, object>> e) => RaisePropertyChanged<LoyaltyBadInfoViewModel>(e);
     }
 }

@@ -45,7 +45,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_points != value)
                 {
                     _points = value;
-                    RaisePropertyChanged<LoyaltyBalanceViewModel>(x => x.Points);
+                    RaisePropertyChanged(x => x.Points);
                 }
             }
         }
@@ -61,7 +61,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointValue != value)
                 {
                     _pointValue = value;
-                    RaisePropertyChanged<LoyaltyBalanceViewModel>(x => x.PointValue);
+                    RaisePropertyChanged(x => x.PointValue);
                 }
             }
         }
@@ -77,9 +77,11 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointValueForRedeem != value)
                 {
                     _pointValueForRedeem = value;
-                    RaisePropertyChanged<LoyaltyBalanceViewModel>(x => x.PointValueForRedeem);
+                    RaisePropertyChanged(x => x.PointValueForRedeem);
                 }
             }
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyBalanceViewModel, object>> e) => RaisePropertyChanged<LoyaltyBalanceViewModel>(e);
     }
 }

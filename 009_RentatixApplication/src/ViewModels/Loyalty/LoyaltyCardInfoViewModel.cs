@@ -67,7 +67,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardNumber != value)
                 {
                     _cardNumber = value;
-                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardNumber);
+                    RaisePropertyChanged(x => x.CardNumber);
                 }
             }
         }
@@ -83,7 +83,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardStatusId != value)
                 {
                     _cardStatusId = value;
-                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardStatusId);
+                    RaisePropertyChanged(x => x.CardStatusId);
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardTypeId != value)
                 {
                     _cardTypeId = value;
-                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardTypeId);
+                    RaisePropertyChanged(x => x.CardTypeId);
                 }
             }
         }
@@ -117,8 +117,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardCreationDate != value)
                 {
                     _cardCreationDate = value;
-                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.ActivationDate);
-                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.CardCreationDate);
+                    RaisePropertyChanged(x => x.ActivationDate);
+                    RaisePropertyChanged(x => x.CardCreationDate);
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_address != value)
                 {
                     _address = value;
-                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.Address);
+                    RaisePropertyChanged(x => x.Address);
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_metadata != value)
                 {
                     _metadata = value;
-                    RaisePropertyChanged<LoyaltyCardInfoViewModel>(x => x.Metadata);
+                    RaisePropertyChanged(x => x.Metadata);
                 }
             }
         }
@@ -173,5 +173,6 @@ namespace Rentatix.Application.ViewModels.Loyalty
             return new LoyaltyCardInfoModel(CardNumber, CardStatusId, CardTypeId, CardCreationDate, Address.ToModel(), Metadata.ToModel());
         }
 
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyCardInfoViewModel, object>> e) => RaisePropertyChanged<LoyaltyCardInfoViewModel>(e);
     }
 }

@@ -61,7 +61,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_state != value)
                 {
                     _state = value;
-                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.State);
+                    RaisePropertyChanged(x => x.State);
                 }
             }
         }
@@ -77,7 +77,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_isInvalid != value)
                 {
                     _isInvalid = value;
-                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.IsInvalid);
+                    RaisePropertyChanged(x => x.IsInvalid);
                 }
             }
         }
@@ -93,7 +93,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_askConsent != value)
                 {
                     _askConsent = value;
-                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.AskConsent);
+                    RaisePropertyChanged(x => x.AskConsent);
                 }
             }
         }
@@ -109,7 +109,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_askRegistrationBanner != value)
                 {
                     _askRegistrationBanner = value;
-                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.AskRegistrationBanner);
+                    RaisePropertyChanged(x => x.AskRegistrationBanner);
                 }
             }
         }
@@ -127,7 +127,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_messages != value)
                 {
                     _messages = value;
-                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.Messages);
+                    RaisePropertyChanged(x => x.Messages);
                 }
             }
         }
@@ -143,7 +143,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_nextStep != value)
                 {
                     _nextStep = value;
-                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.NextStep);
+                    RaisePropertyChanged(x => x.NextStep);
                 }
             }
         }
@@ -159,7 +159,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_links != value)
                 {
                     _links = value;
-                    RaisePropertyChanged<LoyaltyCardMetadataViewModel>(x => x.Links);
+                    RaisePropertyChanged(x => x.Links);
                 }
             }
         }
@@ -173,5 +173,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         {
             return new LoyaltyCardMetadataModel(State, IsInvalid, AskConsent, AskRegistrationBanner, Messages, NextStep.ToModel(), Links.ConvertAll(x => x.ToModel()));
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyCardMetadataViewModel, object>> e) => RaisePropertyChanged<LoyaltyCardMetadataViewModel>(e);
     }
 }

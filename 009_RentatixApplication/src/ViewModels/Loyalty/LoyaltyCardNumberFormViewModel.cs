@@ -57,11 +57,11 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         void OnCardNumberChanged()
         {
-            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberFormat);
-            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumber);
-            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberMessage);
-            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberMessageStyle);
-            RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(x => x.CardNumberEntryStyle);
+            RaisePropertyChanged(x => x.CardNumberFormat);
+            RaisePropertyChanged(x => x.CardNumber);
+            RaisePropertyChanged(x => x.CardNumberMessage);
+            RaisePropertyChanged(x => x.CardNumberMessageStyle);
+            RaisePropertyChanged(x => x.CardNumberEntryStyle);
         }
 
 
@@ -81,5 +81,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
             OnCardNumberChanged();
             return isValid;
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyCardNumberFormViewModel, object>> e) => RaisePropertyChanged<LoyaltyCardNumberFormViewModel>(e);
     }
 }

@@ -49,8 +49,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                     // CardNumberFormated is derived from the number and would go stale without its
                     // own notification.
                     _cardNumber = value;
-                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardNumber);
-                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardNumberFormated);
+                    RaisePropertyChanged(x => x.CardNumber);
+                    RaisePropertyChanged(x => x.CardNumberFormated);
                 }
             }
         }
@@ -66,7 +66,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardStatusId != value)
                 {
                     _cardStatusId = value;
-                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardStatusId);
+                    RaisePropertyChanged(x => x.CardStatusId);
                 }
             }
         }
@@ -82,7 +82,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardTypeId != value)
                 {
                     _cardTypeId = value;
-                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardTypeId);
+                    RaisePropertyChanged(x => x.CardTypeId);
                 }
             }
         }
@@ -100,8 +100,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                     _cardCreationDate = value;
                     // ActivationDate is derived from the creation date and would show the old
                     // value without this.
-                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.ActivationDate);
-                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.CardCreationDate);
+                    RaisePropertyChanged(x => x.ActivationDate);
+                    RaisePropertyChanged(x => x.CardCreationDate);
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_isPricipalCard != value)
                 {
                     _isPricipalCard = value;
-                    RaisePropertyChanged<LoyaltyCardViewModel>(x => x.IsPrincipalCard);
+                    RaisePropertyChanged(x => x.IsPrincipalCard);
                 }
             }
         }
@@ -145,5 +145,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
             return cardNumber;
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyCardViewModel, object>> e) => RaisePropertyChanged<LoyaltyCardViewModel>(e);
     }
 }

@@ -65,7 +65,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badInfo != value)
                 {
                     _badInfo = value;
-                    RaisePropertyChanged<LoyaltyMemberInfoViewModel>(x => x.BadInfo);
+                    RaisePropertyChanged(x => x.BadInfo);
                 }
             }
         }
@@ -81,7 +81,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_address != value)
                 {
                     _address = value;
-                    RaisePropertyChanged<LoyaltyMemberInfoViewModel>(x => x.Address);
+                    RaisePropertyChanged(x => x.Address);
                 }
             }
         }
@@ -97,7 +97,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_personalInfo != value)
                 {
                     _personalInfo = value;
-                    RaisePropertyChanged<LoyaltyMemberInfoViewModel>(x => x.PersonalInfo);
+                    RaisePropertyChanged(x => x.PersonalInfo);
                 }
             }
         }
@@ -110,5 +110,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         {
             return new LoyaltyMemberInfoModel(_badInfo.ToModel(), _address.ToModel(), _personalInfo.ToModel());
         }
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyMemberInfoViewModel, object>> e) => RaisePropertyChanged<LoyaltyMemberInfoViewModel>(e);
     }
 }

@@ -87,7 +87,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_membershipId != value)
                 {
                     _membershipId = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.MembershipId);
+                    RaisePropertyChanged(x => x.MembershipId);
                 }
             }
         }
@@ -100,7 +100,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_membershipStartDate != value)
                 {
                     _membershipStartDate = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.MembershipStartDate);
+                    RaisePropertyChanged(x => x.MembershipStartDate);
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_instantRedeemBlock != value)
                 {
                     _instantRedeemBlock = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.InstantRedeemBlock);
+                    RaisePropertyChanged(x => x.InstantRedeemBlock);
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_membershipFraudBlock != value)
                 {
                     _membershipFraudBlock = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.MembershipFraudBlock);
+                    RaisePropertyChanged(x => x.MembershipFraudBlock);
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_eReceipt != value)
                 {
                     _eReceipt = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Ereceipt);
+                    RaisePropertyChanged(x => x.Ereceipt);
                 }
             }
         }
@@ -153,14 +153,14 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cards != value)
                 {
                     _cards = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Cards);
+                    RaisePropertyChanged(x => x.Cards);
                     // The card-derived flags have no setters, so they are raised here; replacing
                     // the list is the only change they report, and adding to or removing from it
                     // notifies nothing.
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasOneDigitalCard);
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasOnePhysicalCard);
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasOnePhysicalCardAndOneDigitalCard);
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.HasCard);
+                    RaisePropertyChanged(x => x.HasOneDigitalCard);
+                    RaisePropertyChanged(x => x.HasOnePhysicalCard);
+                    RaisePropertyChanged(x => x.HasOnePhysicalCardAndOneDigitalCard);
+                    RaisePropertyChanged(x => x.HasCard);
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_metadata != value)
                 {
                     _metadata = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Metadata);
+                    RaisePropertyChanged(x => x.Metadata);
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_balance != value)
                 {
                     _balance = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.Balance);
+                    RaisePropertyChanged(x => x.Balance);
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_badInfo != value)
                 {
                     _badInfo = value;
-                    RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(x => x.BadInfo);
+                    RaisePropertyChanged(x => x.BadInfo);
                 }
             }
         }
@@ -228,5 +228,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         public bool HasCard => Cards.Any();
 
         #endregion Properties
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyMembershipInfoViewModel, object>> e) => RaisePropertyChanged<LoyaltyMembershipInfoViewModel>(e);
     }
 }

@@ -50,11 +50,13 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_cardMetadata != value)
                 {
                     _cardMetadata = value;
-                    RaisePropertyChanged<LoyaltyMetadataViewModel>(x => x.CardMetadata);
+                    RaisePropertyChanged(x => x.CardMetadata);
                 }
             }
         }
 
         #endregion Properties
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyMetadataViewModel, object>> e) => RaisePropertyChanged<LoyaltyMetadataViewModel>(e);
     }
 }

@@ -71,11 +71,11 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         private void OnBirthYearChanged()
         {
-            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYear);
-            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearText);
-            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearMessage);
-            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearMessageStyle);
-            RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(x => x.BirthYearEntryStyle);
+            RaisePropertyChanged(x => x.BirthYear);
+            RaisePropertyChanged(x => x.BirthYearText);
+            RaisePropertyChanged(x => x.BirthYearMessage);
+            RaisePropertyChanged(x => x.BirthYearMessageStyle);
+            RaisePropertyChanged(x => x.BirthYearEntryStyle);
         }
 
         public string BirthYearMessage => _birthYearValidation.FeedbackMessage;
@@ -112,5 +112,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         }
 
         #endregion Methods
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyPersonalInfoViewModel, object>> e) => RaisePropertyChanged<LoyaltyPersonalInfoViewModel>(e);
     }
 }

@@ -63,8 +63,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         private void OnPostalCodeChanged()
         {
-            RaisePropertyChanged<LoyaltyPostalCodeViewModel>(x => x.PostalCode);
-            RaisePropertyChanged<LoyaltyPostalCodeViewModel>(x => x.PostalCodeMessage);
+            RaisePropertyChanged(x => x.PostalCode);
+            RaisePropertyChanged(x => x.PostalCodeMessage);
         }
 
         #endregion Properties
@@ -85,5 +85,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         }
 
         #endregion Methods
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyPostalCodeViewModel, object>> e) => RaisePropertyChanged<LoyaltyPostalCodeViewModel>(e);
     }
 }

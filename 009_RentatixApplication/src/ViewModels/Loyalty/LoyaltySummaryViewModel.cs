@@ -72,9 +72,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_points != value)
                 {
                     _points = value;
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.Points);
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedPoints);
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.ShowPointsRemainingMessage);
+                    RaisePropertyChanged(x => x.Points);
+                    RaisePropertyChanged(x => x.DisplayedPoints);
+                    RaisePropertyChanged(x => x.ShowPointsRemainingMessage);
                 }
             }
         }
@@ -98,8 +98,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointsRemaining != value)
                 {
                     _pointsRemaining = value;
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.PointsRemaining);
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedPointsRemaining);
+                    RaisePropertyChanged(x => x.PointsRemaining);
+                    RaisePropertyChanged(x => x.DisplayedPointsRemaining);
                 }
             }
         }
@@ -114,8 +114,8 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_pointValue != value)
                 {
                     _pointValue = value;
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.PointValue);
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedPointValue);
+                    RaisePropertyChanged(x => x.PointValue);
+                    RaisePropertyChanged(x => x.DisplayedPointValue);
                 }
             }
         }
@@ -134,9 +134,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_hasMembership != value)
                 {
                     _hasMembership = value;
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.HasMembership);
+                    RaisePropertyChanged(x => x.HasMembership);
                     // ShowRegisterOption also depends on login state, which raises nothing here.
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.ShowRegisterOption);
+                    RaisePropertyChanged(x => x.ShowRegisterOption);
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_coupons != value)
                 {
                     _coupons = value;
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.Coupons);
+                    RaisePropertyChanged(x => x.Coupons);
                     // Only a replaced collection updates the count; adding, removing or changing a
                     // coupon's status in place does not.
                     RefreshCounts();
@@ -169,7 +169,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_summaryCoupons != value)
                 {
                     _summaryCoupons = value;
-                    RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.SummaryCoupons);
+                    RaisePropertyChanged(x => x.SummaryCoupons);
                     // SummaryCoupons is not part of either count, but this still raises
                     // DisplayedCouponCount.
                     RefreshCounts();
@@ -203,9 +203,11 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public void RefreshCounts()
         {
-            RaisePropertyChanged<LoyaltySummaryViewModel>(x => x.DisplayedCouponCount);
+            RaisePropertyChanged(x => x.DisplayedCouponCount);
         }
 
         #endregion Methods
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltySummaryViewModel, object>> e) => RaisePropertyChanged<LoyaltySummaryViewModel>(e);
     }
 }

@@ -45,7 +45,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 if (_isUpdated != value)
                 {
                     _isUpdated = value;
-                    RaisePropertyChanged<LoyaltyUpdateInfoViewModel>(x => x.IsUpdated);
+                    RaisePropertyChanged(x => x.IsUpdated);
                 }
             }
         }
@@ -60,5 +60,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         public LoyaltyUpdateInfoModel ToModel() => new LoyaltyUpdateInfoModel(_isUpdated);
 
         #endregion Methods
+
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyUpdateInfoViewModel, object>> e) => RaisePropertyChanged<LoyaltyUpdateInfoViewModel>(e);
     }
 }

@@ -28,8 +28,8 @@ namespace Rentatix.Application.ViewModels.StoreLocator
 				if (_stores != value)
 				{
 					_stores = value;
-					RaisePropertyChanged<FindStoreResultViewModel>(x => x.Stores);
-					RaisePropertyChanged<FindStoreResultViewModel>(x => x.ShowStores);
+					RaisePropertyChanged(x => x.Stores);
+					RaisePropertyChanged(x => x.ShowStores);
 				}
 			}
 		}
@@ -43,8 +43,8 @@ namespace Rentatix.Application.ViewModels.StoreLocator
 				if (_isPhoneSupported != value)
 				{
 					_isPhoneSupported = value;
-					RaisePropertyChanged<FindStoreResultViewModel>(x => x.IsPhoneSupported);
-					RaisePropertyChanged<FindStoreResultViewModel>(x => x.ListViewRowHeight);
+					RaisePropertyChanged(x => x.IsPhoneSupported);
+					RaisePropertyChanged(x => x.ListViewRowHeight);
 				}
 			}
 		}
@@ -61,5 +61,6 @@ namespace Rentatix.Application.ViewModels.StoreLocator
 			}
 		}
 
+		private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<FindStoreResultViewModel, object>> e) => RaisePropertyChanged<FindStoreResultViewModel>(e);
 	}
 }

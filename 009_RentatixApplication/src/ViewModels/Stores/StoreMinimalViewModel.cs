@@ -91,7 +91,7 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_isFavorite != value)
                 {
                     _isFavorite = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.IsFavorite);
+                    RaisePropertyChanged(x => x.IsFavorite);
                 }
             }
         }
@@ -106,8 +106,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_hideBusinessHours != value)
                 {
                     _hideBusinessHours = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.HideBusinessHours);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.ShowBusinessHours);
+                    RaisePropertyChanged(x => x.HideBusinessHours);
+                    RaisePropertyChanged(x => x.ShowBusinessHours);
                 }
             }
         }
@@ -126,8 +126,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_alternateStoreNumber != value)
                 {
                     _alternateStoreNumber = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.AlternateStoreNumber);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.HasAlternateStore);
+                    RaisePropertyChanged(x => x.AlternateStoreNumber);
+                    RaisePropertyChanged(x => x.HasAlternateStore);
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace Rentatix.Application.ViewModels.Stores
 				if (_canRefillParticipant != value)
 				{
 					_canRefillParticipant = value;
-					RaisePropertyChanged<StoreMinimalViewModel>(x => x.CanRefillParticipant);
+					RaisePropertyChanged(x => x.CanRefillParticipant);
 				}
 			}
 		}
@@ -217,8 +217,8 @@ namespace Rentatix.Application.ViewModels.Stores
                     // Replacing this list changes today's status, so OpenedUntil is notified too.
                     // The new list is used in the order given; it is not re-sorted.
                     _businessHoursException = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.BusinessHoursException);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.OpenedUntil);
+                    RaisePropertyChanged(x => x.BusinessHoursException);
+                    RaisePropertyChanged(x => x.OpenedUntil);
                 }
             }
         }
@@ -231,8 +231,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_businessHours != value)
                 {
                     _businessHours = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.BusinessHours);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.OpenedUntil);
+                    RaisePropertyChanged(x => x.BusinessHours);
+                    RaisePropertyChanged(x => x.OpenedUntil);
                 }
             }
         }
@@ -245,9 +245,9 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_distance != value)
                 {
                     _distance = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.Distance);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.FormattedDistance);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.ShowDistance);
+                    RaisePropertyChanged(x => x.Distance);
+                    RaisePropertyChanged(x => x.FormattedDistance);
+                    RaisePropertyChanged(x => x.ShowDistance);
                 }
             }
         }
@@ -260,7 +260,7 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_number != value)
                 {
                     _number = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.Number);
+                    RaisePropertyChanged(x => x.Number);
                 }
             }
         }
@@ -273,8 +273,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_frenchAddress != value)
                 {
                     _frenchAddress = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.FrenchAddress);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.Address);
+                    RaisePropertyChanged(x => x.FrenchAddress);
+                    RaisePropertyChanged(x => x.Address);
                 }
             }
         }
@@ -287,8 +287,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_englishAddress != value)
                 {
                     _englishAddress = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.EnglishAddress);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.Address);
+                    RaisePropertyChanged(x => x.EnglishAddress);
+                    RaisePropertyChanged(x => x.Address);
                 }
             }
         }
@@ -313,8 +313,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_city != value)
                 {
                     _city = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.City);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.DisplayAddress);
+                    RaisePropertyChanged(x => x.City);
+                    RaisePropertyChanged(x => x.DisplayAddress);
                 }
             }
         }
@@ -327,8 +327,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_zipCode != value)
                 {
                     _zipCode = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.ZipCode);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.DisplayAddress);
+                    RaisePropertyChanged(x => x.ZipCode);
+                    RaisePropertyChanged(x => x.DisplayAddress);
                 }
             }
         }
@@ -346,7 +346,7 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_name != value)
                 {
                     _name = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.Name);
+                    RaisePropertyChanged(x => x.Name);
                 }
             }
         }
@@ -359,7 +359,7 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_phoneNumber != value)
                 {
                     _phoneNumber = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.PhoneNumber);
+                    RaisePropertyChanged(x => x.PhoneNumber);
                 }
             }
         }
@@ -372,14 +372,14 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_storeType != value)
                 {
                     _storeType = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.StoreType);
+                    RaisePropertyChanged(x => x.StoreType);
                     // The display name, the alternate-store flag and all banner values depend on
                     // the store type.
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.DisplayName);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.HasAlternateStore);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.ShowGallaviaBanner);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.GallaviaBannerSource);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.BannerHeight);
+                    RaisePropertyChanged(x => x.DisplayName);
+                    RaisePropertyChanged(x => x.HasAlternateStore);
+                    RaisePropertyChanged(x => x.ShowGallaviaBanner);
+                    RaisePropertyChanged(x => x.GallaviaBannerSource);
+                    RaisePropertyChanged(x => x.BannerHeight);
                 }
             }
         }
@@ -398,8 +398,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_storeState != value)
                 {
                     _storeState = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.StoreState);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.DisplayAddress);
+                    RaisePropertyChanged(x => x.StoreState);
+                    RaisePropertyChanged(x => x.DisplayAddress);
                 }
             }
         }
@@ -414,7 +414,7 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_latitude != value)
                 {
                     _latitude = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.Latitude);
+                    RaisePropertyChanged(x => x.Latitude);
                 }
             }
         }
@@ -427,7 +427,7 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_longitude != value)
                 {
                     _longitude = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.Longitude);
+                    RaisePropertyChanged(x => x.Longitude);
                 }
             }
         }
@@ -440,9 +440,9 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_frenchImportantMessage != value)
                 {
                     _frenchImportantMessage = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.FrenchImportantMessage);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.ImportantMessage);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.HasImportantNotice);
+                    RaisePropertyChanged(x => x.FrenchImportantMessage);
+                    RaisePropertyChanged(x => x.ImportantMessage);
+                    RaisePropertyChanged(x => x.HasImportantNotice);
                 }
             }
         }
@@ -455,9 +455,9 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_englishImportantMessage != value)
                 {
                     _englishImportantMessage = value;
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.EnglishImportantMessage);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.ImportantMessage);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.HasImportantNotice);
+                    RaisePropertyChanged(x => x.EnglishImportantMessage);
+                    RaisePropertyChanged(x => x.ImportantMessage);
+                    RaisePropertyChanged(x => x.HasImportantNotice);
                 }
             }
         }
@@ -480,5 +480,6 @@ namespace Rentatix.Application.ViewModels.Stores
         }
         #endregion
 
+        private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<StoreMinimalViewModel, object>> e) => RaisePropertyChanged<StoreMinimalViewModel>(e);
     }
 }

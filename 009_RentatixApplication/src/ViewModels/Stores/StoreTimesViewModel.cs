@@ -53,11 +53,11 @@ namespace Rentatix.Application.ViewModels.Stores
 				if (_day != value)
 				{
 					_day = value;
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.Day);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.DisplayDay);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.DisplayStyle);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.IsToday);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.IsTomorrow);
+					RaisePropertyChanged(x => x.Day);
+					RaisePropertyChanged(x => x.DisplayDay);
+					RaisePropertyChanged(x => x.DisplayStyle);
+					RaisePropertyChanged(x => x.IsToday);
+					RaisePropertyChanged(x => x.IsTomorrow);
 				}
 			}
 		}
@@ -70,8 +70,8 @@ namespace Rentatix.Application.ViewModels.Stores
 				if (_startTime != value)
 				{
 					_startTime = value;
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.StartTime);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.DisplayTime);
+					RaisePropertyChanged(x => x.StartTime);
+					RaisePropertyChanged(x => x.DisplayTime);
 				}
 			}
 		}
@@ -84,8 +84,8 @@ namespace Rentatix.Application.ViewModels.Stores
 				if (_endTime != value)
 				{
 					_endTime = value;
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.EndTime);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.DisplayTime);
+					RaisePropertyChanged(x => x.EndTime);
+					RaisePropertyChanged(x => x.DisplayTime);
 				}
 			}
 		}
@@ -98,8 +98,8 @@ namespace Rentatix.Application.ViewModels.Stores
 				if (_closedAllDay != value)
 				{
 					_closedAllDay = value;
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.ClosedAllDay);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.DisplayTime);
+					RaisePropertyChanged(x => x.ClosedAllDay);
+					RaisePropertyChanged(x => x.DisplayTime);
 				}
 			}
 		}
@@ -112,8 +112,8 @@ namespace Rentatix.Application.ViewModels.Stores
 				if (_openedAllDay != value)
 				{
 					_openedAllDay = value;
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.OpenedAllDay);
-					RaisePropertyChanged<StoreTimesViewModel>(x => x.DisplayTime);
+					RaisePropertyChanged(x => x.OpenedAllDay);
+					RaisePropertyChanged(x => x.DisplayTime);
 				}
 			}
 		}
@@ -197,5 +197,7 @@ namespace Rentatix.Application.ViewModels.Stores
 			// between them.
 			return MELLARIXTextResource.FindPharmacyDetailView_ScheduleUnavailable;
 		}
+
+		private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<StoreTimesViewModel, object>> e) => RaisePropertyChanged<StoreTimesViewModel>(e);
 	}
 }
