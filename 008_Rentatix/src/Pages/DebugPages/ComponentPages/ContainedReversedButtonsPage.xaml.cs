@@ -1,6 +1,5 @@
 using Rentatix.Definitions;
 using Xamarin.Forms;
-using Rentatix.Resources;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages
@@ -11,8 +10,8 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
         
         public ContainedReversedButtonsPage()
         {
-            // This page has no XAML: its content is built in code, laid out as ContainedButtonsPage.
-            BuildButtonsContent("Contained Reversed Button", "Button", ("Medium", StaticStyle.Rpm9MediumContainedReversedButton), ("Small", StaticStyle.Rpm9SmallContainedReversedButton));
+            // Loads the compiled XAML; named elements stay null until this call returns.
+            InitializeComponent();
         }
     }
 }

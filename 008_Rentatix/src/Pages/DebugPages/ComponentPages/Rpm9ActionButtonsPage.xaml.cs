@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using Rentatix.Resources;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages
@@ -9,8 +8,8 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
     {
         public Rpm9ActionButtonsPage()
         {
-            // This page has no XAML: its content is built in code, laid out as ContainedButtonsPage.
-            BuildButtonsContent("Action Button", null, ("Unchecked Primary", StaticStyle.Rpm9SmallPrimaryUncheckedActionButton), ("Unchecked Secondary", StaticStyle.Rpm9SmallSecondaryUncheckedActionButton), ("Checked Primary", StaticStyle.Rpm9SmallPrimaryCheckedActionButton));
+            // Builds the layout from the XAML; named elements are null until then.
+            InitializeComponent();
         }
     }
 }

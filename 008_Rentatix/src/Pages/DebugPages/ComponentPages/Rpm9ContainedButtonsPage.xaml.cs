@@ -1,4 +1,3 @@
-using Rentatix.Resources;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages
@@ -9,8 +8,8 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
     {
         public Rpm9ContainedButtonsPage()
         {
-            // This page has no XAML: its content is built in code, laid out as ContainedButtonsPage.
-            BuildButtonsContent("Contained Button", "Button", ("Medium", StaticStyle.Rpm9MediumContainedButton), ("Small", StaticStyle.Rpm9SmallContainedButton));
+            // Loads the compiled markup; named elements are null until this call.
+            InitializeComponent();
         }
     }
 }

@@ -1,4 +1,3 @@
-using Rentatix.Resources;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages
@@ -9,8 +8,8 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
     {
         public Rpm9ContainedReversedButtonsPage()
         {
-            // This page has no XAML: its content is built in code, laid out as ContainedButtonsPage.
-            BuildButtonsContent("Contained Reversed Button", "Button", ("Medium", StaticStyle.Rpm9MediumContainedReversedButton), ("Small", StaticStyle.Rpm9SmallContainedReversedButton));
+            // Markup is compiled at build time, so layout errors fail the build.
+            InitializeComponent();
         }
     }
 }

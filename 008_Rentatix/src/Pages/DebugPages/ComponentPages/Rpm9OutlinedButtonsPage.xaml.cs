@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using Rentatix.Resources;
 using Xamarin.Forms.Xaml;
 
 namespace Rentatix.Pages.DebugPages.ComponentPages
@@ -9,8 +8,8 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
     {
         public Rpm9OutlinedButtonsPage()
         {
-            // This page has no XAML: its content is built in code, laid out as ContainedButtonsPage.
-            BuildButtonsContent("Outlined Button", "Button", ("Medium", StaticStyle.Rpm9MediumOutlinedButton), ("Small", StaticStyle.Rpm9SmallOutlinedButton));
+            // Builds the layout from the compiled markup; named elements stay null until then.
+            InitializeComponent();
         }
     }
 }
