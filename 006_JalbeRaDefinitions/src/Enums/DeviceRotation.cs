@@ -9,9 +9,6 @@ namespace JalbeRa.Definitions.Enums
         Rotation0,
         Rotation90,
         Rotation180,
-        Rotation270,
-        Portrait = Rotation0,
-        Landscape = Rotation90,
-        LandscapeFlipped = Rotation270
+        Rotation270
     }
 }

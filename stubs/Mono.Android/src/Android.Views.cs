@@ -399,5 +399,6 @@ namespace Android.Views.Accessibility
 
 namespace Android.Views.InputMethods
 {
-    public enum ImeAction { Done = 6 }
+    // No member is called: 007's CustomEditorRenderer imports this namespace, which exists only while it holds a type.
+    public enum ImeAction { }
 }

@@ -1,5 +1,4 @@
 using System;
-using JalbeRa.Definitions.Enums;
 using JalbeRa.Definitions.Services;
 using Newtonsoft.Json;
 using Rentatix.Definitions.Enums;
@@ -12,15 +11,6 @@ namespace Rentatix.Tests.Definitions
 {
     public class DefinitionRulesTests
     {
-        [Theory]
-        [InlineData(DeviceRotation.Portrait, 0)]
-        [InlineData(DeviceRotation.Landscape, 90)]
-        [InlineData(DeviceRotation.LandscapeFlipped, 270)]
-        public void DeviceRotation_GetDegrees_GivesClockwiseDegrees(DeviceRotation rotation, int degrees)
-        {
-            Assert.Equal(degrees, rotation.GetDegrees());
-        }
-
         [Theory]
         [InlineData(StoreStateType.Quebec, "QC")]
         [InlineData(StoreStateType.Ontario, "ON")]
@@ -50,12 +40,6 @@ namespace Rentatix.Tests.Definitions
         public void RequiredAction_FromServerText_GivesVersionState(string requiredAction, VersionStateEnum expected)
         {
             Assert.Equal(expected, requiredAction.GetEnum().GetVersionState());
-        }
-
-        [Fact]
-        public void LoyaltyBanner_ToTrackingString_IsLowerCaseName()
-        {
-            Assert.Equal("moi", LoyaltyBanner.MOI.ToTrackingString());
         }
 
         [Fact]

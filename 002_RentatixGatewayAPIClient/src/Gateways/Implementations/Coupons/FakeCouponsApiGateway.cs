@@ -39,9 +39,9 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Coupons
                     Status = coupon.Status,
                 };
 
-                // Only Accessible and Available coupons can be clipped; any other status is reported
-                // as an error with its original status, and the shared data is left untouched.
-                if (coupon.Status != CouponStatus.Accessible && coupon.Status != CouponStatus.Available)
+                // Only Accessible coupons can be clipped; any other status is reported as an error
+                // with its original status, and the shared data is left untouched.
+                if (coupon.Status != CouponStatus.Accessible)
                 {
                     result.IsError = true;
                     results.Add(result);
