@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Threading;
 using System.Threading.Tasks;
 using JalbeRa.Services;
-using Rentatix.Application.Services.DependenciesService;
 using Rentatix.Definitions.Models.StoreLocator;
 using Rentatix.Gateway.APIClient.Gateways.Implementations;
 using Rentatix.Services.FakeDataConfigs;
@@ -43,7 +42,6 @@ namespace Rentatix.Tests.Application
             global::Rentatix.Application.DependencyInjection.Inject(true);
 
             DependencyService.RegisterSingleton<IPhoneAvailabilityService>(new NoPhone());
-            DependencyService.RegisterSingleton<IDependenciesService>(new CountingReload());
         }
 
         public static T Get<T>() where T : class => DependencyService.Get<T>();
@@ -51,13 +49,6 @@ namespace Rentatix.Tests.Application
         class NoPhone : IPhoneAvailabilityService
         {
             public Task<bool> IsDeviceSupportedAsync() => Task.FromResult(false);
-        }
-
-        public class CountingReload : IDependenciesService
-        {
-            public int Reloads { get; private set; }
-
-            public void ReloadDependencies() => Reloads++;
         }
 
         /// <summary>The fake store gateway, with road distances that decrease along the list.</summary>

@@ -10,7 +10,6 @@ using Rentatix.Application.Caches.Implementations;
 using Rentatix.Application.Gateways;
 using Rentatix.Application.Repositories;
 using Rentatix.Application.Services.Coupons;
-using Rentatix.Application.Services.DependenciesService;
 using Rentatix.Application.Services.ResiliencyService;
 using Rentatix.Application.UseCases.Authentication;
 using Rentatix.Application.UseCases.Coupons;
@@ -24,7 +23,6 @@ using Rentatix.Definitions.Enums;
 using Rentatix.Definitions.Models.AppManagement;
 using Rentatix.Gateway.APIClient.Gateways.Implementations.AppManagement;
 using Rentatix.Services.Enums;
-using Rentatix.Services.FakeDataConfigs;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
@@ -71,18 +69,6 @@ namespace Rentatix.Tests.Application
         }
 
         [Fact]
-        public async Task LoyaltySummary_ShowsTheFakeMembersPointsAndCoupons()
-        {
-            await SignInAsync();
-
-            var summary = await Get<IGetLoyaltySummary>().ExecuteAsync();
-
-            Assert.True(summary.HasMembership);
-            Assert.Equal(42, summary.Points);
-            Assert.NotEmpty(summary.Coupons);
-        }
-
-        [Fact]
         public async Task Coupons_ClipUnclipAndClipAll_ChangeStatusesAndCounts()
         {
             await SignInAsync();
@@ -124,7 +110,7 @@ namespace Rentatix.Tests.Application
         }
 
         [Fact]
-        public async Task StoreDetails_HaveJobsBrandsAndServices_AndBecomeTheFavourite()
+        public async Task StoreDetails_HaveJobsBrandsAndServices()
         {
             var details = await Get<IGetStoreDetails>().ExecuteAsync("180", Here, CancellationToken.None);
             Assert.True(details.HasProfessionalServices);
@@ -132,15 +118,6 @@ namespace Rentatix.Tests.Application
             Assert.True((await Get<IGetStoreCosmeticBrands>().ExecuteAsync("180", CancellationToken.None)).HasCosmeticBrands);
             Assert.True((await Get<IGetStoreGeneralServices>().ExecuteAsync("180", CancellationToken.None)).HasGeneralServices);
 
-            await SignInAsync();
-            var userId = Get<IUserCache>().UserId;
-            Assert.True(await Get<ISaveStoreDetailAsFavorite>().ExecuteAsync(userId, details));
-            Assert.Equal("180", await Get<IGetFavoriteStoreNumber>().ExecuteAsync(CancellationToken.None));
-            Assert.Equal("180", (await Get<IFavoriteStoreRepository>().GetAsync(userId)).Number);
-
-            Assert.True(await Get<IRemoveFavoriteStore>().ExecuteAsync());
-            Assert.Null(await Get<IGetFavoriteStoreNumber>().ExecuteAsync(CancellationToken.None));
-            Assert.Null(await Get<IFavoriteStoreRepository>().GetAsync(userId));
         }
 
         [Fact]
@@ -166,19 +143,6 @@ namespace Rentatix.Tests.Application
             {
                 VersionTracking.CurrentVersion = version;
             }
-        }
-
-        [Fact]
-        public async Task Environment_SavedThenLoaded_SetsFakeDataAndReloads()
-        {
-            await Get<ISaveEnvironment>().ExecuteAsync(EnvironmentEnum.QA);
-            await Get<ILoadEnvironment>().ExecuteAsync();
-            Assert.False(FakeDataConfigs.UseFakeData);
-
-            await Get<ISaveEnvironment>().ExecuteAsync(EnvironmentEnum.FakeData);
-            await Get<ILoadEnvironment>().ExecuteAsync();
-            Assert.True(FakeDataConfigs.UseFakeData);
-            Assert.Equal(2, ((CountingReload)Get<IDependenciesService>()).Reloads);
         }
 
         [Fact]

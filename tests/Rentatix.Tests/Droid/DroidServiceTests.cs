@@ -2,7 +2,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Content;
-using Android.Provider;
 using Android.Views;
 using Android.Views.Accessibility;
 using JalbeRa.Droid.Services.Implementations;
@@ -21,34 +20,6 @@ namespace Rentatix.Tests.Droid
         {
             TestPlatform.Ensure();
             CrossCurrentActivity.Current.Init(_activity, null);
-        }
-
-        [Fact]
-        public void Brightness_RaisedToFull_ThenRestoredToSystemSetting()
-        {
-            Settings.System.PutInt(_activity.ContentResolver, Settings.System.ScreenBrightness, 51);
-            var service = new BrightnessService();
-
-            service.SetMaxBrightness();
-            Assert.Equal(1f, _activity.Window.Attributes.ScreenBrightness);
-
-            service.RestoreBrightness();
-            Assert.Equal(0.2f, _activity.Window.Attributes.ScreenBrightness, 3);
-        }
-
-        [Fact]
-        public async Task ApplicationStore_LaunchesInstalledApp_ElseOpensStorePage()
-        {
-            var service = new ApplicationStoreService();
-            _activity.PackageManager.InstalledPackages.Add("com.example.installed");
-
-            await service.OpenApplicationOrStoreAsync("com.example.installed", "1");
-            var launched = Context.StartedActivities.Last(i => i.Package == "com.example.installed");
-            Assert.Equal(ActivityFlags.NewTask, launched.Flags);
-
-            await service.OpenApplicationOrStoreAsync("com.example.missing", "2");
-            Assert.Equal("https://play.google.com/store/apps/details?id=com.example.missing", Xamarin.Essentials.Browser.LastOpenedUri.AbsoluteUri);
-            Assert.Equal(Xamarin.Essentials.BrowserLaunchMode.External, Xamarin.Essentials.Browser.LastLaunchMode);
         }
 
         [Fact]

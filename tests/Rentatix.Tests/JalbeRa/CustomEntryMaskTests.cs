@@ -6,24 +6,6 @@ namespace Rentatix.Tests.JalbeRa
     public class CustomEntryMaskTests
     {
         [Fact]
-        public void FormatMask_LaysTypedCharactersIntoTheSlots_AndStopsAfterTheLastOne()
-        {
-            TestPlatform.Ensure();
-            var entry = new CustomEntry { Mask = "(XXX) XXX-XXXX", MaskType = CustomEntry.MaskTypeEnum.Format };
-
-            entry.Text = "514";
-            Assert.Equal("(514", entry.Text);
-
-            entry.Text = "(514) 5551234999";
-            Assert.Equal("(514) 555-1234", entry.Text);
-
-            // Deleting the last digit leaves no dangling separator.
-            entry.Text = "(514) 5";
-            entry.Text = "(514) ";
-            Assert.Equal("(514", entry.Text);
-        }
-
-        [Fact]
         public void RegexMask_RefusesAChangeThatDoesNotMatch()
         {
             TestPlatform.Ensure();

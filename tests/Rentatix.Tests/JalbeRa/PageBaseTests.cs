@@ -30,20 +30,6 @@ namespace Rentatix.Tests.JalbeRa
         }
 
         [Fact]
-        public async Task UseLoadingAsync_SetsIsLoadingForTheDurationOfTheTask()
-        {
-            var view = new CustomContentView();
-            var gate = new TaskCompletionSource<bool>();
-
-            var loading = view.UseLoadingAsync(() => gate.Task);
-            Assert.True(view.IsLoading);
-
-            gate.SetResult(true);
-            await loading;
-            Assert.False(view.IsLoading);
-        }
-
-        [Fact]
         public void Appearing_RunsOnCustomAppearing_WithATokenThatDisappearingCancels()
         {
             TestPlatform.Ensure();

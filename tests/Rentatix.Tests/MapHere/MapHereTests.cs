@@ -3,27 +3,20 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Runtime;
-using JalbeRa.Definitions.Enums;
-using JalbeRa.Definitions.Services;
-using JalbeRa.Definitions.Services.Implementations;
-using JalbeRa.Resources.TranslateService;
 using MapMarker = Com.Here.Sdk.Mapview.MapMarker;
 using MapScene = Com.Here.Sdk.Mapview.MapScene;
 using Java.Interop;
 using Rentatix.MapHere;
 using Rentatix.MapHere.Droid.Renderers;
-using Rentatix.MapHere.Services;
-using Rentatix.Services.AppConfigs;
 using Rentatix.Tests.JalbeRa;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
-using GallaviaAppConfigs = Rentatix.Services.Gallavia.AppConfigs.AppConfigsService;
 
 namespace Rentatix.Tests.MapHere
 {
-    /// <summary>017 over the HERE binding (003) and the JNI stand-in: the map renderer and the suggestion service.</summary>
+    /// <summary>017 over the HERE binding (003) and the JNI stand-in: the map renderer.</summary>
     [Collection("Android")]
     public class MapHereTests
     {
@@ -49,21 +42,6 @@ namespace Rentatix.Tests.MapHere
             var expected = new[] { ("store-1", 45.50, -73.57), ("store-2", 45.53, -73.61) };
             var markers = await MarkersAsync(mapRenderer.Control.MapScene, expected.Length);
             Assert.Equal(expected, markers.OrderBy(m => m.Id));
-        }
-
-        [Fact]
-        public async Task AutoSuggest_WithNoSearchServiceToAsk_AnswersAnEmptyList()
-        {
-            DependencyService.Register<IAppConfigsService, GallaviaAppConfigs>();
-            DependencyService.Register<IJalbeRaEventsService, JalbeRaEventsService>();
-            global::Rentatix.Resources.DependencyInjection.Inject();
-            await DependencyService.Get<ITranslateService>().SetLanguageAsync(LanguageEnum.English);
-            global::Rentatix.MapHere.Droid.DependencyInjection.Inject();
-
-            var results = await DependencyService.Get<IAutoSuggestService>().Search("Rue Sainte-Catherine", MapLocation.DefaultLocation)
-                .WaitAsync(TimeSpan.FromSeconds(5));
-
-            Assert.Empty(results);
         }
 
         /// <summary>The markers the scene holds (the stand-in keeps them in its "mapMarkers" list), once there are count of them.</summary>

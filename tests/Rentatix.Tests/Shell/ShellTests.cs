@@ -19,11 +19,6 @@ namespace Rentatix.Tests.Shell
     [Collection("AppLayers")]
     public class ShellTests
     {
-        /// <summary>The element under root whose AutomationId (or x:Name) is automationId.</summary>
-        static T Find<T>(Element root, string automationId) where T : Element =>
-            (root.AutomationId == automationId || root.StyleId == automationId) && root is T found ? found
-            : ((IElementController)root).LogicalChildren.Select(x => Find<T>(x, automationId)).FirstOrDefault(x => x != null);
-
         static Host Launch()
         {
             PopupNavigation.Instance.PopAllAsync(false).Wait();
@@ -41,17 +36,11 @@ namespace Rentatix.Tests.Shell
             host.Settle();
         }
 
-        static Page Tap(Host host, string automationId)
-        {
-            host.Run(() => ((IButtonController)Find<Button>(host.ShownPage, automationId)).SendClicked());
-            return host.Settle();
-        }
-
         /// <summary>A new user sees SignInPage; signing in shows MasterPage's home with the fake member's points.</summary>
         static MasterPage SignIn(Host host)
         {
             Assert.IsType<SignInPage>(host.Settle());
-            return Assert.IsType<MasterPage>(Tap(host, "SignInButton"));
+            return Assert.IsType<MasterPage>(host.Tap("SignInButton"));
         }
 
         [Fact]
@@ -62,7 +51,7 @@ namespace Rentatix.Tests.Shell
                 var master = SignIn(host);
 
                 Assert.IsType<LandingPage>(master.CurrentContentView);
-                Assert.Equal("42", host.Run(() => Find<Label>(master, "PointsLabel").Text));
+                Assert.Equal("42", host.Run(() => host.Find<Label>("PointsLabel").Text));
             }
         }
 
@@ -76,7 +65,7 @@ namespace Rentatix.Tests.Shell
                 foreach (var (button, view) in new[] { ("HealthMenuButton", "HealthView"), ("AccountMenuButton", "AccountView"),
                     ("OffersMenuButton", "CouponsView"), ("FindStoreMenuButton", "FindPharmacyView"), ("HomeMenuButton", "LandingPage") })
                 {
-                    Tap(host, button);
+                    host.Tap(button);
                     Assert.Equal(view, master.CurrentContentView.GetType().Name);
                 }
             }
@@ -88,10 +77,10 @@ namespace Rentatix.Tests.Shell
             using (var host = Launch())
             {
                 SignIn(host);
-                Tap(host, "AccountMenuButton");
-                Tap(host, "LanguageNavigationButton");
+                host.Tap("AccountMenuButton");
+                host.Tap("LanguageNavigationButton");
 
-                var master = Assert.IsType<MasterPage>(Tap(host, "FrenchButton"));
+                var master = Assert.IsType<MasterPage>(host.Tap("FrenchButton"));
 
                 Assert.Equal("fr", MELLARIXTextResource.Culture.TwoLetterISOLanguageName);
                 Assert.IsType<LandingPage>(master.CurrentContentView);
@@ -104,7 +93,7 @@ namespace Rentatix.Tests.Shell
             using (var host = Launch())
             {
                 SignIn(host);
-                Tap(host, "HealthMenuButton");
+                host.Tap("HealthMenuButton");
                 var package = host.Run(() => DependencyService.Get<IAppConfigsService>().HealthAppPackageNameAndroid);
                 var installed = Android.App.Application.Context.PackageManager.InstalledPackages;
 
@@ -158,9 +147,9 @@ namespace Rentatix.Tests.Shell
             using (var host = Launch())
             {
                 SignIn(host);
-                Tap(host, "AccountMenuButton");
+                host.Tap("AccountMenuButton");
 
-                Assert.IsType<SignInPage>(Tap(host, "SignOutNavigationButton"));
+                Assert.IsType<SignInPage>(host.Tap("SignOutNavigationButton"));
             }
         }
     }
