@@ -14,7 +14,6 @@ using Rentatix.Application.Services.ResiliencyService;
 using Rentatix.Application.UseCases.Authentication;
 using Rentatix.Application.UseCases.Coupons;
 using Rentatix.Application.UseCases.Loyalty;
-using Rentatix.Application.UseCases.QA;
 using Rentatix.Application.UseCases.StoreLocator;
 using Rentatix.Application.UseCases.Stores;
 using Rentatix.Application.UseCases.Version;
@@ -22,7 +21,6 @@ using Rentatix.Application.ViewModels.Coupons;
 using Rentatix.Definitions.Enums;
 using Rentatix.Definitions.Models.AppManagement;
 using Rentatix.Gateway.APIClient.Gateways.Implementations.AppManagement;
-using Rentatix.Services.Enums;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xunit;
@@ -143,15 +141,6 @@ namespace Rentatix.Tests.Application
             {
                 VersionTracking.CurrentVersion = version;
             }
-        }
-
-        [Fact]
-        public async Task FeatureToggles_SavedThenLoaded_AreApplied()
-        {
-            await Get<ISaveFeatureToggles>().ExecuteAsync(true);
-            await Get<ILoadFeatureToggles>().ExecuteAsync(CancellationToken.None);
-
-            Assert.True(Get<global::JalbeRa.Services.IFeatureTogglesService>().IsFeatureActivated("GARRONOR"));
         }
 
         [Fact]

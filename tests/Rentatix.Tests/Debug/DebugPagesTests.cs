@@ -3,10 +3,12 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using AndroidHost;
+using JalbeRa.Services;
 using Rentatix.Application.Caches;
 using Rentatix.Pages.DebugPages.ComponentPages;
 using Rentatix.Pages.DebugPages.EnvironmentPages;
 using Rentatix.Pages.DebugPages.FeaturePages;
+using Rentatix.Pages.DebugPages.FeatureTogglesPages;
 using Rentatix.Pages.ScannerPages;
 using Rentatix.Resources;
 using Rentatix.Services;
@@ -62,6 +64,20 @@ namespace Rentatix.Tests.Debug
                 host.Enter("PhoneEntry", "5145551234");
 
                 Assert.Equal("(514) 555-1234", host.Run(() => host.Find<Entry>("PhoneEntry").Text));
+            }
+        }
+
+        [Fact]
+        public void FeatureTogglesPage_SwitchingGarronorOn_AppliesItAndGoesBackToTheStart()
+        {
+            using (var host = Host.Launch())
+            {
+                host.Settle();
+                Push(host, () => new FeatureTogglesPage());
+                host.Run(() => host.Find<Switch>("Rpm9FeatureToggleSwitch").IsToggled = true);
+
+                Assert.Equal("SignInPage", host.Tap("ConfirmButton").GetType().Name);
+                Assert.True(host.Run(() => DependencyService.Get<IFeatureTogglesService>().IsFeatureActivated("GARRONOR")));
             }
         }
 

@@ -76,6 +76,22 @@ namespace Rentatix.Tests.Pharmacy
             }
         }
 
+        [Fact]
+        public void ProfessionalServices_ASectionsServiceOpensItsPage()
+        {
+            using (var host = StartAtFindStore())
+            {
+                ClickPin(host, "180");
+                host.Tap("ProfessionalServicesButton");
+                host.Tap("ProfessionalServiceButton");
+
+                // The app starts in French (LoadAppSettings' default); the section holds one service.
+                Assert.True(host.Shows("Cesser de fumer"));
+                host.Tap("ServiceButton");
+                Assert.Equal("https://www.pharmacy.example/sante/services/cesser-de-fumer/279/", Browser.LastOpenedUri.ToString());
+            }
+        }
+
         static Host StartAtFindStore()
         {
             Permissions.RequestAnswer = PermissionStatus.Granted;

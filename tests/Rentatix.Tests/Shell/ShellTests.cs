@@ -14,7 +14,7 @@ using Xunit;
 
 namespace Rentatix.Tests.Shell
 {
-    /// <summary>The shell's jobs through the started app (FakeData): sign-in, the menu, language, health,
+    /// <summary>The shell's jobs through the started app (FakeData): sign-in or skipping it, the menu, language, health,
     /// version check, sign-out.</summary>
     [Collection("AppLayers")]
     public class ShellTests
@@ -150,6 +150,18 @@ namespace Rentatix.Tests.Shell
                 host.Tap("AccountMenuButton");
 
                 Assert.IsType<SignInPage>(host.Tap("SignOutNavigationButton"));
+            }
+        }
+
+        [Fact]
+        public void Skip_ShowsHome_AndTheOffersAskForSignIn()
+        {
+            using (var host = Launch())
+            {
+                host.Settle();
+                Assert.IsType<LandingPage>(Assert.IsType<MasterPage>(host.Tap("SkipButton")).CurrentContentView);
+
+                Assert.IsType<SignInPage>(host.Tap("OffersMenuButton"));
             }
         }
     }
