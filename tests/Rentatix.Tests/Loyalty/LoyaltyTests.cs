@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using AndroidHost;
 using Firebase.Analytics;
+using Rentatix.Application.Caches;
 using Rentatix.Gateway.APIClient.FakeData;
 using Rentatix.Resources.Texts;
 using Rentatix.Services.Enums;
@@ -17,7 +18,7 @@ namespace Rentatix.Tests.Loyalty
     public class LoyaltyTests : IDisposable
     {
         /// <summary>The app started and signed in (fake sign-in): MasterPage is shown.</summary>
-        static Host SignedIn()
+        internal static Host SignedIn()
         {
             var host = Host.Launch();
             host.Settle();
@@ -27,7 +28,7 @@ namespace Rentatix.Tests.Loyalty
 
         /// <summary>The app started again for a user who signed in before and is no loyalty member (FakeData's
         /// NoMember): LoadingPage signs them in and shows the onboarding.</summary>
-        static Host SignedInNonMember()
+        internal static Host SignedInNonMember()
         {
             var folder = Path.Combine(Path.GetTempPath(), "rentatix-" + Guid.NewGuid().ToString("N"));
             using (var first = Host.Launch(folder))
@@ -74,6 +75,32 @@ namespace Rentatix.Tests.Loyalty
                 host.Run(() => { host.Find<CheckBox>("ConsentToProgramCheckBox").IsChecked = true; });
                 Assert.Equal("ConfirmationPage", host.Tap("NextButton").GetType().Name);
                 Assert.Null(host.Crash);
+            }
+        }
+
+        [Fact]
+        public void AddDigitalCard_ThroughTheProfileForm_MakesANonMemberAMember()
+        {
+            using (var host = SignedInNonMember())
+            {
+                Assert.Equal("OnBoardingPage", host.Settle().GetType().Name);
+                host.Tap("IAgreeButton");
+                Assert.Equal("ProfilFormPage", host.Tap(MELLARIXTextResource.ChooseCardPage_AddDigitalCardTextButton).GetType().Name);
+
+                host.Enter("Address1Entry", "12 Rue Principale");
+                host.Enter("CityEntry", "Laval");
+                host.Enter("PostalCodeEntry", "H7N 1A1");
+                host.Enter("PhoneEntry", "5145551234");
+                host.Enter("BirthYearEntry", "1980");
+                host.Run(() =>
+                {
+                    host.Find<Picker>("ProvincePicker").SelectedIndex = 0;
+                    host.Find<Picker>("PhoneTypePicker").SelectedIndex = 0;
+                    host.Find<CheckBox>("ConsentToProgramCheckBox").IsChecked = true;
+                });
+
+                Assert.Equal("ConfirmationPage", host.Tap("NextButton").GetType().Name);
+                Assert.True(host.Run(() => DependencyService.Get<ILoyaltyCache>().HasMembership));
             }
         }
 
