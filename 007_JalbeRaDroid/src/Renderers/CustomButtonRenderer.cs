@@ -18,6 +18,7 @@ using Button = Xamarin.Forms.Button;
 using ButtonRenderer = Xamarin.Forms.Platform.Android.AppCompat.ButtonRenderer;
 using Color = Xamarin.Forms.Color;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomButton), typeof(JalbeRa.Droid.Renderers.CustomButtonRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     public class CustomButtonRenderer : ButtonRenderer

@@ -11,6 +11,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using CheckBoxRenderer = Xamarin.Forms.Platform.Android.CheckBoxRenderer;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomCheckBox), typeof(JalbeRa.Droid.Renderers.CustomCheckBoxRenderer))]
 namespace JalbeRa.Droid.Renderers;
 
 /// <summary>

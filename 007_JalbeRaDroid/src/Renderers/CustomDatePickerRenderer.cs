@@ -19,6 +19,7 @@ using System.Threading.Tasks;
         using Color = Xamarin.Forms.Color;
 using AView = Android.Views.View;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomDatePicker), typeof(JalbeRa.Droid.Renderers.CustomDatePickerRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

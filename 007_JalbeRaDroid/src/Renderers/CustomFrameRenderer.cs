@@ -9,6 +9,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomFrame), typeof(JalbeRa.Droid.Renderers.CustomFrameRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

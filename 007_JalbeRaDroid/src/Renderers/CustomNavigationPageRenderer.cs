@@ -27,6 +27,7 @@ using ColorExtensions = Xamarin.Forms.Platform.Android.ColorExtensions;
 using NavigationPage = Xamarin.Forms.NavigationPage;
 using Toolbar = AndroidX.AppCompat.Widget.Toolbar;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomNavigationPage), typeof(JalbeRa.Droid.Renderers.CustomNavigationPageRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

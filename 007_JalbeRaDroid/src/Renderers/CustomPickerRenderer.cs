@@ -19,6 +19,7 @@ using Layout = Android.Views.View;
 using ContextCompat = AndroidX.Core.Content.ContextCompat;
 using JalbeRa.Extensions;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomPicker), typeof(JalbeRa.Droid.Renderers.CustomPickerRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

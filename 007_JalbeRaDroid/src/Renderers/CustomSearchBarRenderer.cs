@@ -18,6 +18,7 @@ using AndroidColor = Android.Graphics.Color;
 using Color = Xamarin.Forms.Color;
 using View = Android.Views.View;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomSearchBar), typeof(JalbeRa.Droid.Renderers.CustomSearchBarRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

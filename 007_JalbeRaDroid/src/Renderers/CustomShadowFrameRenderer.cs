@@ -10,6 +10,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xamarin.Forms.Platform.Android.AppCompat;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomShadowFrame), typeof(JalbeRa.Droid.Renderers.CustomShadowFrameRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

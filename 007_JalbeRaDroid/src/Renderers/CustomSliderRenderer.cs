@@ -11,6 +11,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using AndroidAttribute = Android.Resource.Attribute;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.CustomSlider), typeof(JalbeRa.Droid.Renderers.CustomSliderRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

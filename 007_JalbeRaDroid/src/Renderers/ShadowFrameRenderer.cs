@@ -8,6 +8,7 @@ using Xamarin.Forms.Platform.Android.AppCompat;
 using JalbeRa.Controls;
 using JalbeRa.Services;
 
+[assembly: ExportRenderer(typeof(JalbeRa.Controls.ShadowFrame), typeof(JalbeRa.Droid.Renderers.ShadowFrameRenderer))]
 namespace JalbeRa.Droid.Renderers
 {
     /// <summary>

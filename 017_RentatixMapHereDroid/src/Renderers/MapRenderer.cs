@@ -182,7 +182,7 @@ namespace Rentatix.MapHere.Droid.Renderers
             if (disposing)
                 Control?.OnDestroy();
 
-            base.Dispose();
+            base.Dispose(disposing);
         }
 
         private Task UpdatePinsAsync()

@@ -236,10 +236,15 @@ namespace Android.Content.Res
         // android ids of the platform's own layouts (the search view's children)
         static readonly List<string> ViewIds = new List<string> { "search_src_text", "search_close_btn", "search_mag_icon" };
 
+        // ids of the app package's layouts (the toolbar layout of the Forms navigation page)
+        static readonly List<string> AppViewIds = new List<string> { "toolbar" };
+
         public int GetIdentifier(string name, string defType, string defPackage)
         {
             if (name.StartsWith("android:id/") && ViewIds.Contains(name.Substring(11)))
                 return 0x01020000 + ViewIds.IndexOf(name.Substring(11));
+            if (defType == "id" && defPackage == Android.App.Application.Context.PackageName && AppViewIds.Contains(name))
+                return 0x7f0b0000 + AppViewIds.IndexOf(name);
             return defType == "dimen" && defPackage == "android" && Dimens.ContainsKey(name) ? 0x01050000 + Ids.IndexOf(name) : 0;
         }
 

@@ -1,7 +1,9 @@
 // Stands in for Xamarin.Forms.Platform.Android's Platform (AppCompat) and PopupManager: the app's shown
 // page, the modal stack (as the Application's navigation), Appearing/Disappearing as pages come into and
-// out of view, and the DisplayAlert / DisplayActionSheet requests, which wait for an answer as the
-// dialogs do (a host or test answers them with SetResult).
+// out of view, a renderer for each visual element of the main and modal pages (the [ExportRenderer] one
+// through the Registrar, else a DefaultRenderer; kept by the element, made for elements added later,
+// disposed with the element or its page), and the DisplayAlert / DisplayActionSheet requests, which
+// wait for an answer as the dialogs do (a host or test answers them with SetResult).
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -30,7 +32,14 @@ namespace Xamarin.Forms.Platform.Android
 
         internal void SetPage(Page page)
         {
+            foreach (var modal in _modals)
+                Unrender(modal);
             _modals.Clear();
+            if (_page != page)
+            {
+                Unrender(_page);
+                Render(page);
+            }
             _page = page;
             Application.Current.NavigationProxy.Inner = this;
             Refresh();
@@ -99,6 +108,73 @@ namespace Xamarin.Forms.Platform.Android
             }
         }
 
+        #region Renderers
+        public static readonly BindableProperty RendererProperty = BindableProperty.CreateAttached("Renderer", typeof(IVisualElementRenderer), typeof(Platform), null);
+
+        public static IVisualElementRenderer GetRenderer(VisualElement bindable) => (IVisualElementRenderer)bindable.GetValue(RendererProperty);
+
+        public static void SetRenderer(VisualElement bindable, IVisualElementRenderer value) => bindable.SetValue(RendererProperty, value);
+
+        public static IVisualElementRenderer CreateRendererWithContext(VisualElement element, Context context)
+        {
+            var renderer = Registrar.Registered.GetHandlerForObject<IVisualElementRenderer>(element, context) ?? new DefaultRenderer(context);
+            renderer.SetElement(element);
+            return renderer;
+        }
+
+        static IEnumerable<VisualElement> VisualTree(Element root)
+        {
+            if (root is VisualElement visual) yield return visual;
+            foreach (var child in ((IElementController)root).LogicalChildren.ToList())
+                foreach (var descendant in VisualTree(child))
+                    yield return descendant;
+        }
+
+        /// <summary>A page comes into the platform: each of its elements gets a renderer, and so does each one added later.</summary>
+        void Render(Page page)
+        {
+            if (page == null) return;
+            foreach (var element in VisualTree(page))
+                EnsureRenderer(element);
+            page.DescendantAdded += OnDescendantAdded;
+            page.DescendantRemoved += OnDescendantRemoved;
+        }
+
+        /// <summary>A page leaves the platform: its elements' renderers are disposed.</summary>
+        void Unrender(Page page)
+        {
+            if (page == null) return;
+            page.DescendantAdded -= OnDescendantAdded;
+            page.DescendantRemoved -= OnDescendantRemoved;
+            foreach (var element in VisualTree(page))
+                DisposeRenderer(element);
+        }
+
+        void OnDescendantAdded(object sender, ElementEventArgs e)
+        {
+            if (e.Element is VisualElement element) EnsureRenderer(element);
+        }
+
+        void OnDescendantRemoved(object sender, ElementEventArgs e)
+        {
+            if (e.Element is VisualElement element) DisposeRenderer(element);
+        }
+
+        void EnsureRenderer(VisualElement element)
+        {
+            if (GetRenderer(element) == null)
+                SetRenderer(element, CreateRendererWithContext(element, Context));
+        }
+
+        static void DisposeRenderer(VisualElement element)
+        {
+            var renderer = GetRenderer(element);
+            if (renderer == null) return;
+            SetRenderer(element, null);
+            renderer.Dispose();
+        }
+        #endregion
+
         #region INavigation (modal pages; page pushes need a NavigationPage, as on Android)
         public IReadOnlyList<Page> ModalStack => _modals.ToList();
 
@@ -109,6 +185,7 @@ namespace Xamarin.Forms.Platform.Android
         public Task PushModalAsync(Page modal, bool animated)
         {
             _modals.Add(modal);
+            Render(modal);
             Refresh();
             return Task.CompletedTask;
         }
@@ -121,6 +198,7 @@ namespace Xamarin.Forms.Platform.Android
             var modal = _modals[_modals.Count - 1];
             _modals.RemoveAt(_modals.Count - 1);
             Refresh();
+            Unrender(modal);
             return Task.FromResult(modal);
         }
 

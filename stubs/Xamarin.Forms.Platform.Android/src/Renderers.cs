@@ -163,6 +163,12 @@ namespace Xamarin.Forms.Platform.Android
         public ViewRenderer(Context context) : base(context) { }
     }
 
+    /// <summary>The renderer of an element no [ExportRenderer] names.</summary>
+    public class DefaultRenderer : VisualElementRenderer<VisualElement>
+    {
+        public DefaultRenderer(Context context) : base(context) { }
+    }
+
     public class BoxRenderer : VisualElementRenderer<BoxView>
     {
         public BoxRenderer(Context context) : base(context) { }
@@ -541,6 +547,12 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         public SizeRequest GetDesiredSize(int widthConstraint, int heightConstraint) => new SizeRequest(new Size(MeasuredWidth, MeasuredHeight));
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) RendererTracker.Track(Element, null, OnElementPropertyChanged);
+            base.Dispose(disposing);
+        }
     }
 
     public class CheckBoxRenderer : CheckBoxRendererBase
@@ -648,10 +660,18 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
         void UpdateShadow() => Elevation = Element.HasShadow ? Context.ToPixels(5) : 0;
 
         public SizeRequest GetDesiredSize(int widthConstraint, int heightConstraint) => new SizeRequest(new Size(MeasuredWidth, MeasuredHeight));
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) RendererTracker.Track(Element, null, OnElementPropertyChanged);
+            base.Dispose(disposing);
+        }
     }
 
+    /// <summary>The navigation page's renderer holds its toolbar, laid out from the app's "toolbar" layout.</summary>
     public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
     {
-        public NavigationPageRenderer(Context context) : base(context) { }
+        public NavigationPageRenderer(Context context) : base(context)
+            => AddView(new AndroidX.AppCompat.Widget.Toolbar(context) { Id = context.Resources.GetIdentifier("toolbar", "id", context.PackageName) });
     }
 }
