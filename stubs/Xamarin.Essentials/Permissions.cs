@@ -1,5 +1,5 @@
 // Stand-in for Xamarin.Essentials.Permissions: each permission's status is device state held in a
-// table a test can set. A request shows no dialog; the user's answer is RequestAnswer.
+// table a test can set. A request asks through the activity (Platform); the user's answer is RequestAnswer.
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -41,15 +41,14 @@ namespace Xamarin.Essentials
                 return Task.FromResult(Statuses.TryGetValue(typeof(TPermission), out var status) ? status : PermissionStatus.Unknown);
         }
 
-        /// <summary>A granted permission stays granted; otherwise the user's answer becomes the status.</summary>
+        /// <summary>A granted permission stays granted; otherwise the activity asks the user, whose answer
+        /// becomes the status (Platform).</summary>
         public static Task<PermissionStatus> RequestAsync<TPermission>() where TPermission : BasePermission, new()
         {
             lock (Statuses)
-            {
-                if (!Statuses.TryGetValue(typeof(TPermission), out var status) || status != PermissionStatus.Granted)
-                    Statuses[typeof(TPermission)] = status = RequestAnswer;
-                return Task.FromResult(status);
-            }
+                if (Statuses.TryGetValue(typeof(TPermission), out var status) && status == PermissionStatus.Granted)
+                    return Task.FromResult(status);
+            return Platform.RequestAsync(typeof(TPermission), RequestAnswer);
         }
     }
 }

@@ -1,9 +1,11 @@
-// Stands in for Mono.Android's Android.App: Application (the app context), Activity with its lifecycle and
-// window, Instrumentation (how a host drives that lifecycle, as Android's system does), and the manifest
-// attributes ([Activity], [IntentFilter]) that are read at build time on a device and inert here.
+// Stands in for Mono.Android's Android.App: Application (the app context), Activity with its lifecycle,
+// window and permission answers, Instrumentation (how a host drives that lifecycle, as Android's system
+// does), and the manifest attributes ([Activity], [IntentFilter]) that are read at build time on a device
+// and inert here.
 using System;
 using Android.Content;
 using Android.OS;
+using Android.Runtime;
 using Android.Views;
 
 namespace Android.App
@@ -42,6 +44,9 @@ namespace Android.App
         protected internal virtual void OnPause() { }
         protected internal virtual void OnStop() { }
         protected internal virtual void OnDestroy() { }
+
+        /// <summary>The user's answer to the permissions the activity asked for (requestCode names the request).</summary>
+        public virtual void OnRequestPermissionsResult(int requestCode, string[] permissions, [GeneratedEnum] Android.Content.PM.Permission[] grantResults) { }
     }
 
     /// <summary>Drives an activity's lifecycle the way the system does (call on the main thread).</summary>

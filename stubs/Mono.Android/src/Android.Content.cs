@@ -145,6 +145,9 @@ namespace Android.Content
 
 namespace Android.Content.PM
 {
+    /// <summary>A permission's grant result.</summary>
+    public enum Permission { Denied = -1, Granted = 0 }
+
     /// <summary>What is installed on the device and which app handles which action.</summary>
     public class PackageManager : Java.Lang.Object
     {

@@ -1,5 +1,5 @@
 // Stands in for Mono.Android's java.lang framework classes beyond the JNI core: System properties and
-// Thread's uncaught-exception handler interface.
+// Thread's uncaught-exception handler (its interface and the default one, which no Java thread here calls).
 using System.Collections.Generic;
 
 namespace Java.Lang
@@ -20,5 +20,7 @@ namespace Java.Lang
         {
             void UncaughtException(Thread t, Throwable e);
         }
+
+        public static IUncaughtExceptionHandler DefaultUncaughtExceptionHandler { get; set; }
     }
 }
