@@ -1,6 +1,7 @@
 // Stands in for Xamarin.Forms.Platform.Android's renderer bases (VisualElementRenderer, ViewRenderer and
-// the control renderers the Android folders derive from): a renderer takes an element, creates its native
-// control, forwards the element's property changes and keeps the native view's state; nothing is drawn.
+// the control renderers the Android folders derive from, DefaultRenderer for the other elements): a
+// renderer takes an element, creates its native control, forwards the element's property changes and
+// focus requests, and keeps the native view's state; nothing is drawn.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -72,6 +73,8 @@ namespace Xamarin.Forms.Platform.Android
             var oldElement = Element;
             Element = element;
             RendererTracker.Track(oldElement, element, OnElementPropertyChanged);
+            if (oldElement != null) oldElement.FocusChangeRequested -= OnFocusChangeRequested;
+            if (element != null) element.FocusChangeRequested += OnFocusChangeRequested;
             OnElementChanged(new ElementChangedEventArgs<TElement>(oldElement, element));
             if (element != null)
             {
@@ -81,6 +84,13 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
+
+        /// <summary>The element's Focus() / Unfocus(): the view takes or gives up the focus, and tells the element.</summary>
+        void OnFocusChangeRequested(object sender, VisualElement.FocusRequestArgs e)
+        {
+            e.Result = true;
+            ((IVisualElementController)Element).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, e.Focus);
+        }
 
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -108,7 +118,10 @@ namespace Xamarin.Forms.Platform.Android
         protected override void Dispose(bool disposing)
         {
             if (disposing && Element != null)
+            {
                 Element.PropertyChanged -= OnElementPropertyChanged;
+                Element.FocusChangeRequested -= OnFocusChangeRequested;
+            }
             base.Dispose(disposing);
         }
     }

@@ -1,6 +1,10 @@
 using System.Linq;
 using AndroidHost;
+using Com.Here.Sdk.Core;
+using Java.Interop;
+using JalbeRa.Resources.TranslateService;
 using Rentatix.MapHere;
+using Rentatix.MapHere.Droid.Renderers;
 using Rentatix.Resources.Texts;
 using Rentatix.Tests.Start;
 using Rentatix.Views.HomeViews.FindPharmacyViews;
@@ -37,6 +41,51 @@ namespace Rentatix.Tests.Pharmacy
                 var details = host.Find<FindPharmacyDetailView>("PanelFindPharmacyDetailView");
                 Assert.Equal("2", host.Run(() => details.Pharmacy?.Number));
                 Assert.Contains("Label: Cash et fils", host.Run(() => Host.VisibleTexts(details).ToList()));
+            }
+        }
+
+        [Fact]
+        public void Search_PickingATownsSuggestion_ListsTheStoresNearestToIt()
+        {
+            using (var host = StartAtFindStore())
+            {
+                host.Run(() => host.Find<Entry>("SearchBarEntry").Focus());
+                host.Enter("SearchBarEntry", "sherb");
+                host.Settle();
+                Assert.True(host.Shows("Sherbrooke"));
+
+                host.Tap("SuggestionButton");
+                // From Sherbrooke, east of the stores, the fake stores by straight-line distance are 2, 4, 180, 3.
+                Assert.Equal(new[] { "2", "4", "180", "3" }, StoreNumbers(host));
+                Assert.Equal(45.4017, host.Run(() => host.Find<HereMap>("Map").Coordinates.Latitude));
+            }
+        }
+
+        [Fact]
+        public void StoreBrands_ShowTheStoresBrands()
+        {
+            using (var host = StartAtFindStore())
+            {
+                ClickPin(host, "180");
+                host.Tap("CosmeticBrandsButton");
+
+                // Store 180's one brand, named in the app's language.
+                var french = host.Run(() => DependencyService.Get<ITranslateService>().Language.TwoLetterISOLanguageName == "fr");
+                Assert.True(host.Shows(MELLARIXTextResource.CosmeticBrandsView_NoBrand));
+                Assert.True(host.Shows(french ? "Cesser de fumer" : "Quit smoking"));
+            }
+        }
+
+        [Fact]
+        public void Itinerary_AsksTheMapAppForDirectionsToTheStore()
+        {
+            using (var host = StartAtFindStore())
+            {
+                ClickPin(host, "2");
+                host.Tap("ItineraryButton");
+
+                Assert.Equal((45.495, -73.406), (Map.LastLocation.Latitude, Map.LastLocation.Longitude));
+                Assert.Equal(NavigationMode.Default, Map.LastOptions.NavigationMode);
             }
         }
 
@@ -88,9 +137,17 @@ namespace Rentatix.Tests.Pharmacy
             return host;
         }
 
+        /// <summary>Taps the store's pin where the map view draws it.</summary>
         static void ClickPin(Host host, string number)
         {
-            host.Run(() => host.Find<HereMap>("Map").PinClicked(number));
+            host.Run(() =>
+            {
+                var map = host.Find<HereMap>("Map");
+                var view = ((MapRenderer)Xamarin.Forms.Platform.Android.Platform.GetRenderer(map)).Control;
+                var pin = map.Pins.Single(x => x.IdentificationId == number);
+                var point = view.GeoToViewCoordinates(new GeoCoordinates(pin.Position.Latitude, pin.Position.Longitude));
+                HereEngine.Tap(view.Handle, point.X, point.Y);
+            });
             host.Settle();
         }
 

@@ -36,6 +36,9 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
         private static IGetStoresMinimal _getStoresMinimal => DependencyService.Get<IGetStoresMinimal>();
         private static IGetStoresPin _getStoresPin => DependencyService.Get<IGetStoresPin>();
         private static IGetStoreDetails _getStoreDetails => DependencyService.Get<IGetStoreDetails>();
+        private static IGetStoreGeneralServices _getStoreGeneralServices => DependencyService.Get<IGetStoreGeneralServices>();
+        private static IGetStoreCosmeticBrands _getStoreCosmeticBrands => DependencyService.Get<IGetStoreCosmeticBrands>();
+        private static IGetStoreAvailableJobs _getStoreAvailableJobs => DependencyService.Get<IGetStoreAvailableJobs>();
         private static IGetFilterInformation _getFilterInformation => DependencyService.Get<IGetFilterInformation>();
         private static ISaveStoreDetailAsFavorite _saveStoreDetailAsFavorite => DependencyService.Get<ISaveStoreDetailAsFavorite>();
         private static IRemoveFavoriteStore _removeFavoriteStore => DependencyService.Get<IRemoveFavoriteStore>();
@@ -107,8 +110,12 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
             var pharmacyDetails = PanelFindPharmacyDetailView.PharmacyDetails;
             pharmacyDetails.PhoneButtonClicked += PharmacyDetails_PhoneButtonClicked;
             pharmacyDetails.FavoriteButtonClicked += PharmacyDetails_FavoriteButtonClicked;
+            pharmacyDetails.ItineraryButtonClicked += PharmacyDetails_ItineraryButtonClicked;
             pharmacyDetails.FacebookButtonClicked += PharmacyDetails_FacebookButtonClicked;
+            pharmacyDetails.GeneralServicesButtonClicked += PharmacyDetails_GeneralServicesButtonClicked;
             pharmacyDetails.ProfessionalServicesButtonClicked += PharmacyDetails_ProfessionalServicesButtonClicked;
+            pharmacyDetails.CosmeticBrandsButtonClicked += PharmacyDetails_CosmeticBrandsButtonClicked;
+            pharmacyDetails.AvailableJobsButtonClicked += PharmacyDetails_AvailableJobsButtonClicked;
         }
 
         #endregion
@@ -330,6 +337,30 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
         private async void PharmacyDetails_FacebookButtonClicked(object sender, EventArgs e)
             => await HandleExceptionAsync(() => _browserService.OpenAsync(PanelFindPharmacyDetailView.Pharmacy.FacebookUrl));
 
+        /// <summary>
+        /// Opens the directions to the store in the device's map app.
+        /// </summary>
+        private async void PharmacyDetails_ItineraryButtonClicked(object sender, EventArgs e)
+        {
+            await HandleExceptionAsync(async () =>
+            {
+                var store = PanelFindPharmacyDetailView.Pharmacy;
+                await Xamarin.Essentials.Map.OpenAsync((double)store.Latitude, (double)store.Longitude, new MapLaunchOptions { Name = store.Name, NavigationMode = NavigationMode.Default });
+            });
+        }
+
+        private async void PharmacyDetails_GeneralServicesButtonClicked(object sender, EventArgs e)
+        {
+            await HandleExceptionAsync(async () =>
+            {
+                await UseLockAsync(async () =>
+                {
+                    var generalServices = await _getStoreGeneralServices.ExecuteAsync(PanelFindPharmacyDetailView.Pharmacy.Number, _cancellationToken);
+                    await InnerNavigation.PushAsync(new GeneralServicesView(generalServices));
+                });
+            });
+        }
+
         private async void PharmacyDetails_ProfessionalServicesButtonClicked(object sender, EventArgs e)
         {
             await HandleExceptionAsync(async () =>
@@ -337,6 +368,30 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
                 await UseLockAsync(async () =>
                 {
                     await InnerNavigation.PushAsync(new ProfessionalServicesView(PanelFindPharmacyDetailView.Pharmacy.ProfessionalServices));
+                });
+            });
+        }
+
+        private async void PharmacyDetails_CosmeticBrandsButtonClicked(object sender, EventArgs e)
+        {
+            await HandleExceptionAsync(async () =>
+            {
+                await UseLockAsync(async () =>
+                {
+                    var cosmeticBrands = await _getStoreCosmeticBrands.ExecuteAsync(PanelFindPharmacyDetailView.Pharmacy.Number, _cancellationToken);
+                    await InnerNavigation.PushAsync(new CosmeticBrandsView(cosmeticBrands));
+                });
+            });
+        }
+
+        private async void PharmacyDetails_AvailableJobsButtonClicked(object sender, EventArgs e)
+        {
+            await HandleExceptionAsync(async () =>
+            {
+                await UseLockAsync(async () =>
+                {
+                    var availableJobs = await _getStoreAvailableJobs.ExecuteAsync(PanelFindPharmacyDetailView.Pharmacy.Number, _cancellationToken);
+                    await InnerNavigation.PushAsync(new AvailableJobsView(new AvailableJobsViewModel(availableJobs)));
                 });
             });
         }
