@@ -1,6 +1,7 @@
 // Stands in for Xamarin.Forms.Platform.Android's renderer bases (VisualElementRenderer, ViewRenderer and
-// the control renderers the Android folders derive from): a renderer takes an element, creates its native
-// control, forwards the element's property changes and keeps the native view's state; nothing is drawn.
+// the control renderers the Android folders derive from, DefaultRenderer for the other elements): a
+// renderer takes an element, creates its native control, forwards the element's property changes and
+// focus requests, and keeps the native view's state; nothing is drawn.
 using System;
 using System.ComponentModel;
 using Android.Content;
@@ -72,6 +73,8 @@ namespace Xamarin.Forms.Platform.Android
             var oldElement = Element;
             Element = element;
             RendererTracker.Track(oldElement, element, OnElementPropertyChanged);
+            if (oldElement != null) oldElement.FocusChangeRequested -= OnFocusChangeRequested;
+            if (element != null) element.FocusChangeRequested += OnFocusChangeRequested;
             OnElementChanged(new ElementChangedEventArgs<TElement>(oldElement, element));
             if (element != null)
             {
@@ -81,6 +84,13 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
+
+        /// <summary>The element's Focus() / Unfocus(): the view takes or gives up the focus, and tells the element.</summary>
+        void OnFocusChangeRequested(object sender, VisualElement.FocusRequestArgs e)
+        {
+            e.Result = true;
+            ((IVisualElementController)Element).SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, e.Focus);
+        }
 
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
@@ -108,7 +118,10 @@ namespace Xamarin.Forms.Platform.Android
         protected override void Dispose(bool disposing)
         {
             if (disposing && Element != null)
+            {
                 Element.PropertyChanged -= OnElementPropertyChanged;
+                Element.FocusChangeRequested -= OnFocusChangeRequested;
+            }
             base.Dispose(disposing);
         }
     }
@@ -161,6 +174,12 @@ namespace Xamarin.Forms.Platform.Android
     public class ViewRenderer : ViewRenderer<View, AView>
     {
         public ViewRenderer(Context context) : base(context) { }
+    }
+
+    /// <summary>The renderer of an element no [ExportRenderer] names.</summary>
+    public class DefaultRenderer : VisualElementRenderer<VisualElement>
+    {
+        public DefaultRenderer(Context context) : base(context) { }
     }
 
     public class BoxRenderer : VisualElementRenderer<BoxView>
@@ -541,6 +560,12 @@ namespace Xamarin.Forms.Platform.Android
         }
 
         public SizeRequest GetDesiredSize(int widthConstraint, int heightConstraint) => new SizeRequest(new Size(MeasuredWidth, MeasuredHeight));
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) RendererTracker.Track(Element, null, OnElementPropertyChanged);
+            base.Dispose(disposing);
+        }
     }
 
     public class CheckBoxRenderer : CheckBoxRendererBase
@@ -648,10 +673,18 @@ namespace Xamarin.Forms.Platform.Android.AppCompat
         void UpdateShadow() => Elevation = Element.HasShadow ? Context.ToPixels(5) : 0;
 
         public SizeRequest GetDesiredSize(int widthConstraint, int heightConstraint) => new SizeRequest(new Size(MeasuredWidth, MeasuredHeight));
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing) RendererTracker.Track(Element, null, OnElementPropertyChanged);
+            base.Dispose(disposing);
+        }
     }
 
+    /// <summary>The navigation page's renderer holds its toolbar, laid out from the app's "toolbar" layout.</summary>
     public class NavigationPageRenderer : VisualElementRenderer<NavigationPage>
     {
-        public NavigationPageRenderer(Context context) : base(context) { }
+        public NavigationPageRenderer(Context context) : base(context)
+            => AddView(new AndroidX.AppCompat.Widget.Toolbar(context) { Id = context.Resources.GetIdentifier("toolbar", "id", context.PackageName) });
     }
 }
