@@ -43,6 +43,22 @@ namespace Rentatix.Tests.Loyalty
             return host;
         }
 
+        /// <summary>Fills the new member's form (ProfilFormPage, AssociateCardFormView).</summary>
+        static void FillMemberForm(Host host)
+        {
+            host.Enter("Address1Entry", "123 Rue Exemple");
+            host.Enter("CityEntry", "Villeexemple");
+            host.Enter("PostalCodeEntry", "H0H 0H0");
+            host.Enter("PhoneEntry", "5555550100");
+            host.Enter("BirthYearEntry", "1980");
+            host.Run(() =>
+            {
+                host.Find<Picker>("ProvincePicker").SelectedIndex = 0;
+                host.Find<Picker>("PhoneTypePicker").SelectedIndex = 0;
+                host.Find<CheckBox>("ConsentToProgramCheckBox").IsChecked = true;
+            });
+        }
+
         public void Dispose()
         {
             FakeDataConfigs.FakeDataTypeEnum = FakeDataTypeEnum.None;
@@ -87,17 +103,7 @@ namespace Rentatix.Tests.Loyalty
                 host.Tap("IAgreeButton");
                 Assert.Equal("ProfilFormPage", host.Tap(MELLARIXTextResource.ChooseCardPage_AddDigitalCardTextButton).GetType().Name);
 
-                host.Enter("Address1Entry", "12 Rue Principale");
-                host.Enter("CityEntry", "Laval");
-                host.Enter("PostalCodeEntry", "H7N 1A1");
-                host.Enter("PhoneEntry", "5145551234");
-                host.Enter("BirthYearEntry", "1980");
-                host.Run(() =>
-                {
-                    host.Find<Picker>("ProvincePicker").SelectedIndex = 0;
-                    host.Find<Picker>("PhoneTypePicker").SelectedIndex = 0;
-                    host.Find<CheckBox>("ConsentToProgramCheckBox").IsChecked = true;
-                });
+                FillMemberForm(host);
 
                 Assert.Equal("ConfirmationPage", host.Tap("NextButton").GetType().Name);
                 Assert.True(host.Run(() => DependencyService.Get<ILoyaltyCache>().HasMembership));
@@ -131,17 +137,7 @@ namespace Rentatix.Tests.Loyalty
                 host.Run(() => Ui.Tap(Ui.Descendants(host.Find<Element>("AddCard")).OfType<Button>().First()));
                 host.Settle();
 
-                host.Enter("Address1Entry", "123 Rue Exemple");
-                host.Enter("CityEntry", "Villeexemple");
-                host.Enter("PostalCodeEntry", "H0H 0H0");
-                host.Enter("PhoneEntry", "5555550100");
-                host.Enter("BirthYearEntry", "1980");
-                host.Run(() =>
-                {
-                    host.Find<Picker>("ProvincePicker").SelectedIndex = 0;
-                    host.Find<Picker>("PhoneTypePicker").SelectedIndex = 0;
-                    host.Find<CheckBox>("ConsentToProgramCheckBox").IsChecked = true;
-                });
+                FillMemberForm(host);
                 host.Tap("NextButton");
 
                 Assert.Equal("LoyaltyView", host.Run(() => ((Rentatix.Pages.MasterPage)host.ShownPage).CurrentContentView.GetType().Name));

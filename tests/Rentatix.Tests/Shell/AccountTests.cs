@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using AndroidHost;
-using JalbeRa.Controls.Popups.Services.Implementations;
 using JalbeRa.Resources.TranslateService;
 using Rentatix.Gateway.APIClient.FakeData;
 using Rentatix.MapHere;
@@ -26,8 +25,7 @@ namespace Rentatix.Tests.Shell
     {
         static Host Launch(string dataFolder = null)
         {
-            PopupNavigation.Instance.PopAllAsync(false).Wait();
-            var host = Host.Launch(dataFolder);
+            var host = Ui.Launch(dataFolder);
             host.Settle();
             return host;
         }

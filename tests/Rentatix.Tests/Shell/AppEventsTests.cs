@@ -5,7 +5,6 @@ using System.Threading;
 using System.Threading.Tasks;
 using AndroidHost;
 using Flurl.Http.Testing;
-using JalbeRa.Controls.Popups.Services.Implementations;
 using JalbeRa.Definitions.Exceptions;
 using MELLARIX.Views.RefillViews;
 using Rentatix.Application.Gateways;
@@ -30,17 +29,11 @@ namespace Rentatix.Tests.Shell
     [Collection("AppLayers")]
     public class AppEventsTests
     {
-        static Host Launch(string dataFolder = null)
-        {
-            PopupNavigation.Instance.PopAllAsync(false).Wait();
-            return Host.Launch(dataFolder);
-        }
-
         /// <summary>A data folder whose stored environment (FakeData) each start applies, reloading the dependencies.</summary>
         static string SavedEnvironment()
         {
             var dataFolder = Path.Combine(Path.GetTempPath(), "rentatix-" + Guid.NewGuid().ToString("N"));
-            using (var host = Launch(dataFolder))
+            using (var host = Ui.Launch(dataFolder))
             {
                 host.Settle();
                 host.Run(() => DependencyService.Get<ISaveEnvironment>().ExecuteAsync(EnvironmentEnum.FakeData)).Wait();
@@ -58,7 +51,7 @@ namespace Rentatix.Tests.Shell
         public void SessionExpiredDuringTheHomeLoad_AlertsThenShowsSignIn()
         {
             // The start applies the stored environment, so App's handler has to reach the reloaded events service.
-            using (var host = Launch(SavedEnvironment()))
+            using (var host = Ui.Launch(SavedEnvironment()))
             {
                 SignIn(host);
                 host.Run(() => DependencyService.RegisterSingleton<ILoyaltyApiGateway>(new ExpiredSession()));
@@ -76,7 +69,7 @@ namespace Rentatix.Tests.Shell
         public void ServiceUnavailableAnswer_ShowsTheGenericErrorPopup()
         {
             using (var http = new HttpTest())
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 // No server: every HTTP call answers 503.
                 http.RespondWith("", 503);
@@ -96,7 +89,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void WithASavedEnvironment_IdleExpiryOnResume_ReturnsToTheHome()
         {
-            using (var host = Launch(SavedEnvironment()))
+            using (var host = Ui.Launch(SavedEnvironment()))
             {
                 var home = SignIn(host);
                 host.Tap("AccountMenuButton");

@@ -1,7 +1,6 @@
 using System.Linq;
 using Android.Hardware;
 using AndroidHost;
-using JalbeRa.Controls.Popups.Services.Implementations;
 using JalbeRa.Services;
 using Rentatix.Application.Caches;
 using Rentatix.Application.UseCases.Biometric;
@@ -20,9 +19,8 @@ namespace Rentatix.Tests.Shell
     {
         static Host SignedInWithAFingerprint()
         {
-            PopupNavigation.Instance.PopAllAsync(false).Wait();
             BiometricSensor.Enrol();
-            var host = Host.Launch();
+            var host = Ui.Launch();
             host.Settle();
             host.Tap("SignInButton");
             return host;

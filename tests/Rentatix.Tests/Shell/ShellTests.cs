@@ -1,6 +1,5 @@
 using System.Linq;
 using AndroidHost;
-using JalbeRa.Controls.Popups.Services.Implementations;
 using Rentatix.Pages;
 using Rentatix.Pages.SignInPages;
 using Rentatix.Resources.Texts;
@@ -19,12 +18,6 @@ namespace Rentatix.Tests.Shell
     [Collection("AppLayers")]
     public class ShellTests
     {
-        static Host Launch()
-        {
-            PopupNavigation.Instance.PopAllAsync(false).Wait();
-            return Host.Launch();
-        }
-
         /// <summary>Once the first start has settled, starts again from LoadingPage (as after an environment
         /// change) with the installed version reported as <paramref name="version"/>: the host installs the
         /// head's version, which the fake check knows as current.</summary>
@@ -46,7 +39,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void SigningIn_ShowsHomeWithThePoints()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 var master = SignIn(host);
 
@@ -58,7 +51,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void EachMenuEntry_ShowsItsView()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 var master = SignIn(host);
 
@@ -74,7 +67,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void ChoosingFrench_SwitchesTheTexts()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 SignIn(host);
 
@@ -100,7 +93,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void HealthButton_OpensTheHealthApp_OrItsStore()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 SignIn(host);
                 host.Tap("HealthMenuButton");
@@ -126,7 +119,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void OptionalUpdate_ShowsThePopup_AndLaterGoesOn()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 RestartAsVersion(host, "2.0.0");
                 Assert.IsType<UpdateAvailablePopup>(host.Popups.Single());
@@ -139,7 +132,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void FailedVersionCheck_ShowsThePopup_AndRetryGoesOn()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 // The fake check fails for a version it can't read.
                 RestartAsVersion(host, null);
@@ -154,7 +147,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void SigningOut_ReturnsToSignInPage()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 SignIn(host);
                 host.Tap("AccountMenuButton");
@@ -166,7 +159,7 @@ namespace Rentatix.Tests.Shell
         [Fact]
         public void Skip_ShowsHome_AndTheOffersAskForSignIn()
         {
-            using (var host = Launch())
+            using (var host = Ui.Launch())
             {
                 host.Settle();
                 Assert.IsType<LandingPage>(Assert.IsType<MasterPage>(host.Tap("SkipButton")).CurrentContentView);

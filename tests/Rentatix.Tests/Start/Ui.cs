@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using AndroidHost;
+using JalbeRa.Controls.Popups.Services.Implementations;
 using Xamarin.Forms;
 
 namespace Rentatix.Tests.Start
@@ -10,6 +11,13 @@ namespace Rentatix.Tests.Start
     /// Every call runs on the app's main thread.</summary>
     public static class Ui
     {
+        /// <summary>Starts the app as the start command does, with no popup left from an earlier start in this process.</summary>
+        public static Host Launch(string dataFolder = null)
+        {
+            PopupNavigation.Instance.PopAllAsync(false).Wait();
+            return Host.Launch(dataFolder);
+        }
+
         public static IEnumerable<Element> Descendants(Element root)
         {
             if (root == null)
