@@ -30,24 +30,27 @@ namespace Rentatix.Tests.Debug
             var dataFolder = Path.Combine(Path.GetTempPath(), "rentatix-" + Guid.NewGuid().ToString("N"));
             using (var host = Host.Launch(dataFolder))
             {
-                host.Settle();
+                SignIn(host);
                 Push(host, () => new EnvironmentPage());
                 // The page shows the environment the app runs in (FakeData); a scenario picked, then put back, enables Confirm.
                 Assert.True(host.Run(() => host.Find<RadioButton>("FakeDataRadioButton").IsChecked));
                 host.Run(() => { var scenario = Ui.Descendants(host.ShownPage).OfType<Picker>().Single(); scenario.SelectedIndex = 1; scenario.SelectedIndex = 0; });
 
-                // Signed out and back to the start, which leads to sign-in.
+                // Signed out, as the account's sign-out does, on the sign-in page.
                 Assert.Equal("SignInPage", host.Tap("ConfirmButton").GetType().Name);
                 Assert.Null(host.Crash);
             }
 
-            // Started as the real environment: the stored choice turns it into FakeData.
+            // Started as the real environment: the stored choice turns it into FakeData, whose sign-in takes the
+            // stored user back; the offers (whose texts go through the translate service) leave the app in French.
             using (var host = Host.Launch(dataFolder, fakeData: false))
             {
-                Assert.Equal("SignInPage", host.Settle().GetType().Name);
-                host.Tap("SignInButton");
-
+                Assert.Equal("MasterPage", host.Settle().GetType().Name);
                 Assert.Equal("testuser1@mail.example", host.Run(() => DependencyService.Get<IUserCache>().Email));
+
+                host.Tap("OffersMenuButton");
+                host.Tap("HomeMenuButton");
+                Assert.True(host.Shows("Bonjour Alex"));
                 Assert.Null(host.Crash);
             }
         }
@@ -70,11 +73,11 @@ namespace Rentatix.Tests.Debug
         }
 
         [Fact]
-        public void FeatureTogglesPage_SwitchingGarronorOn_AppliesItAndGoesBackToTheStart()
+        public void FeatureTogglesPage_SwitchingGarronorOn_AppliesItSignsOutAndShowsSignIn()
         {
             using (var host = Host.Launch())
             {
-                host.Settle();
+                SignIn(host);
                 Push(host, () => new FeatureTogglesPage());
                 host.Run(() => host.Find<Switch>("Rpm9FeatureToggleSwitch").IsToggled = true);
 
@@ -136,6 +139,12 @@ namespace Rentatix.Tests.Debug
 
         static Task<string> Scan(Host host) =>
             host.Run(() => DependencyService.Get<IScannerService>().ScanPrescriptionAsync(Xamarin.Forms.Application.Current.MainPage.Navigation));
+
+        static void SignIn(Host host)
+        {
+            host.Settle();
+            Assert.Equal("MasterPage", host.Tap("SignInButton").GetType().Name);
+        }
 
         static Page Push(Host host, Func<Page> page)
         {

@@ -1,7 +1,9 @@
 using JalbeRa.Controls;
 using Rentatix.Application.Caches;
 using Rentatix.Application.Services.UserServices;
+using Rentatix.Application.UseCases.Authentication;
 using Rentatix.Application.UseCases.QA;
+using Rentatix.Pages.SignInPages;
 using Rentatix.Resources;
 using Rentatix.Services.Enums;
 using Rentatix.Services.EnvironmentConfigs;
@@ -37,6 +39,8 @@ namespace Rentatix.Pages.DebugPages.EnvironmentPages
         private static ILoyaltyCache _loyaltyCache => DependencyService.Get<ILoyaltyCache>();
         private static ISaveEnvironment _saveEnvironment => DependencyService.Get<ISaveEnvironment>();
         private static ILoadEnvironment _loadEnvironment => DependencyService.Get<ILoadEnvironment>();
+        private static ILoadFeatureToggles _loadFeatureToggles => DependencyService.Get<ILoadFeatureToggles>();
+        private static ISignOut _signOut => DependencyService.Get<ISignOut>();
         /// <summary>
         /// Lists every enum value, None included.
         /// </summary>
@@ -127,18 +131,18 @@ namespace Rentatix.Pages.DebugPages.EnvironmentPages
             {
                 await UseLockAsync(async () =>
                 {
-                    // The signed-in state of the old environment is dropped before switching.
-                    _userCache.ClearAsync();
-                    _loyaltyCache.ClearAsync();
-                    await _userSettingsService.UnloadSettingsAsync();
+                    // As the page says: signed out of the old environment as the account's sign-out
+                    // does, before switching.
+                    await _signOut.ExecuteAsync(_cancellationToken);
 
                     // The scenario only applies to FakeData; the saved environment is applied at
-                    // once, then the app starts again from its loading page.
+                    // once, with the stored toggles as at start, then the sign-in page shows.
                     FakeDataConfigs.FakeDataTypeEnum = _currentEnvironment == EnvironmentEnum.FakeData ? SelectedFakeDataType : FakeDataTypeEnum.None;
                     await _saveEnvironment.ExecuteAsync(_currentEnvironment, _cancellationToken);
                     await _loadEnvironment.ExecuteAsync(_cancellationToken);
+                    await _loadFeatureToggles.ExecuteAsync(_cancellationToken);
 
-                    await App.NavigateToPageAsync<LoadingPage>();
+                    await App.NavigateToPageAsync<SignInPage>();
                 });
             });
         }

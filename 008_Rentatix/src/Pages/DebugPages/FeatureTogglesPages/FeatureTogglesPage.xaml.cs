@@ -9,8 +9,10 @@ using JalbeRa.Services;
 
 using Rentatix.Application.Caches;
 using Rentatix.Application.Services.UserServices;
+using Rentatix.Application.UseCases.Authentication;
 using Rentatix.Application.UseCases.QA;
 using Rentatix.Definitions.Models.QA;
+using Rentatix.Pages.SignInPages;
 using Rentatix.Resources;
 
 namespace Rentatix.Pages.DebugPages.FeatureTogglesPages
@@ -28,6 +30,7 @@ namespace Rentatix.Pages.DebugPages.FeatureTogglesPages
         private static IUserSettingsService _userSettingsService => DependencyService.Get<IUserSettingsService>();
         private static ISaveFeatureToggles _saveFeatureToggles => DependencyService.Get<ISaveFeatureToggles>();
         private static ILoadFeatureToggles _loadFeatureToggles => DependencyService.Get<ILoadFeatureToggles>();
+        private static ISignOut _signOut => DependencyService.Get<ISignOut>();
 
         public FeatureTogglesPage() => InitializeComponent();
 
@@ -57,12 +60,9 @@ namespace Rentatix.Pages.DebugPages.FeatureTogglesPages
                     await _saveFeatureToggles.ExecuteAsync(Rpm9FeatureToggleSwitch.IsToggled, _cancellationToken);
                     await _loadFeatureToggles.ExecuteAsync(_cancellationToken);
 
-                    // As the page says: signed out, then back to the start, which leads to sign-in.
-                    _userCache.ClearAsync();
-                    _loyaltyCache.ClearAsync();
-                    await _userSettingsService.UnloadSettingsAsync();
-
-                    await App.NavigateToPageAsync<LoadingPage>();
+                    // As the page says: signed out as the account's sign-out does, then on the sign-in page.
+                    await _signOut.ExecuteAsync(_cancellationToken);
+                    await App.NavigateToPageAsync<SignInPage>();
                 });
             });
         }
