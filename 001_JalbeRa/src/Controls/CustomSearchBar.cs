@@ -33,9 +33,9 @@ namespace JalbeRa.Controls
                 Style = defaultStyle;
 
             // A Variant change never triggers a refresh, so once the style may have switched to
-            // BottomBorder the state is recomputed here. Only the IfText mode is handled, for
-            // instance a style that also sets Text.
-            if (Variant == VariantEnum.BottomBorder && BorderMode == BorderModeEnum.IfText)
+            // BottomBorder the state is recomputed here. Every border mode is handled, for
+            // instance a style that also sets Text or sets Always.
+            if (Variant == VariantEnum.BottomBorder)
                 RefreshBorderVisible();
         }
 
