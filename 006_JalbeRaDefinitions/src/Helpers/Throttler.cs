@@ -27,17 +27,23 @@ namespace JalbeRa.Definitions.Helpers
         public async void ScheduleOrReplace(Action callback, CancellationToken cancellationToken = default)
         {
             Task timeout;
-            using (await _lock.LockAsync(cancellationToken))
+            try
             {
-                timeout = _timeout = Task.Delay(_delay, cancellationToken);
-                timeout.ContinueWith(async _ =>
+                using (await _lock.LockAsync(cancellationToken))
                 {
-                    // Runs only if no later schedule or Cancel replaced the stored timeout,
-                    // comparing task identity.
-                    if (timeout == _timeout)
-                        using (await _lock.LockAsync(cancellationToken))
-                            callback();
-                });
+                    timeout = _timeout = Task.Delay(_delay, cancellationToken);
+                    timeout.ContinueWith(async _ =>
+                    {
+                        // Runs only if no later schedule or Cancel replaced the stored timeout,
+                        // comparing task identity.
+                        if (timeout == _timeout)
+                            using (await _lock.LockAsync(cancellationToken))
+                                callback();
+                    });
+                }
+            }
+            catch (OperationCanceledException)
+            {
             }
         }
         /// <summary>
