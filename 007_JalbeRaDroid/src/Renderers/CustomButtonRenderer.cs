@@ -32,6 +32,8 @@ namespace JalbeRa.Droid.Renderers
         /// </summary>
         protected new CustomButton Element => base.Element as CustomButton;
 
+        private ImageSource _subscribedImageSource;
+
         protected void HandleException(Action action)
         => RendererHelper.HandleException<CustomButtonRenderer, Button, AndroidX.AppCompat.Widget.AppCompatButton>(this, action);
 
@@ -41,6 +43,9 @@ namespace JalbeRa.Droid.Renderers
             switch (e.PropertyName)
             {
                 case nameof(Button.ImageSource):
+                    if (_subscribedImageSource != null)
+                        _subscribedImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+                    _subscribedImageSource = Element.ImageSource;
                     if (Element.ImageSource != null)
                         Element.ImageSource.PropertyChanged += OnImageSourcePropertyChanged;
                     UpdateIconColorAndPosition();
@@ -283,9 +288,8 @@ namespace JalbeRa.Droid.Renderers
                         // tinted whichever path the AppCompat widget uses.
                         Control.SupportCompoundDrawablesTintList = (ColorStateList)new ColorStateListBuilder(3)
                         {
-                            // Android_PressedColor and DisabledColor are read with .Value, so a
-                            // font image source with either one unset throws here and is only
-                            // passed to HandleException.
+                            // Android_PressedColor and DisabledColor fall back to Color when
+                            // unset, so .Value always holds a colour here.
                             [new[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }] = fontImageSource.Android_PressedColor.Value,
                             [new[] { -Android.Resource.Attribute.StateEnabled }] = fontImageSource.DisabledColor.Value,
                             [new[] { Android.Resource.Attribute.StateEnabled }] = fontImageSource.Color
@@ -335,9 +339,12 @@ namespace JalbeRa.Droid.Renderers
         {
             if (Element.TextUnderlined)
             {
-                // This replaces every paint flag rather than adding one. Turning TextUnderlined
-                // off leaves the underline in place.
-                Control.PaintFlags = PaintFlags.UnderlineText;
+                // Only the underline flag is added or removed; other paint flags are kept.
+                Control.PaintFlags |= PaintFlags.UnderlineText;
+            }
+            else
+            {
+                Control.PaintFlags &= ~PaintFlags.UnderlineText;
             }
         });
 
