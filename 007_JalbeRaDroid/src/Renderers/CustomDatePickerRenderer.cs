@@ -30,6 +30,9 @@ namespace JalbeRa.Droid.Renderers
     {
         protected CustomDatePicker Element => base.Element as CustomDatePicker;
 
+        private ImageSource _leftImageSource;
+        private ImageSource _imageSource;
+
         protected void HandleException(Action action) => RendererHelper.HandleException<CustomDatePickerRenderer, Xamarin.Forms.DatePicker, EditText>(this, action);
         protected Task HandleExceptionAsync(Func<Task> asyncAction) => RendererHelper.HandleExceptionAsync<CustomDatePickerRenderer, Xamarin.Forms.DatePicker, EditText>(this, asyncAction);
 
@@ -107,16 +110,18 @@ namespace JalbeRa.Droid.Renderers
                 case nameof(CustomDatePicker.ImageSpacing):
                 case nameof(CustomDatePicker.ImageSource):
                 case nameof(CustomDatePicker.LeftImageSource):
-                    // A handler is added to the image sources each time one of these properties
-                    // changes, so the same source can end up with more than one and reload its
-                    // icon more than once.
-                    if (Element.LeftImageSource is not null)
+                    // The handler is moved from the previous image sources to the current ones
+                    // each time one of these properties changes.
+                    UnsubscribeImageSources();
+                    _leftImageSource = Element.LeftImageSource;
+                    _imageSource = Element.ImageSource;
+                    if (_leftImageSource is not null)
                     {
-                        Element.LeftImageSource.PropertyChanged += OnImageSourcePropertyChanged;
+                        _leftImageSource.PropertyChanged += OnImageSourcePropertyChanged;
                     }
-                    if (Element.ImageSource is not null)
+                    if (_imageSource is not null)
                     {
-                        Element.ImageSource.PropertyChanged += OnImageSourcePropertyChanged;
+                        _imageSource.PropertyChanged += OnImageSourcePropertyChanged;
                     }
                     await UpdateIconAsync();
                     break;
@@ -126,6 +131,23 @@ namespace JalbeRa.Droid.Renderers
         protected async void OnImageSourcePropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             await UpdateIconAsync();
+        }
+
+        private void UnsubscribeImageSources()
+        {
+            if (_leftImageSource is not null)
+                _leftImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+            if (_imageSource is not null)
+                _imageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+            _leftImageSource = null;
+            _imageSource = null;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                UnsubscribeImageSources();
+            base.Dispose(disposing);
         }
 
         protected void UpdateGravity()
@@ -144,6 +166,8 @@ namespace JalbeRa.Droid.Renderers
                 // its place.
                 if(!Element.IsValueVisible) 
                     Control.Text = null;
+                else
+                    Control.Text = Element.Date.ToString(Element.Format);
             });
         }
 
@@ -309,7 +333,14 @@ namespace JalbeRa.Droid.Renderers
                 }
 
                 var res = Context.Resources;
-                var bitmap = await new FontImageSourceHandler().LoadImageAsync(imageSource, Context);
+                IImageSourceHandler handler = imageSource switch
+                {
+                    FileImageSource _ => new FileImageSourceHandler(),
+                    UriImageSource _ => new ImageLoaderSourceHandler(),
+                    StreamImageSource _ => new StreamImagesourceHandler(),
+                    _ => new FontImageSourceHandler()
+                };
+                var bitmap = await handler.LoadImageAsync(imageSource, Context);
 
                 return new BitmapDrawable(res, bitmap)
                 {

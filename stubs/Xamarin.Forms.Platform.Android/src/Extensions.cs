@@ -1,5 +1,5 @@
 // Stands in for Xamarin.Forms.Platform.Android's ColorExtensions, ContextExtensions, ViewExtensions and the
-// image source handlers (font glyphs, streams, URIs → Bitmap of the image's size).
+// image source handlers (font glyphs, files, streams, URIs → Bitmap of the image's size).
 using System;
 using System.IO;
 using System.Threading;
@@ -39,6 +39,17 @@ namespace Xamarin.Forms.Platform.Android
                 return Task.FromResult<Bitmap>(null);
             int size = Math.Max(1, (int)context.ToPixels(fontSource.Size));
             return Task.FromResult(Bitmap.CreateBitmap(size, size, Bitmap.Config.Argb8888));
+        }
+    }
+
+    /// <summary>A file image read from its path; a name that is no file (a drawable on a device) gives null.</summary>
+    public sealed class FileImageSourceHandler : IImageSourceHandler
+    {
+        public Task<Bitmap> LoadImageAsync(ImageSource imagesource, Context context, CancellationToken cancelationToken = default(CancellationToken))
+        {
+            if (!(imagesource is FileImageSource fileSource) || !File.Exists(fileSource.File)) return Task.FromResult<Bitmap>(null);
+            using (var stream = File.OpenRead(fileSource.File))
+                return Task.FromResult(BitmapFactory.DecodeStream(stream));
         }
     }
 
