@@ -30,6 +30,8 @@ namespace JalbeRa.Droid.Renderers
     {
         #region Protected Properties
         protected CustomEntry Element => base.Element as CustomEntry;
+        private ImageSource _subscribedImageSource;
+        private ImageSource _subscribedLeftImageSource;
         #endregion
 
         #region Protected Methods
@@ -96,9 +98,14 @@ namespace JalbeRa.Droid.Renderers
                 case nameof(Element.ImageSpacing):
                 case nameof(Element.ImageSource):
                 case nameof(Element.LeftImageSource):
-                    // Every change to these properties adds another handler, and none are ever
-                    // removed. Assigning the same source again means it gets updated more than
-                    // once per change.
+                    // Handlers on the previously subscribed sources are removed before the
+                    // current sources are subscribed, so each source has at most one handler.
+                    if (_subscribedLeftImageSource != null)
+                        _subscribedLeftImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+                    if (_subscribedImageSource != null)
+                        _subscribedImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+                    _subscribedLeftImageSource = Element.LeftImageSource;
+                    _subscribedImageSource = Element.ImageSource;
                     if (Element.LeftImageSource != null)
                         Element.LeftImageSource.PropertyChanged += OnImageSourcePropertyChanged;
                     if (Element.ImageSource != null)
@@ -235,7 +242,13 @@ namespace JalbeRa.Droid.Renderers
         {
             if (source != null)
             {
-                var handler = new FontImageSourceHandler();
+                IImageSourceHandler handler = source switch
+                {
+                    FileImageSource _ => new FileImageSourceHandler(),
+                    UriImageSource _ => new ImageLoaderSourceHandler(),
+                    StreamImageSource _ => new StreamImagesourceHandler(),
+                    _ => new FontImageSourceHandler()
+                };
                 if (source is FontImageSource fontSource && fontSource.IsEmpty)
                     return null;
 
