@@ -80,6 +80,11 @@ namespace JalbeRa.Droid.Renderers
                 if (Control.Background is GradientDrawable background)
                 {
                     var customCornerRadius = Element.CustomCornerRadius;
+                    // Neither radius set: keep the native default rounding.
+                    if (customCornerRadius == new Xamarin.Forms.CornerRadius() && Element.CornerRadius < 0)
+                    {
+                        return;
+                    }
                     // An all-zero CustomCornerRadius means "not set", so the uniform CornerRadius
                     // is used. This also means per-corner zero can never be requested this way.
                     var corner = Element.CustomCornerRadius == new Xamarin.Forms.CornerRadius() ? Element.CornerRadius : Element.CustomCornerRadius;
