@@ -32,6 +32,9 @@ namespace JalbeRa.Droid.Renderers
         /// </summary>
         protected new CustomPicker Element => base.Element as CustomPicker;
 
+        private ImageSource _subscribedLeftImageSource;
+        private ImageSource _subscribedImageSource;
+
         #region Helpers
 
         /// <summary>
@@ -88,9 +91,14 @@ namespace JalbeRa.Droid.Renderers
                 case nameof(CustomPicker.ImageSpacing):
                 case nameof(CustomPicker.ImageSource):
                 case nameof(CustomPicker.LeftImageSource):
-                    // Handlers are added each time one of these properties changes and never
-                    // removed, so the same source can end up calling the icon update several
-                    // times.
+                    // The handler is moved from the previously watched sources to the current
+                    // ones, so each source calls the icon update once.
+                    if (_subscribedLeftImageSource is not null)
+                        _subscribedLeftImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+                    if (_subscribedImageSource is not null)
+                        _subscribedImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+                    _subscribedLeftImageSource = Element.LeftImageSource;
+                    _subscribedImageSource = Element.ImageSource;
                     if (Element.LeftImageSource is not null)
                         Element.LeftImageSource.PropertyChanged += OnImageSourcePropertyChanged;
                     if (Element.ImageSource is not null)
@@ -268,10 +276,15 @@ namespace JalbeRa.Droid.Renderers
             }
 
             var resources = Context.Resources;
-            var imageHandler = new FontImageSourceHandler();
+            IImageSourceHandler imageHandler = _source switch
+            {
+                FileImageSource _ => new FileImageSourceHandler(),
+                StreamImageSource _ => new StreamImagesourceHandler(),
+                UriImageSource _ => new ImageLoaderSourceHandler(),
+                _ => new FontImageSourceHandler()
+            };
 
-            // Every source goes through the font image handler, so a source that is not a font
-            // source depends on that handler accepting it.
+            // Each source goes through the image handler matching its type.
             var iconBitmap = await imageHandler.LoadImageAsync(_source, Context);
             var icon = new BitmapDrawable(resources, iconBitmap)
             {
