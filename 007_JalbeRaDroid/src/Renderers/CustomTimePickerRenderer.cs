@@ -30,6 +30,9 @@ namespace JalbeRa.Droid.Renderers
         /// </summary>
         new protected CustomTimePicker Element => base.Element as CustomTimePicker;
 
+        private ImageSource _subscribedLeftImageSource;
+        private ImageSource _subscribedImageSource;
+
         /// <summary>
         /// Handles an exception using <see cref="RendererHelper.HandleException"/>.
         /// </summary>
@@ -70,8 +73,17 @@ namespace JalbeRa.Droid.Renderers
             var oldElement = e.OldElement as CustomTimePicker;
             if (e.NewElement is not CustomTimePicker newElement) return;
 
+            UpdateGravity();
+            UpdatePadding();
+            UpdateBackgroundAndBorderColor();
+            UpdatePlaceholder();
+            UpdatePlaceholderColor();
+            UpdateAccessibility();
+
             // Subscribe to the image sources so that changes inside a FontImageSource, such as
             // glyph or color, redraw the icons.
+            _subscribedLeftImageSource = Element.LeftImageSource;
+            _subscribedImageSource = Element.ImageSource;
             if(Element.LeftImageSource is not null)
                 Element.LeftImageSource.PropertyChanged += OnImageSourcePropertyChanged;
 
@@ -138,11 +150,17 @@ namespace JalbeRa.Droid.Renderers
                     UpdatePlaceholderColor();
                     break;
 
-                // Every change here adds a handler again. A source that stays assigned is
-                // subscribed more than once, and a replaced source keeps its handler.
+                // The handler is moved from the previously watched sources to the current ones,
+                // so each source calls the icon update once.
                 case nameof(Element.ImageSpacing):
                 case nameof(Element.ImageSource):
                 case nameof(Element.LeftImageSource):
+                    if (_subscribedLeftImageSource is not null)
+                        _subscribedLeftImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+                    if (_subscribedImageSource is not null)
+                        _subscribedImageSource.PropertyChanged -= OnImageSourcePropertyChanged;
+                    _subscribedLeftImageSource = Element.LeftImageSource;
+                    _subscribedImageSource = Element.ImageSource;
                     if (Element.LeftImageSource is not null)
                         Element.LeftImageSource.PropertyChanged += OnImageSourcePropertyChanged;
 
@@ -372,7 +390,14 @@ namespace JalbeRa.Droid.Renderers
                 }
 
                 var resources = Context.Resources;
-                var image = await new FontImageSourceHandler().LoadImageAsync(source, Context);
+                IImageSourceHandler handler = source switch
+                {
+                    FileImageSource _ => new FileImageSourceHandler(),
+                    UriImageSource _ => new ImageLoaderSourceHandler(),
+                    StreamImageSource _ => new StreamImagesourceHandler(),
+                    _ => new FontImageSourceHandler()
+                };
+                var image = await handler.LoadImageAsync(source, Context);
                 var icon = new BitmapDrawable(resources, image)
                 {
                     Gravity = GravityFlags.CenterVertical | GravityFlags.Right
