@@ -32,6 +32,17 @@ namespace JalbeRa.Droid.Renderers
         #endregion
 
         #region Overrides
+        protected override void OnElementChanged(ElementChangedEventArgs<WebView> e)
+        {
+            base.OnElementChanged(e);
+
+            if (e.NewElement != null && Control != null)
+            {
+                SetBackgroundColor();
+                UpdateAccessibility();
+            }
+        }
+
         protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             base.OnElementPropertyChanged(sender, e);
