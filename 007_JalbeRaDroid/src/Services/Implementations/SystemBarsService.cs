@@ -159,14 +159,14 @@ namespace JalbeRa.Droid.Services.Implementations
                     {
                         var controller = window.InsetsController;
                         // A value of zero clears both light flags, which gives light icons.
-                        // Passing the same value as the mask makes sure only these two bits
+                        // Passing both light flags as the mask makes sure only these two bits
                         // change.
                         WindowInsetsControllerAppearance a = 0;
                         if (statusBarTextStyleEnum == StatusBarTextStyleEnum.TextDark)
                         {
                             a = WindowInsetsControllerAppearance.LightStatusBars | WindowInsetsControllerAppearance.LightNavigationBars;
                         }
-                        controller?.SetSystemBarsAppearance((int)a, (int)a);
+                        controller?.SetSystemBarsAppearance((int)a, (int)(WindowInsetsControllerAppearance.LightStatusBars | WindowInsetsControllerAppearance.LightNavigationBars));
                     }
                     else if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                     {
