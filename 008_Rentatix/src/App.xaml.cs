@@ -343,7 +343,7 @@ namespace Rentatix
 
     protected static async void OnSsoException(SsoExceptionEventType eventType)
     {
-      await _threadService.InvokeOnMainThreadAsync(async () =>
+      await HandleExceptionAsync(async () => await _threadService.InvokeOnMainThreadAsync(async () =>
       {
         _userCache.ClearAsync();
         _loyaltyCache.ClearAsync();
@@ -360,7 +360,7 @@ namespace Rentatix
           if (Xamarin.Forms.Application.Current?.MainPage is object)
             await Xamarin.Forms.Application.Current.MainPage.DisplayAlert(MELLARIXTextResource.Sso_Generic_Error_Title, MELLARIXTextResource.Sso_Generic_Error_Title, MELLARIXTextResource.Message_Ok);
         }
-      });
+      }));
     }
 
     protected void OnConnectivityChanged(object sender, ConnectivityChangedEventArgs args)
@@ -553,8 +553,11 @@ namespace Rentatix
       if (args.Caller != this)
         return;
 
-      if (await _checkVersionService.CheckVersionAsync(this))
-        await ValidateTokenAvailableAndRedirect();
+      await HandleExceptionAsync(async () =>
+      {
+        if (await _checkVersionService.CheckVersionAsync(this))
+          await ValidateTokenAvailableAndRedirect();
+      });
     }
 
     private async void OnCheckVersionSkipped(object sender, CheckVersionEventArgs args)
@@ -562,7 +565,7 @@ namespace Rentatix
       if (args.Caller != this)
         return;
 
-      await ValidateTokenAvailableAndRedirect();
+      await HandleExceptionAsync(async () => await ValidateTokenAvailableAndRedirect());
     }
 
     public static MasterPage MasterPage
