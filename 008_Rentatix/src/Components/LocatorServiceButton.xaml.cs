@@ -172,6 +172,8 @@ namespace Rentatix.Components
                 // The icon takes the new colour even while disabled, because it is hidden then
                 // anyway.
                 control.RightIconLabel.TextColor = value;
+                if (value.ToInvariantString() == StaticResource.PrimaryMain.ToInvariantString())
+                    control.ContentLabel.TextDecorations = StaticResource.NavigationServiceButtonTextDecorations;
             }
         }
 
