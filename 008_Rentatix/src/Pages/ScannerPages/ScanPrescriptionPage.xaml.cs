@@ -110,6 +110,10 @@ namespace Rentatix.Pages.ScannerPages
                     {
                     }
                 }
+                else
+                {
+                    return;
+                }
 
                 // Scan results may arrive off the UI thread, so the pop is marshalled to the main
                 // thread.
