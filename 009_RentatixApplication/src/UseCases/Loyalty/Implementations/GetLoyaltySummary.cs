@@ -33,10 +33,10 @@ namespace Rentatix.Application.UseCases.Loyalty.Implementations
                 if (_userCache.IsUserLogged)
                 {
                     var loyaltyInfo = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
-                    if (loyaltyInfo != null)
+                    if (loyaltyInfo?.Balance != null)
                     {
-                        // Unlike the home summary, Balance is not null-checked here, so a null
-                        // balance throws.
+                        // As in the home summary, Balance is null-checked above, so a null
+                        // balance gets the default summary.
                         var loyaltyCardPointsTruncated = Math.Floor(loyaltyInfo.Balance.Points);
                         var pointValueForRedeem = (int)loyaltyInfo.Balance.PointValueForRedeem <= _appConfigsService.MinimumPointValueForRedeem ? 0 : (int)loyaltyInfo.Balance.PointValueForRedeem;
 
@@ -80,7 +80,7 @@ namespace Rentatix.Application.UseCases.Loyalty.Implementations
                     }
                 }
 
-                // Anonymous users, or a null card lookup, get the default summary.
+                // Anonymous users, or a card lookup with no balance, get the default summary.
                 return new LoyaltySummaryViewModel();
             });
         }
