@@ -137,7 +137,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 {
                     _points = value;
                     RaisePropertyChanged<HomeQuickLinkViewModel>(x => x.Points);
-                    // DisplayPoint is raised here, but DisplayPointValueForRedeem is not raised by
+                    // DisplayPoint is raised here, and DisplayPointValueForRedeem is raised by
                     // PointValueForRedeem.
                     RaisePropertyChanged<HomeQuickLinkViewModel>(x => x.DisplayPoint);
                 }
@@ -161,6 +161,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
                 {
                     _pointValueForRedeem = value;
                     RaisePropertyChanged<HomeQuickLinkViewModel>(x => x.PointValueForRedeem);
+                    RaisePropertyChanged<HomeQuickLinkViewModel>(x => x.DisplayPointValueForRedeem);
                 }
             }
         }
