@@ -65,10 +65,11 @@ namespace Rentatix.Application.ViewModels.Loyalty
             // real lists.
             _province = new ProvinceViewModel(provinceId, string.Empty);
             _country = new CountryViewModel(countryId, string.Empty, new List<ProvinceModel> { new ProvinceModel(provinceId,string.Empty) });
+            _phoneFormat = phoneNumber;
             _selectedPhoneType = PhoneTypeViewModel;
             // The order of these two checks matters. When both numbers are empty, the second block
             // runs last, so the type ends as Phone. When both are present, neither block runs and
-            // the type set just above (Phone) is kept.
+            // the phone number and type set just above (Phone) are kept.
             if (string.IsNullOrEmpty(phoneNumber))
             {
                 _phoneFormat = cellPhoneNumber;
