@@ -44,8 +44,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
             else
                 _nextStep = new LoyaltyLinkViewModel(nextStep);
 
-            // A null list of links stays null here, and ToModel then calls ConvertAll on it
-            // without a check, so a model whose Links is null cannot be converted back.
+            // A null list of links stays null here, and ToModel passes it back as null.
             _links = links?.ConvertAll(x => new LoyaltyLinkViewModel(x));
         }
 
@@ -171,7 +170,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         /// </summary>
         public LoyaltyCardMetadataModel ToModel()
         {
-            return new LoyaltyCardMetadataModel(State, IsInvalid, AskConsent, AskRegistrationBanner, Messages, NextStep.ToModel(), Links.ConvertAll(x => x.ToModel()));
+            return new LoyaltyCardMetadataModel(State, IsInvalid, AskConsent, AskRegistrationBanner, Messages, NextStep.ToModel(), Links?.ConvertAll(x => x.ToModel()));
         }
 
         private void RaisePropertyChanged(System.Linq.Expressions.Expression<System.Func<LoyaltyCardMetadataViewModel, object>> e) => RaisePropertyChanged<LoyaltyCardMetadataViewModel>(e);
