@@ -48,9 +48,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
             _instantRedeemBlock = instantRedeemBlockList;
             _membershipFraudBlock = membershipFraudBlock;
             _eReceipt = eReceipt;
-            // A null cards list leaves _cards null, and then HasCard and the HasOne... getters
-            // throw when read; the field initializer is overwritten here.
-            _cards = cards?.ConvertAll(x => new LoyaltyCardViewModel(x));
+            // A null cards list becomes an empty list, so HasCard and the HasOne... getters
+            // can be read; the field initializer is overwritten here.
+            _cards = cards?.ConvertAll(x => new LoyaltyCardViewModel(x)) ?? new List<LoyaltyCardViewModel>();
             // Null models stay null rather than becoming empty view models, so bindings must
             // tolerate null Metadata, Balance and BadInfo.
             _metadata = metadata != null ? new LoyaltyMetadataViewModel(metadata) : null;
@@ -222,9 +222,6 @@ namespace Rentatix.Application.ViewModels.Loyalty
             get => _cards.Where(x => x.CardTypeId == LoyaltyCardType.Digital).Count() > 0 && _cards.Where(x => x.CardTypeId == LoyaltyCardType.Physical).Count() > 0;
         }
 
-        /// <summary>
-        /// Reads through Cards, so it throws on the same null list as the fields above.
-        /// </summary>
         public bool HasCard => Cards.Any();
 
         #endregion Properties
