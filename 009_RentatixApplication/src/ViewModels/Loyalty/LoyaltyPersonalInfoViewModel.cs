@@ -49,10 +49,10 @@ namespace Rentatix.Application.ViewModels.Loyalty
         #region Properties
 
         /// <summary>
-        /// Empty text maps back to -1; any other text goes through int.Parse, so non-numeric input
-        /// such as "19a0" throws here, including when the validation reads it.
+        /// Empty text maps back to -1; any other text goes through int.TryParse, so non-numeric input
+        /// such as "19a0" also maps to -1 and fails validation as invalid.
         /// </summary>
-        public int BirthYear => BirthYearText != string.Empty ? int.Parse(BirthYearText) : -1;
+        public int BirthYear => BirthYearText != string.Empty && int.TryParse(BirthYearText, out var year) ? year : -1;
 
         public string BirthYearText
         {
