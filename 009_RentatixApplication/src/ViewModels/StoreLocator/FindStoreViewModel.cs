@@ -311,14 +311,21 @@ namespace Rentatix.Application.ViewModels.StoreLocator
                 // The token is read from the field after the exchange, so it belongs to this
                 // call's source; a cancelled delay skips the continuation because of
                 // OnlyOnRanToCompletion.
-                await Task.Delay(TimeSpan.FromMilliseconds(500), _throttleCts.Token)
-                  .ContinueWith(async delegate
-                  {
-                      // The continuation runs on the captured synchronization context, so the
-                      // Suggestions assignment and its change notifications happen on the UI
-                      // thread when called from it.
-                      await GetSuggestionsAsync(text);
-                  }, CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.FromCurrentSynchronizationContext());
+                try
+                {
+                    await Task.Delay(TimeSpan.FromMilliseconds(500), _throttleCts.Token)
+                      .ContinueWith(async delegate
+                      {
+                          // The continuation runs on the captured synchronization context, so the
+                          // Suggestions assignment and its change notifications happen on the UI
+                          // thread when called from it.
+                          await GetSuggestionsAsync(text);
+                      }, CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.FromCurrentSynchronizationContext());
+                }
+                catch (OperationCanceledException)
+                {
+                    // A newer call has superseded this one.
+                }
             }
         }
 
