@@ -43,14 +43,14 @@ namespace Rentatix.Application.ViewModels.Stores
 
         #region Public properties
         /// <summary>
-        /// Only the weekday is compared, so a date exactly one week away also counts as today.
-        /// DisplayStyle compares the full date instead.
+        /// The full date is compared, so a date exactly one week away does not count as today.
+        /// DisplayStyle also compares the full date.
         /// </summary>
-        public bool IsToday => Date.DayOfWeek == DateHelper.Now.DayOfWeek;
+        public bool IsToday => Date.Date == DateHelper.Now.Date;
         /// <summary>
-        /// Also compares only weekdays, so a date eight days ahead counts as tomorrow.
+        /// Also compares the full date, so a date eight days ahead does not count as tomorrow.
         /// </summary>
-        public bool IsTomorrow => Date.DayOfWeek == DateHelper.Now.AddDays(1).DayOfWeek;
+        public bool IsTomorrow => Date.Date == DateHelper.Now.AddDays(1).Date;
         public DateTime Date
         {
             get { return _date; }
