@@ -108,6 +108,7 @@ namespace Rentatix.Application.ViewModels.Stores
                     _hideBusinessHours = value;
                     RaisePropertyChanged(x => x.HideBusinessHours);
                     RaisePropertyChanged(x => x.ShowBusinessHours);
+                    RaisePropertyChanged(x => x.OpenedUntil);
                 }
             }
         }
@@ -380,6 +381,7 @@ namespace Rentatix.Application.ViewModels.Stores
                     RaisePropertyChanged(x => x.ShowGallaviaBanner);
                     RaisePropertyChanged(x => x.GallaviaBannerSource);
                     RaisePropertyChanged(x => x.BannerHeight);
+                    RaisePropertyChanged(x => x.OpenedUntil);
                 }
             }
         }
