@@ -24,7 +24,7 @@ namespace Rentatix.Resources
                 // goes through the SwitchStyle getter and gets a fresh Style.
                 CustomButton => StaticStyle.MediumPrimaryButton,
                 CustomCheckBox => StaticStyle.CheckBoxNormal,
-                CustomEditor => StaticStyle.OutlinedEditorError,
+                CustomEditor => StaticStyle.OutlinedEditorNormal,
                 CustomEntry => StaticStyle.OutlinedEntryNormal,
                 FlatActivityIndicator => StaticStyle.FlatActivityIndicatorFaded,
                 CustomNavigationPage => StaticStyle.CustomNavigationPageStyle,
