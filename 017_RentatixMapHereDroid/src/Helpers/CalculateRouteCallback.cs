@@ -30,7 +30,7 @@ namespace Rentatix.MapHere.Droid.Helpers
             }
             else
             {
-                throw new Exception($"OnRouteCalculated failed : {error}");
+                _tcs.SetException(new Exception($"OnRouteCalculated failed : {error}"));
             }
         }
     }
