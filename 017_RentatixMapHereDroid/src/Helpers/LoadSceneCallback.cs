@@ -26,7 +26,10 @@ namespace Rentatix.MapHere.Droid.Helpers
         public void OnLoadScene(MapError mapError)
         {
             if (mapError != null)
-                throw new Exception($"OnLoadScene failed : {mapError}");
+            {
+                Android.Util.Log.Error(nameof(LoadSceneCallback), $"OnLoadScene failed : {mapError}");
+                return;
+            }
 
             // Fractions of the view size: half the width and a fifth of the height, so on a
             // 1080x1920 view the point lands at (540, 384).

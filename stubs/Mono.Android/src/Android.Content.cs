@@ -1,7 +1,7 @@
 // Stands in for Mono.Android's Android.Content / Android.Content.PM / Android.Content.Res / Android.Provider /
 // Android.Net: contexts, intents (kept as built), the package manager (which packages are installed,
 // which actions some app handles, which hardware features the device has), content settings and resources
-// with a phone's display metrics.
+// with a phone's display metrics (Android.Util, with the log).
 using System;
 using System.Collections.Generic;
 using Android.Content.PM;
@@ -350,6 +350,16 @@ namespace Android.Util
             other.HeightPixels = HeightPixels;
             other.Density = Density;
             other.ScaledDensity = ScaledDensity;
+        }
+    }
+
+    /// <summary>The system log: a line on standard error.</summary>
+    public static class Log
+    {
+        public static int Error(string tag, string msg)
+        {
+            System.Console.Error.WriteLine($"E/{tag}: {msg}");
+            return 0;
         }
     }
 
