@@ -65,7 +65,11 @@ namespace Rentatix.MapHere.Droid.Helpers
                     if (error.Value == NoResultFoundErrorValue)
                         _tcs.SetResult(new List<SuggestionResult>());
                     else
-                        throw new Exception($"OnSuggestCompleted failed : {error}");
+                    {
+                        var exception = new Exception($"OnSuggestCompleted failed : {error}");
+                        _tcs.TrySetException(exception);
+                        throw exception;
+                    }
 
                 }
 
