@@ -78,6 +78,9 @@ namespace JalbeRa.Droid.Renderers
                     // every corner falls back to the single CornerRadius; setting only some
                     // corners to zero still counts as custom.
                     var hasCustomCornerRadius = Element.CustomCornerRadius != default(Xamarin.Forms.CornerRadius);
+                    // Neither radius set: keep the native default rounding.
+                    if (!hasCustomCornerRadius && Element.CornerRadius < 0)
+                        return;
                     var topLeft = hasCustomCornerRadius ? Element.CustomCornerRadius.TopLeft : Element.CornerRadius;
                     var topRight = hasCustomCornerRadius ? Element.CustomCornerRadius.TopRight : Element.CornerRadius;
                     var bottomLeft = hasCustomCornerRadius ? Element.CustomCornerRadius.BottomLeft : Element.CornerRadius;
