@@ -37,6 +37,13 @@ namespace JalbeRa.Droid.Renderers
         protected void HandleException(Action action)
         => RendererHelper.HandleException<CustomButtonRenderer, Button, AndroidX.AppCompat.Widget.AppCompatButton>(this, action);
 
+        protected override void OnElementChanged(ElementChangedEventArgs<Button> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null)
+                UpdateAccessibility();
+        }
+
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             base.OnElementPropertyChanged(sender, e);

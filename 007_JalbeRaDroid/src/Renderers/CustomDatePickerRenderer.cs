@@ -52,6 +52,7 @@ namespace JalbeRa.Droid.Renderers
                     UpdatePlaceholderColor();
                     UpdateTextColor();
                     UpdatePadding();
+                    UpdateAccessibility();
                     // The icon load is awaited, so the gravity and background updates run only
                     // after it finishes.
                     await UpdateIconAsync();

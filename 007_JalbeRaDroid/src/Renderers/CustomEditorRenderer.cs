@@ -50,6 +50,13 @@ namespace JalbeRa.Droid.Renderers
 
         #region Overrides
 
+        protected override void OnElementChanged(ElementChangedEventArgs<Editor> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null)
+                UpdateAccessibility();
+        }
+
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             base.OnElementPropertyChanged(sender, e);

@@ -56,6 +56,7 @@ namespace JalbeRa.Droid.Renderers
         protected override async void OnElementChanged(ElementChangedEventArgs<Entry> e)
         {
             base.OnElementChanged(e);
+            UpdateAccessibility();
             await UpdateIconAsync();
         }
         protected async void OnImageSourcePropertyChanged(object sender, PropertyChangedEventArgs e)

@@ -67,6 +67,13 @@ namespace JalbeRa.Droid.Renderers
 
         #region Events
 
+        protected override void OnElementChanged(ElementChangedEventArgs<Picker> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null)
+                UpdateAccessibility();
+        }
+
         /// <summary>
         /// The base handler runs first so the native control already reflects its own properties
         /// before these overrides are applied.

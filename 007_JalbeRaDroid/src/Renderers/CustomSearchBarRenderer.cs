@@ -38,6 +38,13 @@ namespace JalbeRa.Droid.Renderers
         {
         }
 
+        protected override void OnElementChanged(ElementChangedEventArgs<SearchBar> e)
+        {
+            base.OnElementChanged(e);
+            if (e.NewElement != null)
+                UpdateAccessibility();
+        }
+
         /// <summary>
         /// Each group of properties re-runs only the updates that read them; unlisted properties
         /// fall to the default case and change nothing here.

@@ -42,7 +42,10 @@ namespace JalbeRa.Droid.Renderers
             base.OnElementChanged(e);
 
             if (e.NewElement != null)
+            {
                 SetWebViewClient();
+                UpdateAccessibility();
+            }
         }
 
         protected override void OnElementPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
