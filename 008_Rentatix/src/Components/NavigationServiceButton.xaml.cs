@@ -56,8 +56,8 @@ namespace Rentatix.Components {
             NoteLabel.TextColor = IsButtonEnabled ? TextColor : (Color)TextColorProperty.DefaultValue;
             ContentLabel.TextColor = IsButtonEnabled ? TextColor : (Color)TextColorProperty.DefaultValue;
 
-            // Colors are compared by their invariant string form. This check runs only from the
-            // constructor, so it sees the TextColor in effect then, and it overwrites whatever
+            // Colors are compared by their invariant string form; TextColor_OnPropertyChanged
+            // repeats this check for a colour set later. It overwrites whatever
             // ContentTextDecorations put on ContentLabel.
             if (TextColor.ToInvariantString() == StaticResource.PrimaryMain.ToInvariantString()) {
                 ContentLabel.TextDecorations = StaticResource.NavigationServiceButtonTextDecorations;
@@ -149,6 +149,8 @@ namespace Rentatix.Components {
                 // The icon always takes the new color, even when disabled, because it is hidden
                 // then.
                 control.RightIconLabel.TextColor = newTextColor;
+                if (newTextColor.ToInvariantString() == StaticResource.PrimaryMain.ToInvariantString())
+                    control.ContentLabel.TextDecorations = StaticResource.NavigationServiceButtonTextDecorations;
             }
         }
 
