@@ -47,13 +47,13 @@ namespace JalbeRa
         /// Pages implementing IHandleStatusBars set up their own bars. Any other page except a
         /// NavigationPage is reset to the defaults, and a NavigationPage changes nothing.
         /// </summary>
-        private async void CustomApplication_PageAppearing(object sender, Page e)
+        private async void CustomApplication_PageAppearing(object sender, Page page)
         {
-            if (e is IHandleStatusBars mgmt1)
+            if (page is IHandleStatusBars statusBarsHandler)
             {
-                await mgmt1.SetupStatusBars();
+                await statusBarsHandler.SetupStatusBars();
             }
-            else if (!(e is NavigationPage))
+            else if (!(page is NavigationPage))
             {
                 await ResetStatusBarsAsync();
             }
