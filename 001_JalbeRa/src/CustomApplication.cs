@@ -14,7 +14,7 @@ namespace JalbeRa
         /// Both services are looked up through DependencyService on every access and are not
         /// cached.
         /// </summary>
-        protected static IExceptionHandlingService _exceptions => DependencyService.Get<IExceptionHandlingService>();
+        protected static IExceptionHandlingService _exceptionHandlingService => DependencyService.Get<IExceptionHandlingService>();
         protected static ISystemBarsService _systemBarsService => DependencyService.Get<ISystemBarsService>();
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace JalbeRa
 
         public async Task ConfigureStatusBarsAsync(bool drawUnder, Color backgroundColor, StatusBarTextStyleEnum foregroundColor)
         {
-            await _exceptions.HandleAsync(async () =>
+            await _exceptionHandlingService.HandleAsync(async () =>
             {
                 using (await _lock.LockAsync())
                 {
