@@ -17,10 +17,10 @@ namespace JalbeRa.Controls
         {
             // Passing this lets the service pick a style for this particular instance; a null
             // result leaves the control on its normal Switch styling.
-            var _defaultStyle = _defaultStyleService?.GetDefaultStyle<CustomSwitch>(this);
-            if (_defaultStyle != null)
+            var defaultStyle = _defaultStyleService?.GetDefaultStyle<CustomSwitch>(this);
+            if (defaultStyle != null)
             {
-                Style = _defaultStyle;
+                Style = defaultStyle;
             }
             // Set as local values, which Xamarin.Forms ranks above style setters, so a shared
             // style cannot change this 61 by 40 size; callers can still override it after
