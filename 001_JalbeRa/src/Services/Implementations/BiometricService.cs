@@ -26,22 +26,22 @@ namespace JalbeRa.Services.Implementations
 
             // The native prompt is shown only when the state is Available; every other state
             // returns a result instead of throwing.
-            var available = await GetAvailabilityAsync(authRequestConfig.AllowAlternativeAuthentication);
-            switch (available)
+            var availability = await GetAvailabilityAsync(authRequestConfig.AllowAlternativeAuthentication);
+            switch (availability)
             {
                 case FingerprintAvailability.Available:
                     return await NativeAuthenticateAsync(authRequestConfig, cancellationToken);
                 default:
                     // Only NoPermission maps to MissingPermission; all other states become
                     // UnknownError, with the state's name kept in ErrorMessage.
-                    var status = available.Equals(FingerprintAvailability.NoPermission)
+                    var status = availability.Equals(FingerprintAvailability.NoPermission)
                         ? FingerprintAuthenticationResultStatus.MissingPermission
                         : FingerprintAuthenticationResultStatus.UnknownError;
 
                     return new FingerprintAuthenticationResult
                     {
                         Status = status,
-                        ErrorMessage = available.ToString()
+                        ErrorMessage = availability.ToString()
                     };
             }
         }
