@@ -13,10 +13,10 @@ namespace System.Collections.Generic
             var index = 0;
             // A null target throws at once rather than being treated as empty; a missing item
             // returns -1.
-            foreach (var i in target ?? throw new ArgumentNullException(nameof(target)))
+            foreach (var element in target ?? throw new ArgumentNullException(nameof(target)))
             {
                 // Uses static object.Equals, so two nulls match and a null item never throws.
-                if (Equals(i, item))
+                if (Equals(element, item))
                     return index;
                 index++;
             }
