@@ -23,8 +23,8 @@ namespace JalbeRa.Definitions.Extensions
             
             // Sequential: each handler finishes before the next starts, in subscription order. An
             // exception stops the remaining handlers.
-            foreach (var Handle in invocationList)
-                await ((AsyncHandler) Handle)();
+            foreach (var handler in invocationList)
+                await ((AsyncHandler) handler)();
         }
         
         /// <summary>
@@ -37,8 +37,8 @@ namespace JalbeRa.Definitions.Extensions
             var invocationList = handle?.GetInvocationList();
             if (invocationList == null || !invocationList.Any()) return;
             
-            foreach (var Handle in invocationList)
-                await ((AsyncHandler<T>) Handle)(@event);
+            foreach (var handler in invocationList)
+                await ((AsyncHandler<T>) handler)(@event);
         }
 
         /// <summary>
@@ -80,9 +80,9 @@ namespace JalbeRa.Definitions.Extensions
             // never see the event.
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
-                    ((Handler<TEvent>) Handle)(@event);
+                    ((Handler<TEvent>) handler)(@event);
                     if (@event.WasHandled)
                         break;
                 }
@@ -105,9 +105,9 @@ namespace JalbeRa.Definitions.Extensions
             // argument.
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
-                    ((Handler<TEvent>) Handle)(@event);
+                    ((Handler<TEvent>) handler)(@event);
                     if (@event.WasHandled)
                         break;
                 }
@@ -126,11 +126,11 @@ namespace JalbeRa.Definitions.Extensions
         {
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
                     // Awaited before WasHandled is read, so a handler must mark the event before
                     // its task completes for the stop to take effect.
-                    await ((AsyncHandler<TEvent>) Handle)(@event);
+                    await ((AsyncHandler<TEvent>) handler)(@event);
                     if (@event.WasHandled)
                         break;
                 }
@@ -151,9 +151,9 @@ namespace JalbeRa.Definitions.Extensions
             // sibling.
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
-                    await ((AsyncHandler<TEvent>) Handle)(@event);
+                    await ((AsyncHandler<TEvent>) handler)(@event);
                     if (@event.WasHandled)
                         break;
                 }
@@ -174,9 +174,9 @@ namespace JalbeRa.Definitions.Extensions
             // the retryable event.
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
-                    ((Handler<TRetryable>) Handle)(@event);
+                    ((Handler<TRetryable>) handler)(@event);
 
                     if (@event.WasHandled)
                         break;
@@ -201,9 +201,9 @@ namespace JalbeRa.Definitions.Extensions
         {
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
-                    ((Handler<TRetryable>) Handle)(@event);
+                    ((Handler<TRetryable>) handler)(@event);
 
                     if (@event.WasHandled)
                         break;
@@ -228,11 +228,11 @@ namespace JalbeRa.Definitions.Extensions
         {
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
                     // The retryable event is passed where a TEvent is expected, which the
                     // TRetryable : TEvent constraint permits.
-                    await ((AsyncHandler<TEvent>) Handle)(@event);
+                    await ((AsyncHandler<TEvent>) handler)(@event);
 
                     if (@event.WasHandled)
                         break;
@@ -255,9 +255,9 @@ namespace JalbeRa.Definitions.Extensions
         {
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
-                foreach (var Handle in invocationList)
+                foreach (var handler in invocationList)
                 {
-                    await ((AsyncHandler<TEvent>) Handle)(@event);
+                    await ((AsyncHandler<TEvent>) handler)(@event);
 
                     if (@event.WasHandled)
                         break;
