@@ -145,10 +145,9 @@ namespace JalbeRa.Definitions.Extensions
         /// <param name="handle">Action</param>
         /// <param name="event">Event argument</param>
         /// <param name="onUnhandled">Action to invoke when event was not handled.</param>
-        public static async Task InvokeCancellable<TEvent, T>(this AsyncHandler<TEvent> handle, TEvent @event, Handler<T> onUnhandled = null) where TEvent : ICancellableEvent<T>
+        public static async Task InvokeCancellableAsync<TEvent, T>(this AsyncHandler<TEvent> handle, TEvent @event, Handler<T> onUnhandled = null) where TEvent : ICancellableEvent<T>
         {
-            // Async form whose fallback receives Value; it carries no Async suffix, unlike its
-            // sibling.
+            // Async form whose fallback receives Value.
             var invocationList = handle?.GetInvocationList();
             if (invocationList != null && invocationList.Any())
                 foreach (var handler in invocationList)

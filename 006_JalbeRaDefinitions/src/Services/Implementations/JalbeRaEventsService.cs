@@ -38,7 +38,7 @@ namespace JalbeRa.Definitions.Services.Implementations
         {
             // Blocks the calling thread until the async handlers finish, which can deadlock on a
             // thread with a single-threaded synchronization context.
-            OnNetworkUnavailable.InvokeCancellable(new CancellableEvent<NetworkUnavailableException>(ex), OnNetworkUnavailableUnhandled).Wait();
+            OnNetworkUnavailable.InvokeCancellableAsync(new CancellableEvent<NetworkUnavailableException>(ex), OnNetworkUnavailableUnhandled).Wait();
         }
 
         public Task NetworkUnavailableAsync(RetryableEvent<NetworkUnavailableException> @event)
