@@ -24,7 +24,7 @@ namespace Rentatix.Droid
             {
                 _uncaughtExceptionHandler = new AndroidUncaughtExceptionHandler();
                 AppDomain.CurrentDomain.UnhandledException += _uncaughtExceptionHandler.CurrentDomain_UnhandledException;
-                TaskScheduler.UnobservedTaskException += _uncaughtExceptionHandler.CurrentDomain_UnobservedTaskException;
+                TaskScheduler.UnobservedTaskException += _uncaughtExceptionHandler.TaskScheduler_UnobservedTaskException;
                 AndroidEnvironment.UnhandledExceptionRaiser += _uncaughtExceptionHandler.AndroidEnvironment_UnhandledException;
                 Java.Lang.Thread.DefaultUncaughtExceptionHandler = _uncaughtExceptionHandler;
             }

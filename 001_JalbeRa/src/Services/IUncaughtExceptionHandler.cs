@@ -20,6 +20,6 @@ namespace JalbeRa.Services
         /// </summary>
         /// <param name="sender">The source of the event.</param>
         /// <param name="e">The <see cref="UnobservedTaskExceptionEventArgs"/> instance containing the event data.</param>
-        void CurrentDomain_UnobservedTaskException(object sender, UnobservedTaskExceptionEventArgs e);
+        void TaskScheduler_UnobservedTaskException(object sender, UnobservedTaskExceptionEventArgs e);
     }
 }

@@ -38,7 +38,7 @@ namespace JalbeRa.Droid.Services.Implementations
 
         }
 
-        public async void CurrentDomain_UnobservedTaskException(object sender, UnobservedTaskExceptionEventArgs e)
+        public async void TaskScheduler_UnobservedTaskException(object sender, UnobservedTaskExceptionEventArgs e)
         {
             await HandleAsync(e.Exception);
         }
