@@ -26,7 +26,7 @@ namespace JalbeRa.Controls.Shadows
         /// Its alpha equals DefaultShadowOpacity; ShadowColorProperty also reaches it through
         /// defaultValueCreator.
         /// </summary>
-        private static readonly Color DefaultShadowColor = new Color(0, 0, 0, 0.23999999463558197d);
+        private static readonly Color DefaultShadowColor = new Color(0, 0, 0, DefaultShadowOpacity);
 
         /// <summary>
         /// Resolved through DependencyService on every access and never cached; null when no
