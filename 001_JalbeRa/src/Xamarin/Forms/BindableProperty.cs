@@ -63,8 +63,6 @@ namespace Xamarin.Forms
             var name = ((MemberExpression)accessor.Body).Member.Name;
             var propertyType = typeof(TValue);
             var annotationType = typeof(TTarget);
-            var boxedDefaultValue = (object)defaultValue;
-            var defaultBindingMode1 = defaultBindingMode;
             BindableProperty.CreateDefaultValueDelegate createDefault = defaultValueCreator == null ? (BindableProperty.CreateDefaultValueDelegate)null : (BindableObject target) => defaultValueCreator((TTarget)target);
             // A null old or new value reaches the callback as default(TValue), so a value type
             // sees its zero value instead of a failed unbox.
@@ -72,7 +70,7 @@ namespace Xamarin.Forms
             BindableProperty.BindingPropertyChangingDelegate changing = onChanging == null ? (BindableProperty.BindingPropertyChangingDelegate)null : (BindableObject target, object oldValue, object newValue) => onChanging((TTarget)target, oldValue == null ? default : (TValue)oldValue, newValue == null ? default : (TValue)newValue);
             // Validation also gets null mapped to default(TValue), but coercion receives the
             // incoming value as a raw object without a cast.
-            return BindableProperty.Create(name, propertyType, annotationType, boxedDefaultValue, defaultBindingMode1, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), defaultValueCreator: createDefault);
+            return BindableProperty.Create(name, propertyType, annotationType, defaultValue, defaultBindingMode, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), defaultValueCreator: createDefault);
         }
 
         public static BindableProperty CreateAttached<TValue>(
@@ -120,12 +118,10 @@ namespace Xamarin.Forms
             var name = accessor.Method.Name.Remove(0, "Get".Length);
             var propertyType = typeof(TValue);
             var annotationType = typeof(TTarget);
-            var boxedDefaultValue = (object)defaultValue;
-            var defaultBindingMode1 = defaultBindingMode;
             BindableProperty.CreateDefaultValueDelegate createDefault = defaultValueCreator == null ? (BindableProperty.CreateDefaultValueDelegate)null : (BindableObject target) => defaultValueCreator((TTarget)target);
             BindableProperty.BindingPropertyChangedDelegate changed = onChanged == null ? (BindableProperty.BindingPropertyChangedDelegate)null : (BindableObject target, object oldValue, object newValue) => onChanged((TTarget)target, oldValue == null ? default : (TValue)oldValue, newValue == null ? default : (TValue)newValue);
             BindableProperty.BindingPropertyChangingDelegate changing = onChanging == null ? (BindableProperty.BindingPropertyChangingDelegate)null : (BindableObject target, object oldValue, object newValue) => onChanging((TTarget)target, oldValue == null ? default : (TValue)oldValue, newValue == null ? default : (TValue)newValue);
-            return BindableProperty.CreateAttached(name, propertyType, annotationType, boxedDefaultValue, defaultBindingMode1, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), defaultValueCreator: createDefault);
+            return BindableProperty.CreateAttached(name, propertyType, annotationType, defaultValue, defaultBindingMode, validateValue == null ? (BindableProperty.ValidateValueDelegate)null : (target, value) => validateValue((TTarget)target, value == null ? default : (TValue)value), changed, changing, coerceValue == null ? (BindableProperty.CoerceValueDelegate)null : (target, value) => coerceValue((TTarget)target, value), defaultValueCreator: createDefault);
         }
     }
 }
