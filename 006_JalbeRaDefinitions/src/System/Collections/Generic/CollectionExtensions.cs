@@ -73,8 +73,7 @@ namespace System.Collections.Generic
             // element when returned.
             if (source == null || !source.Any())
             {
-                IEnumerable<T> elementsEnumerable = new List<T>(elements);
-                return elementsEnumerable;
+                return new List<T>(elements);
             }
 
             return source;
