@@ -59,8 +59,8 @@ namespace Rentatix.Gateway.APIClient
                                                             // The type check avoids replacing the handler
                                                             // factory on every access once the cached client
                                                             // already has one.
-                                                            if (!(x.HttpClientFactory is AllowUntrustedCertificatesClientFactory))
-                                                                x.HttpClientFactory = new AllowUntrustedCertificatesClientFactory();
+                                                            if (!(x.HttpClientFactory is TrustedCertificatesOnlyClientFactory))
+                                                                x.HttpClientFactory = new TrustedCertificatesOnlyClientFactory();
                                                         })
                                                         .Configure(settings => settings.AfterCallAsync = LogRequest);
 
@@ -69,8 +69,8 @@ namespace Rentatix.Gateway.APIClient
                                             .WithHeader("Accept-Language", $"{_translateService.Language}")
                                             .Configure(x =>
                                             {
-                                                if (!(x.HttpClientFactory is AllowUntrustedCertificatesClientFactory))
-                                                    x.HttpClientFactory = new AllowUntrustedCertificatesClientFactory();
+                                                if (!(x.HttpClientFactory is TrustedCertificatesOnlyClientFactory))
+                                                    x.HttpClientFactory = new TrustedCertificatesOnlyClientFactory();
                                             })
                                             .Configure(settings => settings.AfterCallAsync = LogRequest);
 
@@ -89,8 +89,8 @@ namespace Rentatix.Gateway.APIClient
                                                                // Handler factory and the after-call hook are set in
                                                                // one Configure block, unlike the store locator and
                                                                // base clients.
-                                                               if (!(settings.HttpClientFactory is AllowUntrustedCertificatesClientFactory))
-                                                                   settings.HttpClientFactory = new AllowUntrustedCertificatesClientFactory();
+                                                               if (!(settings.HttpClientFactory is TrustedCertificatesOnlyClientFactory))
+                                                                   settings.HttpClientFactory = new TrustedCertificatesOnlyClientFactory();
 
                                                                settings.AfterCallAsync = LogRequest;
                                                            });
@@ -118,8 +118,8 @@ namespace Rentatix.Gateway.APIClient
                                                             .WithOAuthBearerToken(scopeToken)
                                                             .Configure(settings =>
                                                            {
-                                                               if (!(settings.HttpClientFactory is AllowUntrustedCertificatesClientFactory))
-                                                                   settings.HttpClientFactory = new AllowUntrustedCertificatesClientFactory();
+                                                               if (!(settings.HttpClientFactory is TrustedCertificatesOnlyClientFactory))
+                                                                   settings.HttpClientFactory = new TrustedCertificatesOnlyClientFactory();
 
                                                                settings.AfterCallAsync = LogRequest;
                                                            });
@@ -165,8 +165,8 @@ namespace Rentatix.Gateway.APIClient
                                                         .WithHeader("User-Agent", _appConfigsService.UserAgent)
                                                         .Configure(x =>
                                                         {
-                                                            if (!(x.HttpClientFactory is AllowUntrustedCertificatesClientFactory))
-                                                                x.HttpClientFactory = new AllowUntrustedCertificatesClientFactory();
+                                                            if (!(x.HttpClientFactory is TrustedCertificatesOnlyClientFactory))
+                                                                x.HttpClientFactory = new TrustedCertificatesOnlyClientFactory();
                                                         })
                                                         .Configure(settings => settings.AfterCallAsync = LogRequest);
 
@@ -193,8 +193,8 @@ namespace Rentatix.Gateway.APIClient
                                 .WithOAuthBearerToken(_userCache.Token)
                                 .Configure(settings =>
                                 {
-                                    if (!(settings.HttpClientFactory is AllowUntrustedCertificatesClientFactory))
-                                        settings.HttpClientFactory = new AllowUntrustedCertificatesClientFactory();
+                                    if (!(settings.HttpClientFactory is TrustedCertificatesOnlyClientFactory))
+                                        settings.HttpClientFactory = new TrustedCertificatesOnlyClientFactory();
 
                                     settings.AfterCallAsync = LogRequest;
                                 });
@@ -211,7 +211,7 @@ namespace Rentatix.Gateway.APIClient
         /// Builds handlers whose certificate callback accepts a server certificate only when there
         /// are no SSL policy errors.
         /// </summary>
-        private class AllowUntrustedCertificatesClientFactory : DefaultHttpClientFactory
+        private class TrustedCertificatesOnlyClientFactory : DefaultHttpClientFactory
         {
             public override System.Net.Http.HttpMessageHandler CreateMessageHandler()
             {
