@@ -21,7 +21,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Accounts
 
         public virtual async Task<CustomerInformationModel> GetCustomerAsync(string username, CancellationToken cancellationToken = default)
         {
-            var x = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 // The username argument is not sent; the server works out the customer from the
                 // authenticated session.
@@ -31,12 +31,12 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Accounts
                     .PostAsync(null, cancellationToken, HttpCompletionOption.ResponseContentRead)
                     .ReceiveJson<CustomerInformationResponseModel>();
             });
-            return x?.ToModel();
+            return response?.ToModel();
         }
 
         public virtual async Task<List<CountryModel>> GetCountriesAndProvincesAsync(CancellationToken cancellationToken = default)
         {
-            var x = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 return await _clientFactory
                     .AnonymousClient
@@ -46,12 +46,12 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Accounts
             });
             // Null country list becomes an empty list, but a null response object would still
             // throw on Countries.
-            return x.Countries?.ConvertAll(country => country.ToModel()) ?? new List<CountryModel>();
+            return response.Countries?.ConvertAll(country => country.ToModel()) ?? new List<CountryModel>();
         }
 
         public virtual async Task<bool> ValidateUserLoggedAsync(CancellationToken cancellationToken = default)
         {
-            var x = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 return await _clientFactory
                     .AuthenticatedClient
@@ -61,7 +61,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Accounts
             });
             // Logged in only when the status is 'V' and there are no rule violations; a null
             // RuleViolations list throws here.
-            return (x.Status == 'V' && x.RuleViolations.Count == 0);
+            return (response.Status == 'V' && response.RuleViolations.Count == 0);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Biometric
         {
             // Challenge creation uses the anonymous client because it happens before the user
             // proves identity with the device.
-            var x = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 return await _clientFactory.BiometricAnonymousClient
                     .Request("challenges/create")
@@ -31,12 +31,12 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Biometric
             });
 
             // A null response would throw here, since it is used without a null check.
-            return x.ToModel();
+            return response.ToModel();
         }
 
         public virtual async Task RegisterDeviceAsync(string deviceId, string deviceName, string publicKeyAsBase64, CancellationToken cancellationToken = default)
         {
-            var x = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            var errorResponse = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 // The authenticated client is awaited inside the handler, so failures obtaining it
                 // pass through the same exception handling as the request.
@@ -47,25 +47,25 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Biometric
             });
             // A non-null body is treated as an error payload; success is expected to come back
             // with an empty body.
-            if (x != null)
+            if (errorResponse != null)
             {
-                throw new RegisterDeviceFailureException(x);
+                throw new RegisterDeviceFailureException(errorResponse);
             }
         }
 
         public virtual async Task RemoveDeviceAsync(string deviceId, CancellationToken cancellationToken = default)
         {
             // Same contract as registration: any returned body means the removal failed.
-            var x = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            var errorResponse = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 return await (await _clientFactory.BiometricAuthenticatedClientAsync())
                     .Request("user-devices", deviceId)
                     .DeleteAsync(cancellationToken, HttpCompletionOption.ResponseContentRead)
                     .ReceiveJson<BiometricErrorResponseModel>();
             });
-            if (x != null)
+            if (errorResponse != null)
             {
-                throw new RemoveDeviceFailureException(x);
+                throw new RemoveDeviceFailureException(errorResponse);
             }
         }
     }
