@@ -42,14 +42,14 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
             {
                 // Unlike the other calls, this request is sent without the cancellation token, so
                 // it cannot be cancelled.
-                var jWTToken = await _clientFactory.StoreLocatorClient.Request("jwt")
+                var jwtResponse = await _clientFactory.StoreLocatorClient.Request("jwt")
                                                 .PostAsync()
                                                 .ReceiveJson<JwtResponse>();
 
                 // Constructing a JsonWebToken throws on a malformed token, so a bad value fails
                 // here instead of being returned to the caller.
-                new JsonWebToken(jWTToken.Jwt);
-                return jWTToken.Jwt;
+                new JsonWebToken(jwtResponse.Jwt);
+                return jwtResponse.Jwt;
             });
             return response;
         }

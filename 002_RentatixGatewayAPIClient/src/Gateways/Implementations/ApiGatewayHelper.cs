@@ -52,8 +52,8 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
 
                 try
                 {
-                    var genericApiException = await exception.GetResponseJsonAsync<BaseApiResponse>();
-                    HandleBaseApiResponse(genericApiException);
+                    var errorResponse = await exception.GetResponseJsonAsync<BaseApiResponse>();
+                    HandleBaseApiResponse(errorResponse);
 
                     // Reached when the body parsed but carried no known rule violation; the when
                     // filter below lets this exception pass through unchanged.
@@ -91,10 +91,10 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                 // Comparing to true treats a null RuleViolations the same as an empty list.
                 if (response.RuleViolations?.Any() == true)
                 {
-                    var httpSignature = response.RuleViolations.FirstOrDefault(x => x.ErrorCode == "WsError9007");
-                    if (httpSignature != null)
+                    var ruleViolation = response.RuleViolations.FirstOrDefault(x => x.ErrorCode == "WsError9007");
+                    if (ruleViolation != null)
                     {
-                        throw new Exception(httpSignature.ErrorMessage);
+                        throw new Exception(ruleViolation.ErrorMessage);
                     }
                 }
             }
