@@ -317,7 +317,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
             }
         }
 
-        public bool UpdateEReceipt(bool x)
+        public bool UpdateEReceipt(bool eReceipt)
         {
             return true;
         }
@@ -432,7 +432,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
         /// <summary>
         /// Returns false only when the email is unknown.
         /// </summary>
-        public bool DeactivateMemberCard(string email, string cardNumber, bool x)
+        public bool DeactivateMemberCard(string email, string cardNumber, bool isStolen)
         {
             lock (_data)
             {
