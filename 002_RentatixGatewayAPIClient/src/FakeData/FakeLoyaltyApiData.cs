@@ -133,7 +133,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
         /// UpdateMemberInfo, CreateMemberCard or LinkCardByNumber are replaced on the next
         /// GetMemberCardsAndPoints or GetMemberInfo, and MembershipId becomes a new Guid each time.
         /// </summary>
-        private void UpdateMemberInfo((LoyaltyMembershipInfoModel, LoyaltyMemberInfoModel) data, string email)
+        private void RebuildMemberData((LoyaltyMembershipInfoModel, LoyaltyMemberInfoModel) data, string email)
         {
             data.Item2 = GetLoyaltyMemberInfoModel();
             data.Item1 = GetLoyaltyMembershipInfoModel();
@@ -238,7 +238,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
         }
 
         /// <summary>
-        /// Returns null for an unknown email; a known one is rebuilt first, see UpdateMemberInfo.
+        /// Returns null for an unknown email; a known one is rebuilt first, see RebuildMemberData.
         /// </summary>
         public LoyaltyMembershipInfoModel GetMemberCardsAndPoints(string email)
         {
@@ -246,7 +246,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
             {
                 if (_data.TryGetValue(email, out (LoyaltyMembershipInfoModel, LoyaltyMemberInfoModel) data))
                 {
-                    UpdateMemberInfo(data, email);
+                    RebuildMemberData(data, email);
                     return data.Item1;
                 }
 
@@ -260,7 +260,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
             {
                 if (_data.TryGetValue(email, out (LoyaltyMembershipInfoModel, LoyaltyMemberInfoModel) data))
                 {
-                    UpdateMemberInfo(data, email);
+                    RebuildMemberData(data, email);
                     return data.Item2;
                 }
 
@@ -283,7 +283,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
                     FakeDataConfigs.FakeDataTypeEnum = FakeDataTypeEnum.None;
                     data.Item2 = GetLoyaltyMemberInfoModel(registerMemberModel);
                     data.Item1 = GetLoyaltyMembershipInfoModel();
-                    // Same copy-then-replace rule as in UpdateMemberInfo above.
+                    // Same copy-then-replace rule as in RebuildMemberData above.
                     _data.Remove(email);
                     _data.Add(email, data);
                     return data.Item1;
