@@ -33,10 +33,7 @@ namespace Rentatix.Gateway.APIClient.FakeData
         /// </summary>
         private FeaturesModel _featuresModel = new FeaturesModel(new GenericFeaturesModel(30));
 
-        /// <summary>
-        /// The model is returned directly, not wrapped in a Task.
-        /// </summary>
-        public FeaturesModel GetFeaturesAsync()
+        public FeaturesModel GetFeatures()
         {
             return _featuresModel;
         }

@@ -20,7 +20,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Features
         public virtual async Task<FeaturesModel> GetFeaturesAsync(CancellationToken cancellationToken = default)
         {
             await Task.Delay(FakeDelayDuration, cancellationToken);
-            return FakeFeaturesApiData.Instance.GetFeaturesAsync();
+            return FakeFeaturesApiData.Instance.GetFeatures();
         }
     }
 }
