@@ -23,11 +23,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Biometric
             return new CreateChallengeModel();
         }
 
-        /// <summary>
-        /// Parameter names differ from the interface, but the values arrive in the same positions
-        /// as in the real gateway.
-        /// </summary>
-        public virtual async Task RegisterDeviceAsync(string deviceName, string appId, string publicKey, CancellationToken cancellationToken = default)
+        public virtual async Task RegisterDeviceAsync(string deviceId, string deviceName, string publicKeyAsBase64, CancellationToken cancellationToken = default)
         {
             await Task.Delay(FakeDelayDuration, cancellationToken);
             return;

@@ -24,8 +24,6 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Biometric
 
         public Task RegisterDeviceAsync(string deviceId, string deviceName, string publicKeyAsBase64, CancellationToken cancellationToken = default)
         {
-            // Arguments are passed on by position, so the fake receives the device id first even
-            // though it names that parameter differently.
             return Flaky(() => _fakeBiometricApiGateway.RegisterDeviceAsync(deviceId, deviceName, publicKeyAsBase64, cancellationToken));
         }
 
