@@ -18,11 +18,11 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
         /// constructor runs.
         /// </summary>
         private static IAppConfigsService _appConfigsService => Xamarin.Forms.DependencyService.Get<IAppConfigsService>();
-        private static ISQLiteService _sqLiteServce => Xamarin.Forms.DependencyService.Get<ISQLiteService>();
+        private static ISQLiteService _sqLiteService => Xamarin.Forms.DependencyService.Get<ISQLiteService>();
 
         public AppSettingsRepository()
         {
-            this._database = _sqLiteServce.GetDatabase(_appConfigsService.SQLiteConnectionStringPath);
+            this._database = _sqLiteService.GetDatabase(_appConfigsService.SQLiteConnectionStringPath);
             // Blocks until the table exists, so the first resolve does database work on the
             // calling thread.
             this._database.CreateTableAsync<AppSettingsModel>().Wait();

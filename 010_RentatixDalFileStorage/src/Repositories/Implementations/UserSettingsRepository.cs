@@ -17,11 +17,11 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
         private readonly SQLiteAsyncConnection _database;
 
         private static IAppConfigsService _appConfigsService => Xamarin.Forms.DependencyService.Get<IAppConfigsService>();
-        private static ISQLiteService _sqLiteServce => Xamarin.Forms.DependencyService.Get<ISQLiteService>();
+        private static ISQLiteService _sqLiteService => Xamarin.Forms.DependencyService.Get<ISQLiteService>();
 
         public UserSettingsRepository()
         {
-            this._database = _sqLiteServce.GetDatabase(_appConfigsService.SQLiteConnectionStringPath);
+            this._database = _sqLiteService.GetDatabase(_appConfigsService.SQLiteConnectionStringPath);
             this._database.CreateTableAsync<UserSettingsModel>().Wait();
         }
 
