@@ -57,8 +57,8 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
         {
             // Only updates when a row with this Version exists; a missing version is not inserted
             // here.
-            var previousVersion = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
-            if (previousVersion != 0)
+            var existingCount = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
+            if (existingCount != 0)
             {
                 await _database.UpdateAsync(version);
             }
@@ -72,8 +72,8 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
         public async Task CreateAsync(VersionModel version)
         {
             // Skips insertion of duplicate versions, leaving the cache untouched in that case.
-            var containsAlreadyVersion = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
-            if (containsAlreadyVersion == 0)
+            var existingCount = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
+            if (existingCount == 0)
             {
                 var insertResult = await _database.InsertAsync(version);
 
