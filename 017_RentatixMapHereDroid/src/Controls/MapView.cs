@@ -63,13 +63,13 @@ namespace Rentatix.MapHere.Droid.Controls
             MarkerClicked?.Invoke(this, e);
         }
 
-        public void MoveTo(GeoCoordinates destination, double targetZoom)
+        public void MoveTo(GeoCoordinates destination, double distanceInMeters)
         {
-            // Flies in one second to the destination with the camera distance set to targetZoom
+            // Flies in one second to the destination with the camera distance set to distanceInMeters
             // and a bearing of 0.
             var cameraAnimation = MapCameraAnimationFactory.FlyTo(
                 new GeoCoordinatesUpdate(destination),
-                new MapMeasure(MapMeasure.Kind.Distance, targetZoom),
+                new MapMeasure(MapMeasure.Kind.Distance, distanceInMeters),
                 0.0f,
                 Com.Here.Time.Duration.OfSeconds(1)
             );

@@ -27,7 +27,7 @@ namespace Rentatix.MapHere.Droid.Renderers
         private Com.Here.Sdk.Mapview.MapImage _positionImage;
         private Com.Here.Sdk.Mapview.MapImage _favoriteImage;
         private Com.Here.Sdk.Mapview.MapMarker _positionMarker;
-        private double _zoom;
+        private double _cameraDistanceInMeters;
         #endregion
 
         #region Constructors
@@ -37,7 +37,7 @@ namespace Rentatix.MapHere.Droid.Renderers
             _mapMarkers = new List<Com.Here.Sdk.Mapview.MapMarker>();
             // This value is passed as the camera distance to LookAt and MoveTo. It is not changed
             // anywhere in this class.
-            _zoom = 10000;
+            _cameraDistanceInMeters = 10000;
             AutoPackage = false;
         }
 
@@ -89,7 +89,7 @@ namespace Rentatix.MapHere.Droid.Renderers
                 var coordinates = (Location)HereMap.CoordinatesProperty.DefaultValue;
                 if (Element?.Coordinates != null)
                     coordinates = Element.Coordinates;
-                nativeControl.Camera.LookAt(new GeoCoordinates(coordinates.Latitude, coordinates.Longitude), _zoom);
+                nativeControl.Camera.LookAt(new GeoCoordinates(coordinates.Latitude, coordinates.Longitude), _cameraDistanceInMeters);
             }
 
             // Handlers are detached from the old element before being attached for the new one, so
@@ -359,7 +359,7 @@ namespace Rentatix.MapHere.Droid.Renderers
                     geoCoordinates = new GeoCoordinates(location.Latitude, location.Longitude);
                 }
 
-                Control.MoveTo(geoCoordinates, _zoom);
+                Control.MoveTo(geoCoordinates, _cameraDistanceInMeters);
             }
 
             HandleException(action);
