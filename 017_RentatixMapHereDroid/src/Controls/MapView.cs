@@ -28,14 +28,14 @@ namespace Rentatix.MapHere.Droid.Controls
         public void RegisterEvents()
         {
             _pickMapItemsCallback = new PickMapItemsCallback();
-            _pickMapItemsCallback.PickMapItemsResultEventHandler += OnMarkerClick;
+            _pickMapItemsCallback.MarkerPicked += OnMarkerClick;
             Gestures.Tap += new EventHandler<Com.Here.Sdk.Gestures.TapEventArgs>(OnMapClick);
         }
 
         public void UnRegisterEvents()
         {
             if (_pickMapItemsCallback != null)
-                _pickMapItemsCallback.PickMapItemsResultEventHandler -= OnMarkerClick;
+                _pickMapItemsCallback.MarkerPicked -= OnMarkerClick;
 
             if (Gestures != null)
                 Gestures.Tap -= new EventHandler<Com.Here.Sdk.Gestures.TapEventArgs>(OnMapClick);

@@ -11,7 +11,7 @@ namespace Rentatix.MapHere.Droid.Helpers
     public class PickMapItemsCallback
         : Java.Lang.Object, IMapViewBasePickMapItemsCallback
     {
-        public event EventHandler<MarkerClickEventArgs> PickMapItemsResultEventHandler;
+        public event EventHandler<MarkerClickEventArgs> MarkerPicked;
 
         public void OnPickMapItems(PickMapItemsResult mapItems)
         {
@@ -27,7 +27,7 @@ namespace Rentatix.MapHere.Droid.Helpers
                 Marker = mapItems.Markers.First()
             };
 
-            PickMapItemsResultEventHandler?.Invoke(this, markerClickEventArgs);
+            MarkerPicked?.Invoke(this, markerClickEventArgs);
         }
     }
 }
