@@ -18,16 +18,16 @@ namespace Rentatix.Gateway.APIClient
     public static class DependencyInjection
     {
         /// <summary>
-        /// Call this once at startup. With usefakeData set to true, every gateway is fake; real and
+        /// Call this once at startup. With useFakeData set to true, every gateway is fake; real and
         /// fake gateways are never mixed.
         /// </summary>
-        public static void Inject(bool usefakeData = false)
+        public static void Inject(bool useFakeData = false)
         {
             // A single factory instance is shared, so the per-base-URL client caches are shared
             // across all gateways.
             DependencyService.RegisterSingleton<IApiClientFactory>(new ApiClientFactory());
 
-            if (!usefakeData)
+            if (!useFakeData)
             {
                 // Gateways are registered by type, not as singletons; their lifetime follows
                 // DependencyService.Register.
