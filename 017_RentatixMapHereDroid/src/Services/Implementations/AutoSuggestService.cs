@@ -6,7 +6,7 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using S = JalbeRa.Resources.TranslateService;
+using JalbeRa.Resources.TranslateService;
 
 namespace Rentatix.MapHere.Droid.Services.Implementations
 {
@@ -22,7 +22,7 @@ namespace Rentatix.MapHere.Droid.Services.Implementations
 
         #region Properties
 
-        static S.ITranslateService _translateService => DependencyService.Get<S.ITranslateService>(default);
+        static ITranslateService _translateService => DependencyService.Get<ITranslateService>(default);
 
         #endregion
 
