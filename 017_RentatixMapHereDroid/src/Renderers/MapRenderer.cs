@@ -367,8 +367,8 @@ namespace Rentatix.MapHere.Droid.Renderers
 
         private async Task<Bitmap> LoadImageFromSourceAsync(ImageSource source)
         {
-            var imagesource = new StreamImagesourceHandler();
-            var bitmap = await imagesource.LoadImageAsync(source, Context);
+            var imageHandler = new StreamImagesourceHandler();
+            var bitmap = await imageHandler.LoadImageAsync(source, Context);
             // Icons are scaled against a 1440-pixel-wide reference. On a 1080-pixel-wide screen
             // scale is 0.75, so a 96×96 bitmap becomes 72×72. Each dimension is truncated rather
             // than rounded.
