@@ -23,7 +23,7 @@ namespace Rentatix.MapHere.Droid.Renderers
 
         private bool _disposed;
         private readonly List<Com.Here.Sdk.Mapview.MapMarker> _mapMarkers;
-        private Com.Here.Sdk.Mapview.MapImage _mapImage;
+        private Com.Here.Sdk.Mapview.MapImage _markerImage;
         private Com.Here.Sdk.Mapview.MapImage _positionImage;
         private Com.Here.Sdk.Mapview.MapImage _favoriteImage;
         private Com.Here.Sdk.Mapview.MapMarker _positionMarker;
@@ -161,7 +161,7 @@ namespace Rentatix.MapHere.Droid.Renderers
                     // Images are loaded only if they are still missing, so pins set before the
                     // images finished loading still get icons without reloading them on every pin
                     // change.
-                    if (_mapImage == null)
+                    if (_markerImage == null)
                         await UpdateMarkerImageAsync();
                     
                     if (_favoriteImage == null)
@@ -227,8 +227,8 @@ namespace Rentatix.MapHere.Droid.Renderers
             // both images are null, the marker is created with a null image.
             if (pin.IsFavorite && _favoriteImage != null)
                 image = _favoriteImage;
-            else if (_mapImage != null)
-                image = _mapImage;
+            else if (_markerImage != null)
+                image = _markerImage;
 
             var marker = new Com.Here.Sdk.Mapview.MapMarker(new GeoCoordinates(pin.Position.Latitude, pin.Position.Longitude), image);
             marker.Metadata = new Com.Here.Sdk.Core.Metadata();
@@ -255,9 +255,9 @@ namespace Rentatix.MapHere.Droid.Renderers
             async Task action()
             {
                 if (Element.ImageSource != null)
-                    _mapImage = Com.Here.Sdk.Mapview.MapImageFactory.FromBitmap(await LoadImageFromSourceAsync(Element.ImageSource));
+                    _markerImage = Com.Here.Sdk.Mapview.MapImageFactory.FromBitmap(await LoadImageFromSourceAsync(Element.ImageSource));
                 else
-                    _mapImage = null;
+                    _markerImage = null;
             }
 
             await HandleExceptionAsync(action);
