@@ -38,7 +38,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
 
         public virtual async Task<string> GetAuthentificationToken(CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 // Unlike the other calls, this request is sent without the cancellation token, so
                 // it cannot be cancelled.
@@ -51,13 +51,12 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                 new JsonWebToken(jwtResponse.Jwt);
                 return jwtResponse.Jwt;
             });
-            return response;
         }
 
         public virtual async Task<StoreInformationModel> GetStoreAsync(string storeNumber, 
             CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 // The service expects the key "storeNumber", taken from the anonymous object's
                 // property name, so renaming the parameter changes the request.
@@ -71,12 +70,11 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                 // sends back more than one store for the number.
                 return stores.SingleOrDefault()?.ToModel();
             });
-            return response;
         }
 
         public virtual async Task<List<StoreInformationModel>> GetStoresAsync(CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 var apiResponse = await _clientFactory.StoreLocatorClient.Request("LoadStoreInfosBH")
                     .PostAsync(null, cancellationToken)
@@ -87,7 +85,6 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                 var listStores = apiResponse.Stores.Select(x => x.ToModel());
                 return listStores.ToList();
             });
-            return response;
         }
 
         /// <summary>
@@ -100,7 +97,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                                                                                         double storeLimit, 
                                                                                         CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 var apiResponse = await _clientFactory.StoreLocatorClient.Request("LoadStoreByDistanceBH")
                     .PostJsonAsync(new { latitude, longitude, distanceLimit, storeLimit }, cancellationToken)
@@ -109,15 +106,13 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                 var listStores = apiResponse.Stores.Select(x => x.ToModel());
                 return listStores.ToList();
             });
-
-            return response;
         }
 
         public virtual async Task<CalculateMatrixModel> CalculateMatrixAsync(List<Location> origins,
                                                                              List<Location> destinations,
                                                                              CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 // Goes through Client rather than StoreLocatorClient, and the path carries the
                 // current UI language, for example "fr" gives "localisation/fr/CalculateMatrix".
@@ -129,14 +124,12 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                     .ReceiveJson<CalculateMatrixResponseModel>();
                 return apiResponse.ToModel();
             });
-
-            return response;
         }
 
         public virtual async Task<List<StoreSocialMediaLinkModel>> GetStoreSocialMediaLinksAsync(string number, 
                                                                                                  CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 var socialMediaLinksResult = await _clientFactory.StoreLocatorClient.Request("GetStoreSocialMediasLinks")
                     .PostJsonAsync(new { storeNumber = number }, cancellationToken)
@@ -147,13 +140,12 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
 
                 return socialMediaLinks?.StoreSocialMediaLinks.Select(x => x.ToModel()).ToList() ?? new List<StoreSocialMediaLinkModel>();
             });
-            return response;
         }
 
         public virtual async Task<StoreDetailsModel> GetStoreDetailsAsync(string number, 
                                                                           CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 // This service expects the store number under the key "nummag", not "storeNumber"
                 // as the other store calls use.
@@ -163,12 +155,11 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
 
                 return storeInformation.StoreDetails.ToModel();
             });
-            return response;
         }
 
         public virtual async Task<ServiceInformationModel> GetAllServicesAsync(CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 var servicesInformations = await _clientFactory.StoreLocatorClient.Request("LoadAllServicesInfos")
                     .PostJsonAsync(null, cancellationToken)
@@ -176,13 +167,12 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
 
                 return servicesInformations.ServiceInformation.ToModel();
             });
-            return response;
         }
 
         public async Task<List<FilteredStoreModel>> GetFilteredStoresAsync(List<string> filters,
                                                                            CancellationToken cancellationToken = default)
         {
-            var response = await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
+            return await ApiGatewayHelper.HandleHttpExceptionsAsync(async () =>
             {
                 var listFilteredStores = await _clientFactory.StoreLocatorClient.Request("GetFilteredStores")
                     .PostJsonAsync(new { filters = filters }, cancellationToken)
@@ -190,7 +180,6 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
 
                 return listFilteredStores.Stores.Select(x => x.ToModel()).ToList();
             });
-            return response;
         }
     }
 }
