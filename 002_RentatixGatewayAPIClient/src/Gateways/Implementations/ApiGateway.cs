@@ -64,11 +64,9 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                     .PostJsonAsync(new { storeNumber }, cancellationToken)
                     .ReceiveJson<GetStoreResponse>();
 
-                var stores = apiResponse.Stores;
-
                 // SingleOrDefault returns null when no store matches, but throws if the service
                 // sends back more than one store for the number.
-                return stores.SingleOrDefault()?.ToModel();
+                return apiResponse.Stores.SingleOrDefault()?.ToModel();
             });
         }
 
@@ -82,8 +80,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
 
                 // A null Stores in the response throws here, and HandleHttpExceptionsAsync does
                 // not catch that.
-                var listStores = apiResponse.Stores.Select(x => x.ToModel());
-                return listStores.ToList();
+                return apiResponse.Stores.Select(x => x.ToModel()).ToList();
             });
         }
 
@@ -103,8 +100,7 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations
                     .PostJsonAsync(new { latitude, longitude, distanceLimit, storeLimit }, cancellationToken)
                     .ReceiveJson<GetStoresByDistanceResponse>();
 
-                var listStores = apiResponse.Stores.Select(x => x.ToModel());
-                return listStores.ToList();
+                return apiResponse.Stores.Select(x => x.ToModel()).ToList();
             });
         }
 
