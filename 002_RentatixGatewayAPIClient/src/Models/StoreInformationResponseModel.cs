@@ -104,9 +104,7 @@ namespace Rentatix.Gateway.APIClient.Models
         /// </summary>
         private FaxDisplayType GetFaxDisplayType()
         {
-            string fax = this.FaxDisplay;
-
-            switch (fax)
+            switch (this.FaxDisplay)
             {
                 case "B":
                     return FaxDisplayType.Both;

@@ -33,8 +33,7 @@ namespace Rentatix.Gateway.APIClient.Models.AppManagement
             }
 
             // RequiredAction is converted by GetEnum.
-            var model = new CheckVersionModel(this.ActiveVersion, this.RequiredAction.GetEnum(), message);
-            return model;
+            return new CheckVersionModel(this.ActiveVersion, this.RequiredAction.GetEnum(), message);
         }
     }
 }

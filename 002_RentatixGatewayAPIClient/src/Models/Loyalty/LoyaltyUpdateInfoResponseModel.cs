@@ -17,12 +17,10 @@ namespace Rentatix.Gateway.APIClient.Models.Loyalty
         /// </summary>
         public new LoyaltyUpdateInfoModel ToModel()
         {
-            var model = new LoyaltyUpdateInfoModel(IsUpdated)
+            return new LoyaltyUpdateInfoModel(IsUpdated)
             {
                 Errors = ErrorsToModel()
             };
-
-            return model;
         }
     }
 }

@@ -46,13 +46,11 @@ namespace Rentatix.Gateway.APIClient.Gateways.Implementations.Loyalty
             // afterwards, outside the handler.
             return (await ApiGatewayHelper.HandleHttpExceptionsAsync<LoyaltyDeactivateMemberCardResponseModel>(async () =>
             {
-                var response = await _clientFactory.AuthenticatedClient.Request("/loyalty/DeactivateMemberCard").PutJsonAsync(new
+                return await _clientFactory.AuthenticatedClient.Request("/loyalty/DeactivateMemberCard").PutJsonAsync(new
                 {
                     CardNumber = cardNumber,
                     IsStolen = isStolen
                 }, cancellationToken: cancellationToken).ReceiveJson<LoyaltyDeactivateMemberCardResponseModel>();
-
-                return response;
             })).IsDeactivated;
         }
 
