@@ -39,8 +39,7 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
                 return this._cachedVersion;
             }
 
-            var versionModel = await _database.Table<VersionModel>().Where(x => x.Version == version).FirstOrDefaultAsync();
-            this._cachedVersion = versionModel;
+            this._cachedVersion = await _database.Table<VersionModel>().Where(x => x.Version == version).FirstOrDefaultAsync();
 
 
             if (this._cachedVersion == null)
@@ -65,8 +64,7 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
 
             // Re-read after the write so the cache holds what is stored, or null if the version
             // was never created.
-            var versionModel = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).FirstOrDefaultAsync();
-            this._cachedVersion = versionModel;
+            this._cachedVersion = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).FirstOrDefaultAsync();
         }
 
         public async Task CreateAsync(VersionModel version)
