@@ -306,8 +306,7 @@ namespace Rentatix.MapHere.Droid.Renderers
 
         protected virtual Com.Here.Sdk.Mapview.MapMarker CreatePositionMarker(GeoCoordinates coordinates)
         {
-            var image = _positionImage != null ? _positionImage : null;
-            var marker = new Com.Here.Sdk.Mapview.MapMarker(coordinates, image);
+            var marker = new Com.Here.Sdk.Mapview.MapMarker(coordinates, _positionImage);
             marker.Metadata = new Com.Here.Sdk.Core.Metadata();
             // The new marker is remembered here so the next UpdatePositionAsync can remove it.
             _positionMarker = marker;

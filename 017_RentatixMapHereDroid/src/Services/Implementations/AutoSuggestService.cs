@@ -49,11 +49,10 @@ namespace Rentatix.MapHere.Droid.Services.Implementations
                 // sets a result.
                 SuggestCallback suggestCallback = new SuggestCallback(tcs);
 
-                string textQuery = search;
                 List<CountryCode> countries = new List<CountryCode>();
                 countries.Add(CountryCode.Can);
                 // Results are limited to Canada and ranked around the given centre.
-                TextQuery query = new TextQuery(textQuery, new TextQuery.Area(countries, center));
+                TextQuery query = new TextQuery(search, new TextQuery.Area(countries, center));
                 _engine.Suggest(query, searchOptions, suggestCallback);
             }
             else
