@@ -29,7 +29,7 @@ namespace Rentatix.MapHere.Droid.Controls
         {
             _pickMapItemsCallback = new PickMapItemsCallback();
             _pickMapItemsCallback.MarkerPicked += OnMarkerClick;
-            Gestures.Tap += new EventHandler<Com.Here.Sdk.Gestures.TapEventArgs>(OnMapClick);
+            Gestures.Tap += OnMapClick;
         }
 
         public void UnRegisterEvents()
@@ -38,7 +38,7 @@ namespace Rentatix.MapHere.Droid.Controls
                 _pickMapItemsCallback.MarkerPicked -= OnMarkerClick;
 
             if (Gestures != null)
-                Gestures.Tap -= new EventHandler<Com.Here.Sdk.Gestures.TapEventArgs>(OnMapClick);
+                Gestures.Tap -= OnMapClick;
         }
 
         private void OnMapClick(object? sender, Com.Here.Sdk.Gestures.TapEventArgs e)
