@@ -28,17 +28,17 @@ namespace Rentatix.MapHere.Droid.Controls
         public void RegisterEvents()
         {
             _pickMapItemsCallback = new PickMapItemsCallback();
-            _pickMapItemsCallback.PickMapItemsResultEventHandler += OnMarkerClick;
-            Gestures.Tap += new EventHandler<Com.Here.Sdk.Gestures.TapEventArgs>(OnMapClick);
+            _pickMapItemsCallback.MarkerPicked += OnMarkerClick;
+            Gestures.Tap += OnMapClick;
         }
 
         public void UnRegisterEvents()
         {
             if (_pickMapItemsCallback != null)
-                _pickMapItemsCallback.PickMapItemsResultEventHandler -= OnMarkerClick;
+                _pickMapItemsCallback.MarkerPicked -= OnMarkerClick;
 
             if (Gestures != null)
-                Gestures.Tap -= new EventHandler<Com.Here.Sdk.Gestures.TapEventArgs>(OnMapClick);
+                Gestures.Tap -= OnMapClick;
         }
 
         private void OnMapClick(object? sender, Com.Here.Sdk.Gestures.TapEventArgs e)
@@ -63,13 +63,13 @@ namespace Rentatix.MapHere.Droid.Controls
             MarkerClicked?.Invoke(this, e);
         }
 
-        public void MoveTo(GeoCoordinates destination, double targetZoom)
+        public void MoveTo(GeoCoordinates destination, double distanceInMeters)
         {
-            // Flies in one second to the destination with the camera distance set to targetZoom
+            // Flies in one second to the destination with the camera distance set to distanceInMeters
             // and a bearing of 0.
             var cameraAnimation = MapCameraAnimationFactory.FlyTo(
                 new GeoCoordinatesUpdate(destination),
-                new MapMeasure(MapMeasure.Kind.Distance, targetZoom),
+                new MapMeasure(MapMeasure.Kind.Distance, distanceInMeters),
                 0.0f,
                 Com.Here.Time.Duration.OfSeconds(1)
             );

@@ -23,11 +23,11 @@ namespace Rentatix.MapHere.Droid.Renderers
 
         private bool _disposed;
         private readonly List<Com.Here.Sdk.Mapview.MapMarker> _mapMarkers;
-        private Com.Here.Sdk.Mapview.MapImage _mapImage;
+        private Com.Here.Sdk.Mapview.MapImage _markerImage;
         private Com.Here.Sdk.Mapview.MapImage _positionImage;
         private Com.Here.Sdk.Mapview.MapImage _favoriteImage;
         private Com.Here.Sdk.Mapview.MapMarker _positionMarker;
-        private double _zoom;
+        private double _cameraDistanceInMeters;
         #endregion
 
         #region Constructors
@@ -37,7 +37,7 @@ namespace Rentatix.MapHere.Droid.Renderers
             _mapMarkers = new List<Com.Here.Sdk.Mapview.MapMarker>();
             // This value is passed as the camera distance to LookAt and MoveTo. It is not changed
             // anywhere in this class.
-            _zoom = 10000;
+            _cameraDistanceInMeters = 10000;
             AutoPackage = false;
         }
 
@@ -89,7 +89,7 @@ namespace Rentatix.MapHere.Droid.Renderers
                 var coordinates = (Location)HereMap.CoordinatesProperty.DefaultValue;
                 if (Element?.Coordinates != null)
                     coordinates = Element.Coordinates;
-                nativeControl.Camera.LookAt(new GeoCoordinates(coordinates.Latitude, coordinates.Longitude), _zoom);
+                nativeControl.Camera.LookAt(new GeoCoordinates(coordinates.Latitude, coordinates.Longitude), _cameraDistanceInMeters);
             }
 
             // Handlers are detached from the old element before being attached for the new one, so
@@ -161,7 +161,7 @@ namespace Rentatix.MapHere.Droid.Renderers
                     // Images are loaded only if they are still missing, so pins set before the
                     // images finished loading still get icons without reloading them on every pin
                     // change.
-                    if (_mapImage == null)
+                    if (_markerImage == null)
                         await UpdateMarkerImageAsync();
                     
                     if (_favoriteImage == null)
@@ -227,8 +227,8 @@ namespace Rentatix.MapHere.Droid.Renderers
             // both images are null, the marker is created with a null image.
             if (pin.IsFavorite && _favoriteImage != null)
                 image = _favoriteImage;
-            else if (_mapImage != null)
-                image = _mapImage;
+            else if (_markerImage != null)
+                image = _markerImage;
 
             var marker = new Com.Here.Sdk.Mapview.MapMarker(new GeoCoordinates(pin.Position.Latitude, pin.Position.Longitude), image);
             marker.Metadata = new Com.Here.Sdk.Core.Metadata();
@@ -255,9 +255,9 @@ namespace Rentatix.MapHere.Droid.Renderers
             async Task action()
             {
                 if (Element.ImageSource != null)
-                    _mapImage = Com.Here.Sdk.Mapview.MapImageFactory.FromBitmap(await LoadImageFromSourceAsync(Element.ImageSource));
+                    _markerImage = Com.Here.Sdk.Mapview.MapImageFactory.FromBitmap(await LoadImageFromSourceAsync(Element.ImageSource));
                 else
-                    _mapImage = null;
+                    _markerImage = null;
             }
 
             await HandleExceptionAsync(action);
@@ -306,8 +306,7 @@ namespace Rentatix.MapHere.Droid.Renderers
 
         protected virtual Com.Here.Sdk.Mapview.MapMarker CreatePositionMarker(GeoCoordinates coordinates)
         {
-            var image = _positionImage != null ? _positionImage : null;
-            var marker = new Com.Here.Sdk.Mapview.MapMarker(coordinates, image);
+            var marker = new Com.Here.Sdk.Mapview.MapMarker(coordinates, _positionImage);
             marker.Metadata = new Com.Here.Sdk.Core.Metadata();
             // The new marker is remembered here so the next UpdatePositionAsync can remove it.
             _positionMarker = marker;
@@ -359,7 +358,7 @@ namespace Rentatix.MapHere.Droid.Renderers
                     geoCoordinates = new GeoCoordinates(location.Latitude, location.Longitude);
                 }
 
-                Control.MoveTo(geoCoordinates, _zoom);
+                Control.MoveTo(geoCoordinates, _cameraDistanceInMeters);
             }
 
             HandleException(action);
@@ -367,8 +366,8 @@ namespace Rentatix.MapHere.Droid.Renderers
 
         private async Task<Bitmap> LoadImageFromSourceAsync(ImageSource source)
         {
-            var imagesource = new StreamImagesourceHandler();
-            var bitmap = await imagesource.LoadImageAsync(source, Context);
+            var imageHandler = new StreamImagesourceHandler();
+            var bitmap = await imageHandler.LoadImageAsync(source, Context);
             // Icons are scaled against a 1440-pixel-wide reference. On a 1080-pixel-wide screen
             // scale is 0.75, so a 96×96 bitmap becomes 72×72. Each dimension is truncated rather
             // than rounded.

@@ -22,11 +22,11 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
         private VersionModel _cachedVersion = null;
 
         private static IAppConfigsService _appConfigsService => Xamarin.Forms.DependencyService.Get<IAppConfigsService>();
-        private static ISQLiteService _sqLiteServce => Xamarin.Forms.DependencyService.Get<ISQLiteService>();
+        private static ISQLiteService _sqLiteService => Xamarin.Forms.DependencyService.Get<ISQLiteService>();
 
         public VersionRepository()
         {
-            this._database = _sqLiteServce.GetDatabase(_appConfigsService.SQLiteConnectionStringPath);
+            this._database = _sqLiteService.GetDatabase(_appConfigsService.SQLiteConnectionStringPath);
             this._database.CreateTableAsync<VersionModel>().Wait();
         }
 
@@ -39,8 +39,7 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
                 return this._cachedVersion;
             }
 
-            var versionModel = await _database.Table<VersionModel>().Where(x => x.Version == version).FirstOrDefaultAsync();
-            this._cachedVersion = versionModel;
+            this._cachedVersion = await _database.Table<VersionModel>().Where(x => x.Version == version).FirstOrDefaultAsync();
 
 
             if (this._cachedVersion == null)
@@ -57,23 +56,22 @@ namespace Rentatix.Dal.FileStorage.Repositories.Implementations
         {
             // Only updates when a row with this Version exists; a missing version is not inserted
             // here.
-            var previousVersion = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
-            if (previousVersion != 0)
+            var existingCount = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
+            if (existingCount != 0)
             {
                 await _database.UpdateAsync(version);
             }
 
             // Re-read after the write so the cache holds what is stored, or null if the version
             // was never created.
-            var versionModel = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).FirstOrDefaultAsync();
-            this._cachedVersion = versionModel;
+            this._cachedVersion = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).FirstOrDefaultAsync();
         }
 
         public async Task CreateAsync(VersionModel version)
         {
             // Skips insertion of duplicate versions, leaving the cache untouched in that case.
-            var containsAlreadyVersion = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
-            if (containsAlreadyVersion == 0)
+            var existingCount = await _database.Table<VersionModel>().Where(x => x.Version == version.Version).CountAsync();
+            if (existingCount == 0)
             {
                 var insertResult = await _database.InsertAsync(version);
 
