@@ -345,8 +345,8 @@ namespace Rentatix
     {
       await HandleExceptionAsync(async () => await _threadService.InvokeOnMainThreadAsync(async () =>
       {
-        _userCache.ClearAsync();
-        _loyaltyCache.ClearAsync();
+        _userCache.Clear();
+        _loyaltyCache.Clear();
 
         // The navigation happens first, then every popup is closed, so the login alert appears on
         // the new MasterPage with nothing covering it.

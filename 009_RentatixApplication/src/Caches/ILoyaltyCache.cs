@@ -13,10 +13,7 @@ namespace Rentatix.Application.Caches
         bool HasAskSubscribe { get; }
         bool HasMembership { get; }
         Task CacheLoyaltyAsync();
-        /// <summary>
-        /// Synchronous despite its name.
-        /// </summary>
-        void ClearAsync();
+        void Clear();
         Task SetHasAskSubscribe(string userId, bool hasAskSubscribe);
         Task RefreshHasMembership(CancellationToken cancellationToken = default);
         bool HasCard();

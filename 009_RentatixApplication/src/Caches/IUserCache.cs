@@ -38,9 +38,9 @@ namespace Rentatix.Application.Caches
         Task CacheUserAsync(UserModel user);
 
         /// <summary>
-        /// Synchronous despite its name; it clears memory only.
+        /// Clears memory only.
         /// </summary>
-        void ClearAsync();
+        void Clear();
 
         Task RefreshAndSaveTokenAsync();
 

@@ -58,7 +58,7 @@ namespace Rentatix.Application.Caches.Implementations
         }
 
         /// <summary>
-        /// Throws if read before LoadAsync or after ClearAsync, because _loyaltyModel is null then.
+        /// Throws if read before LoadAsync or after Clear, because _loyaltyModel is null then.
         /// </summary>
         public bool HasAskSubscribe => _loyaltyModel.HasAskSubscribe;
 
@@ -86,9 +86,9 @@ namespace Rentatix.Application.Caches.Implementations
         }
 
         /// <summary>
-        /// Despite the name, this runs synchronously; the card deletion task is not awaited.
+        /// The card deletion task is not awaited.
         /// </summary>
-        public void ClearAsync()
+        public void Clear()
         {
             _loyaltyModel = null;
             LoyaltyMembershipInfoModel = null;

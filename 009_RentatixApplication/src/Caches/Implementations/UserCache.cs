@@ -72,7 +72,7 @@ namespace Rentatix.Application.Caches.Implementations
         public bool IsUserLogged => !string.IsNullOrWhiteSpace(UserId) && !string.IsNullOrWhiteSpace(Token);
 
         /// <summary>
-        /// Throws when a user is already cached; call ClearAsync first.
+        /// Throws when a user is already cached; call Clear first.
         /// </summary>
         public async Task CacheUserAsync(string userId, string token)
         {
@@ -95,7 +95,7 @@ namespace Rentatix.Application.Caches.Implementations
         /// <summary>
         /// Clears memory only; the repositories keep the user and favourite store.
         /// </summary>
-        public void ClearAsync()
+        public void Clear()
         {
             _userModel = null;
             _favoriteStoreModel = null;
@@ -131,7 +131,7 @@ namespace Rentatix.Application.Caches.Implementations
         private string _biometricsScopeToken = string.Empty;
 
         /// <summary>
-        /// The first non-blank token is kept until ClearAsync; returns empty when the silent SSO
+        /// The first non-blank token is kept until Clear; returns empty when the silent SSO
         /// call gives no context.
         /// </summary>
         public async Task<string> GetBiometricsScopeToken()

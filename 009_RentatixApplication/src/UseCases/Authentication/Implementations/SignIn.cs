@@ -38,8 +38,8 @@ namespace Rentatix.Application.UseCases.Authentication.Implementations
             if (response != null && response.IsLoggedOn && !string.IsNullOrWhiteSpace(response.Token))
             {
                 //clear cache, if the user is signing in this device again, there can be an old cache for user in database
-                _userCache.ClearAsync();
-                _loyaltyCache.ClearAsync();
+                _userCache.Clear();
+                _loyaltyCache.Clear();
 
                 await _userCache.CacheUserAsync(new UserModel()
                 {

@@ -24,8 +24,8 @@ namespace Rentatix.Application.UseCases.Authentication.Implementations
             {
                 await _ssoService.SignOutAsync();
                 // The cache clears are synchronous; only the card deletion inside the loyalty clear is not awaited.
-                _userCache.ClearAsync();
-                _loyaltyCache.ClearAsync();
+                _userCache.Clear();
+                _loyaltyCache.Clear();
                 await _userSettingsService.UnloadSettingsAsync();
                 // Clears the LRU caches so no data from this user survives into the next session.
                 _cacheFactory.Clear();

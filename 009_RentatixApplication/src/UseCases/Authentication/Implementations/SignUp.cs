@@ -36,8 +36,8 @@ namespace Rentatix.Application.UseCases.Authentication.Implementations
                 if (response != null && response.IsLoggedOn)
                 {
                     //clear cache, if the user is signing up this device again, there can be a old cache for user in database
-                    _userCache.ClearAsync();
-                    _loyaltyCache.ClearAsync();
+                    _userCache.Clear();
+                    _loyaltyCache.Clear();
 
                     await _userCache.CacheUserAsync(new UserModel()
                     {
