@@ -102,7 +102,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
                         .WithExtraQueryParameters(GetExtraQueryParameters(isSignUp: true))
                         .ExecuteAsync();
 
-                        newContext = UpdateUserInfo(authResult);
+                        newContext = CreateUserContext(authResult);
                     });
                 });
 
@@ -163,7 +163,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
                 .WithB2CAuthority(authenticationType.GetAppTokenAuthority())
                 .ExecuteAsync();
 
-                newContext = UpdateUserInfo(authResult);
+                newContext = CreateUserContext(authResult);
             });
             return newContext;
         }
@@ -184,7 +184,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
                     .ExecuteAsync();
 
 
-                newContext = UpdateUserInfo(authResult);
+                newContext = CreateUserContext(authResult);
             });
 
             return newContext;
@@ -216,7 +216,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
                             .ExecuteAsync();
                         }
 
-                        newContext = UpdateUserInfo(authResult);
+                        newContext = CreateUserContext(authResult);
                     });
                 });
 
@@ -289,12 +289,12 @@ namespace Rentatix.Application.Services.Authentication.Implementations
             }
         }
 
-        private UserContext UpdateUserInfo(AuthenticationResult ar)
+        private UserContext CreateUserContext(AuthenticationResult authResult)
         {
             // The user details come from the ID token, while the access token becomes the context
             // token used for API calls.
-            var newContext = SsoHelper.ParseIdToken(ar.IdToken);
-            newContext.Token = ar.AccessToken;
+            var newContext = SsoHelper.ParseIdToken(authResult.IdToken);
+            newContext.Token = authResult.AccessToken;
             newContext.IsLoggedOn = true;
             return newContext;
         }
