@@ -224,7 +224,7 @@ namespace Rentatix.Application.ViewModels.Stores
             Filters = new List<string>();
             GeneralServices?.ForEach(x => x.IsChecked = false);
             CosmeticBrands?.ForEach(x => x.IsChecked = false);
-            ProfessionalServices.UncheckedServices();
+            ProfessionalServices.UncheckServices();
             RaisePropertyChanged<FilterInformationViewModel>(x => x.GeneralServices);
             RaisePropertyChanged<FilterInformationViewModel>(x => x.CosmeticBrands);
             RaisePropertyChanged<FilterInformationViewModel>(x => x.ProfessionalServices);

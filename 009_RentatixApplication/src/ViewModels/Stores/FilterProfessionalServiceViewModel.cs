@@ -37,10 +37,10 @@ namespace Rentatix.Application.ViewModels.Stores
 
         #region Methods
 
-        public void UncheckedServices()
+        public void UncheckServices()
         {
             Services?.ForEach(x => x.IsChecked = false);
-            Sections?.ForEach(x => x.UncheckedServices());
+            Sections?.ForEach(x => x.UncheckServices());
         }
 
         #endregion
