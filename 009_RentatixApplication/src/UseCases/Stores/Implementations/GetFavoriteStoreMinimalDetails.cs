@@ -13,7 +13,7 @@ namespace Rentatix.Application.UseCases.Stores.Implementations
 
         static IUserCache _userCache => DependencyService.Get<IUserCache>();
         static IGetStoreMinimal _getStoreMinimal => DependencyService.Get<IGetStoreMinimal>();
-        static IFavoriteStoreService _favoriteStoreRepository => DependencyService.Get<IFavoriteStoreService>();
+        static IFavoriteStoreService _favoriteStoreService => DependencyService.Get<IFavoriteStoreService>();
 
         #endregion
 
@@ -21,7 +21,7 @@ namespace Rentatix.Application.UseCases.Stores.Implementations
         {
             // The && short-circuit skips the favourite-store lookup when no user is logged in. The
             // result is null for a signed-out user or when there is no favourite.
-            if (_userCache.IsUserLogged && await _favoriteStoreRepository.GetFavoriteStoreAsync(cancellationToken) is var favoritStore && favoritStore != null)
+            if (_userCache.IsUserLogged && await _favoriteStoreService.GetFavoriteStoreAsync(cancellationToken) is var favoritStore && favoritStore != null)
             {
                 return await _getStoreMinimal.ExecuteAsync(favoritStore.StoreNumber, location, cancellationToken);
             }
