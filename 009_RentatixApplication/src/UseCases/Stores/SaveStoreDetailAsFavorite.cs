@@ -21,8 +21,8 @@ namespace Rentatix.Application.UseCases.Stores
         /// </summary>
         public async Task<Boolean> ExecuteAsync(String userId, StoreDetailsViewModel store)
         {
-            var favoritStore = new FavoriteStoreModel(userId, store.Number, store.Name);
-            var result = await _favoriteStoreService.SaveStoreAsFavoriteAsync(favoritStore);
+            var favoriteStore = new FavoriteStoreModel(userId, store.Number, store.Name);
+            var result = await _favoriteStoreService.SaveStoreAsFavoriteAsync(favoriteStore);
             return result;
         }
     }

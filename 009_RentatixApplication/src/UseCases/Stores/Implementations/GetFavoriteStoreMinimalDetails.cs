@@ -21,9 +21,9 @@ namespace Rentatix.Application.UseCases.Stores.Implementations
         {
             // The && short-circuit skips the favourite-store lookup when no user is logged in. The
             // result is null for a signed-out user or when there is no favourite.
-            if (_userCache.IsUserLogged && await _favoriteStoreService.GetFavoriteStoreAsync(cancellationToken) is var favoritStore && favoritStore != null)
+            if (_userCache.IsUserLogged && await _favoriteStoreService.GetFavoriteStoreAsync(cancellationToken) is var favoriteStore && favoriteStore != null)
             {
-                return await _getStoreMinimal.ExecuteAsync(favoritStore.StoreNumber, location, cancellationToken);
+                return await _getStoreMinimal.ExecuteAsync(favoriteStore.StoreNumber, location, cancellationToken);
             }
 
             return null;
