@@ -15,7 +15,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         private string _cardStatusId;
         private LoyaltyCardType _cardTypeId;
         private DateTime _cardCreationDate;
-        private bool _isPricipalCard;
+        private bool _isPrincipalCard;
 
         /// <summary>
         /// Defaults to an empty number, which CardNumberFormated returns unchanged because it does
@@ -23,13 +23,13 @@ namespace Rentatix.Application.ViewModels.Loyalty
         /// </summary>
         public LoyaltyCardViewModel() : this(string.Empty, string.Empty, LoyaltyCardType.Monobrand, DateTime.MinValue, false) { }
 
-        public LoyaltyCardViewModel(string cardNumber, string cardStatusId, LoyaltyCardType cardTypeId, DateTime cardCreationDate, bool isPricipalCard)
+        public LoyaltyCardViewModel(string cardNumber, string cardStatusId, LoyaltyCardType cardTypeId, DateTime cardCreationDate, bool isPrincipalCard)
         {
             _cardNumber = cardNumber;
             _cardStatusId = cardStatusId;
             _cardTypeId = cardTypeId;
             _cardCreationDate = cardCreationDate;
-            _isPricipalCard = isPricipalCard;
+            _isPrincipalCard = isPrincipalCard;
         }
 
         public LoyaltyCardViewModel(LoyaltyCardModel model)
@@ -111,12 +111,12 @@ namespace Rentatix.Application.ViewModels.Loyalty
         /// </summary>
         public bool IsPrincipalCard
         {
-            get => _isPricipalCard;
+            get => _isPrincipalCard;
             set
             {
-                if (_isPricipalCard != value)
+                if (_isPrincipalCard != value)
                 {
-                    _isPricipalCard = value;
+                    _isPrincipalCard = value;
                     RaisePropertyChanged(x => x.IsPrincipalCard);
                 }
             }
