@@ -40,12 +40,12 @@ namespace Rentatix.Application.ViewModels.Loyalty
         {
         }
 
-        public LoyaltyMembershipInfoViewModel(string membershipId, DateTime membershipStartDate, bool instantRedeemBlockList, bool membershipFraudBlock, bool eReceipt, List<LoyaltyCardModel> cards, LoyaltyMetadataModel metadata, LoyaltyBalanceModel balance, LoyaltyBadInfoModel badInfo, List<ErrorModel> errors)
+        public LoyaltyMembershipInfoViewModel(string membershipId, DateTime membershipStartDate, bool instantRedeemBlock, bool membershipFraudBlock, bool eReceipt, List<LoyaltyCardModel> cards, LoyaltyMetadataModel metadata, LoyaltyBalanceModel balance, LoyaltyBadInfoModel badInfo, List<ErrorModel> errors)
             : base(errors)
         {
             _membershipId = membershipId;
             _membershipStartDate = membershipStartDate;
-            _instantRedeemBlock = instantRedeemBlockList;
+            _instantRedeemBlock = instantRedeemBlock;
             _membershipFraudBlock = membershipFraudBlock;
             _eReceipt = eReceipt;
             // A null cards list becomes an empty list, so HasCard and the HasOne... getters
