@@ -49,7 +49,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         {
         }
 
-        public LoyaltySummaryViewModel(decimal points, decimal pointValue, decimal pointsRemaining, bool hasMembership, List<CouponViewModel> coupons, List<BaseViewModel> adCoupons)
+        public LoyaltySummaryViewModel(decimal points, decimal pointValue, decimal pointsRemaining, bool hasMembership, List<CouponViewModel> coupons, List<BaseViewModel> summaryCoupons)
         {
             _points = points;
             _pointValue = pointValue;
@@ -57,7 +57,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
             _hasMembership = hasMembership;
             // Null lists become empty collections, so the counts start at 0 rather than failing.
             _coupons = new ObservableCollection<CouponViewModel>(coupons ?? new List<CouponViewModel>());
-            _summaryCoupons = new ObservableCollection<BaseViewModel>(adCoupons ?? new List<BaseViewModel>());
+            _summaryCoupons = new ObservableCollection<BaseViewModel>(summaryCoupons ?? new List<BaseViewModel>());
         }
 
         #endregion Constructors
