@@ -444,17 +444,17 @@ namespace Rentatix.Application.ViewModels.Loyalty
         /// country's list. PostalCode is assigned last so its format rule already sees the new
         /// country.
         /// </summary>
-        public void SetAddress(LoyaltyAddressViewModel addressModel)
+        public void SetAddress(LoyaltyAddressViewModel address)
         {
-            Address1 = addressModel.Address1;
-            Address2 = addressModel.Address2;
-            City = addressModel.City;
-            Country = addressModel.Country;
-            Province = addressModel.Province;
+            Address1 = address.Address1;
+            Address2 = address.Address2;
+            City = address.City;
+            Country = address.Country;
+            Province = address.Province;
             // This copies the cleaned Phone, not the source's formatted text.
-            PhoneFormat = addressModel.Phone;
-            SelectedPhoneType = addressModel.SelectedPhoneType;
-            PostalCode = addressModel.PostalCode;
+            PhoneFormat = address.Phone;
+            SelectedPhoneType = address.SelectedPhoneType;
+            PostalCode = address.PostalCode;
         }
     }
 }
