@@ -8,7 +8,7 @@ namespace Rentatix.Definitions.Models.Stores
         /// Two-letter province code. Any value not listed, including enum members added later,
         /// gives an empty string.
         /// </summary>
-        public static string GetStoreStateCode(this StoreStateType requestType) => requestType switch
+        public static string GetStoreStateCode(this StoreStateType storeState) => storeState switch
         {
             StoreStateType.Quebec => "QC",
             StoreStateType.Ontario => "ON",
