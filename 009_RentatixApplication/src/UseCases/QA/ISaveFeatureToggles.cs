@@ -8,6 +8,6 @@ namespace Rentatix.Application.UseCases.QA
     /// </summary>
     public interface ISaveFeatureToggles
     {
-        Task ExecuteAsync(bool _rpm9FeatureToggle, CancellationToken cancellationToken = default);
+        Task ExecuteAsync(bool rpm9FeatureToggle, CancellationToken cancellationToken = default);
     }
 }

@@ -13,9 +13,9 @@ namespace Rentatix.Application.UseCases.QA.Implementations
     {
         private static IQARepository _qaRepository => DependencyService.Get<IQARepository>();
 
-        public async Task ExecuteAsync(bool _rpm9FeatureToggle, CancellationToken cancellationToken = default)
+        public async Task ExecuteAsync(bool rpm9FeatureToggle, CancellationToken cancellationToken = default)
         {
-            await _qaRepository.SaveFeatureTogglesAsync(new FeatureTogglesModel() { GARRONOR = _rpm9FeatureToggle });
+            await _qaRepository.SaveFeatureTogglesAsync(new FeatureTogglesModel() { GARRONOR = rpm9FeatureToggle });
         }
     }
 }
