@@ -16,13 +16,13 @@ namespace Rentatix.Application.ViewModels.Loyalty
     {
         private readonly Validation<String> _cardNumberValidation;
 
-        private String _cardNumber;
+        private String _cardNumberFormat;
 
         public LoyaltyCardNumberFormViewModel() : this(string.Empty) { }
 
         public LoyaltyCardNumberFormViewModel(String cardNumber)
         {
-            _cardNumber = cardNumber;
+            _cardNumberFormat = cardNumber;
             // The rules run in order: the field is required, may contain only digits and
             // whitespace, and must have exactly fifteen digits once whitespace is removed. For
             // example "1234 5678 9012 345" passes.
@@ -35,14 +35,14 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public String CardNumberFormat
         {
-            get => _cardNumber;
+            get => _cardNumberFormat;
             set
             {
                 // Only a real change re-runs validation, and the callback then refreshes the text,
                 // the derived number, the message and both styles.
-                if (_cardNumber != value)
+                if (_cardNumberFormat != value)
                 {
-                    _cardNumber = value;
+                    _cardNumberFormat = value;
                     _cardNumberValidation.NotifyValueChanged(OnCardNumberChanged);
                 }
             }
@@ -52,7 +52,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         /// Removes only the space character, while validation ignores all whitespace, so a tab
         /// counts as valid but stays in this result. For "123 456" the result is "606171123456".
         /// </summary>
-        public String CardNumber => "606171" + String.Concat(_cardNumber.Where(x => x != ' '));
+        public String CardNumber => "606171" + String.Concat(_cardNumberFormat.Where(x => x != ' '));
 
 
         void OnCardNumberChanged()
