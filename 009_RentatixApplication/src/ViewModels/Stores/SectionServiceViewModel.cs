@@ -107,20 +107,20 @@ namespace Rentatix.Application.ViewModels.Stores
         {
             get
             {
-                var ar = Sections?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
-                var services = Services?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
-                foreach (var serviceNote in services)
+                var notes = Sections?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
+                var serviceNotes = Services?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
+                foreach (var serviceNote in serviceNotes)
                 {
                     // This compares Ids by value. A missing match yields null, which never equals
                     // a service note Id produced by ToString.
-                    if (serviceNote.Id != ar.Where(x => x.Id == serviceNote.Id).FirstOrDefault()?.Id)
+                    if (serviceNote.Id != notes.Where(x => x.Id == serviceNote.Id).FirstOrDefault()?.Id)
                     {
-                        ar.Add(serviceNote);
+                        notes.Add(serviceNote);
                     }
                 }
                 // A new list is built on every read, so changing it does not affect the view
                 // model.
-                return ar;
+                return notes;
             }
         }
 
