@@ -164,23 +164,23 @@ namespace Rentatix.Application.ViewModels.Stores
                     return MELLARIXTextResource.FindPharmacyDetailView_ScheduleUnavailable;
 
                 // exception day
-                var ex = _businessHoursException.FirstOrDefault(x => x.IsToday);
-                var std = _businessHours.FirstOrDefault(x => x.IsToday);
-                if (ex != null)
+                var todayException = _businessHoursException.FirstOrDefault(x => x.IsToday);
+                var todayHours = _businessHours.FirstOrDefault(x => x.IsToday);
+                if (todayException != null)
                 {
                     // Tomorrow is looked up only among exceptions, so an exception day never falls
                     // back to tomorrow's standard hours.
-                    var exTomorrow = _businessHoursException.FirstOrDefault(x => x.IsTomorrow);
+                    var tomorrowException = _businessHoursException.FirstOrDefault(x => x.IsTomorrow);
 
-                    return ex.GetFullDisplayTime(exTomorrow);
+                    return todayException.GetFullDisplayTime(tomorrowException);
                 }
 
                 // standard day                
-                if (std != null)
+                if (todayHours != null)
                 {
-                    var stdTomorrow = _businessHours.FirstOrDefault(x => x.IsTomorrow);
+                    var tomorrowHours = _businessHours.FirstOrDefault(x => x.IsTomorrow);
 
-                    return std.GetFullDisplayTime(stdTomorrow);
+                    return todayHours.GetFullDisplayTime(tomorrowHours);
                 }
 
                 // no schedule found for the pharmacy
