@@ -337,10 +337,10 @@ namespace Rentatix.Application.ViewModels.StoreLocator
         {
             // The search is biased by SearchCoordinates as they stand when the pause ends, not
             // when typing began.
-            var suggestion = await _autoSuggestService.Search(text, SearchCoordinates);
+            var suggestions = await _autoSuggestService.Search(text, SearchCoordinates);
             // Replacing the whole collection, rather than editing it, is what raises
             // ShowSuggestions through the Suggestions setter.
-            Suggestions = new ObservableCollection<SuggestionResult>(suggestion);
+            Suggestions = new ObservableCollection<SuggestionResult>(suggestions);
         }
     }
 }
