@@ -37,8 +37,8 @@ namespace Rentatix.Application.UseCases.Loyalty.Implementations
 
                 if (_userCache.IsUserLogged)
                 {
-                    var loyaltyCardInfo = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
-                    if (loyaltyCardInfo != null)
+                    var membershipInfo = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
+                    if (membershipInfo != null)
                     {
                         var couponsResult = await _couponsService.GetCouponsAsync(cancellationToken);
                         if (couponsResult.IsValid)
@@ -50,16 +50,16 @@ namespace Rentatix.Application.UseCases.Loyalty.Implementations
 
                         // Picks the newest card by creation date; with no cards the card number
                         // stays null.
-                        var loyaltyCard = loyaltyCardInfo.Cards.OrderByDescending(x => x.CardCreationDate).FirstOrDefault();
+                        var loyaltyCard = membershipInfo.Cards.OrderByDescending(x => x.CardCreationDate).FirstOrDefault();
 
                         decimal loyaltyCardPointsTruncated = 0;
                         int pointValueForRedeem = 0;
-                        if (loyaltyCardInfo.Balance != null)
+                        if (membershipInfo.Balance != null)
                         {
-                            loyaltyCardPointsTruncated = Math.Floor(loyaltyCardInfo.Balance.Points);
+                            loyaltyCardPointsTruncated = Math.Floor(membershipInfo.Balance.Points);
                             // A redeemable value at or below the configured minimum shows as zero,
                             // e.g. minimum 5 and value 5.9 truncates to 5 and becomes 0.
-                            pointValueForRedeem = (int)loyaltyCardInfo.Balance.PointValueForRedeem <= _appConfigsService.MinimumPointValueForRedeem ? 0 : (int)loyaltyCardInfo.Balance.PointValueForRedeem;
+                            pointValueForRedeem = (int)membershipInfo.Balance.PointValueForRedeem <= _appConfigsService.MinimumPointValueForRedeem ? 0 : (int)membershipInfo.Balance.PointValueForRedeem;
                         }
 
                         viewModel.HomeQuickLinkViewModel = new HomeQuickLinkViewModel(_userCache.IsUserLogged,

@@ -23,28 +23,28 @@ namespace Rentatix.Application.UseCases.Loyalty.Implementations
         {
             return await Task.Run(async () =>
             {
-                var loyaltyCard = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
+                var membershipInfo = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
 
-                if (loyaltyCard != null)
+                if (membershipInfo != null)
                 {
                     // Caching happens before the principal flag and point flooring, so they may
                     // show up in the cache only if it keeps a reference to this same object.
-                    await _loyaltyCache.CacheLoyaltyMembershipInfoAsync(loyaltyCard);
+                    await _loyaltyCache.CacheLoyaltyMembershipInfoAsync(membershipInfo);
 
-                    if (loyaltyCard.Cards.Any())
+                    if (membershipInfo.Cards.Any())
                     {
                         // The first card as returned is marked principal, not the newest one by
                         // date.
-                        loyaltyCard.Cards.FirstOrDefault().IsPrincipalCard = true;
+                        membershipInfo.Cards.FirstOrDefault().IsPrincipalCard = true;
                     }
 
-                    if (loyaltyCard.Balance != null)
+                    if (membershipInfo.Balance != null)
                     {
                         // Points are floored in place, e.g. 123.9 becomes 123.
-                        loyaltyCard.Balance.Points = Math.Floor(loyaltyCard.Balance.Points);
+                        membershipInfo.Balance.Points = Math.Floor(membershipInfo.Balance.Points);
                     }
 
-                    return new LoyaltyMembershipInfoViewModel(loyaltyCard);
+                    return new LoyaltyMembershipInfoViewModel(membershipInfo);
                 }
 
                 return new LoyaltyMembershipInfoViewModel();

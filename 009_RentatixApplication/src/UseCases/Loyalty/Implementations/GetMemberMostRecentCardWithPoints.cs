@@ -20,20 +20,20 @@ namespace Rentatix.Application.UseCases.Loyalty.Implementations
         {
             return await Task.Run(async () =>
             {
-                var loyaltyCardInfo = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
+                var membershipInfo = await _resiliencyService.AppTokenPoliciesExecute(async () => await _loyaltyApiGateway.GetMemberCardsAndPointsAsync(cancellationToken), cancellationToken);
 
-                if (loyaltyCardInfo != null)
+                if (membershipInfo != null)
                 {
                     var loyaltyCard = new LoyaltyCardWithPointsViewModel();
                     // This is PointValueForRedeem cast to int, not the point balance, and it
                     // becomes 0 when there is no balance; the cast drops the fraction, e.g. 12.7
                     // becomes 12.
-                    loyaltyCard.Points = (int)(loyaltyCardInfo.Balance?.PointValueForRedeem ?? 0);
-                    if (loyaltyCardInfo.Cards.Count > 0)
+                    loyaltyCard.Points = (int)(membershipInfo.Balance?.PointValueForRedeem ?? 0);
+                    if (membershipInfo.Cards.Count > 0)
                     {
                         // Sorted descending by CardCreationDate, so the most recently created card
                         // wins.
-                        loyaltyCard.CardNumber = loyaltyCardInfo.Cards.OrderByDescending(x => x.CardCreationDate).FirstOrDefault().CardNumber;
+                        loyaltyCard.CardNumber = membershipInfo.Cards.OrderByDescending(x => x.CardCreationDate).FirstOrDefault().CardNumber;
                     }
 
                     return loyaltyCard;
