@@ -265,7 +265,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
             // a typed secret.
             var challengeAsBase64Signed = _cryptographyService.Sign(Convert.FromBase64String(createChallengeModel.ChallengeAsBase64), privateKey);
 
-            var headers = new Dictionary<string, string>
+            var extraQueryParameters = new Dictionary<string, string>
             {
                 { _challengeId, createChallengeModel.ChallengeId },
                 { _deviceId, deviceId },
@@ -277,7 +277,7 @@ namespace Rentatix.Application.Services.Authentication.Implementations
             return await _publicClientApplication
                             .AcquireTokenByUsernamePassword(scope, userId, challengeAsBase64Signed)
                             .WithB2CAuthority(authority)
-                            .WithExtraQueryParameters(headers)
+                            .WithExtraQueryParameters(extraQueryParameters)
                             .ExecuteAsync();
         }
 
