@@ -132,8 +132,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_storeName != value)
                 {
                     _storeName = value;
-                    RaisePropertyChanged<ProfessionalServiceMinimalViewModel>(x => x.StoreName);
-                    RaisePropertyChanged<ProfessionalServiceMinimalViewModel>(x => x.OfferedServicesText);
+                    RaisePropertyChanged<SectionServiceViewModel>(x => x.StoreName);
+                    RaisePropertyChanged<SectionServiceViewModel>(x => x.OfferedServicesText);
                 }
             }
         }

@@ -102,8 +102,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_note != value)
                 {
                     _note = value;
-                    RaisePropertyChanged<SectionServiceViewModel>(x => x.Note);
-                    RaisePropertyChanged<SectionServiceViewModel>(x => x.HasNote);
+                    RaisePropertyChanged<ServiceMinimalViewModel>(x => x.Note);
+                    RaisePropertyChanged<ServiceMinimalViewModel>(x => x.HasNote);
                 }
             }
         }

@@ -450,12 +450,9 @@ namespace Rentatix.Application.ViewModels.Stores
                     _storeType = value;
                     RaisePropertyChanged<StoreDetailsViewModel>(x => x.StoreType);
 
-                    // These three names are read through StoreMinimalViewModel's expressions, and
-                    // this class defines members with the same names, so bindings on this view
-                    // model are refreshed for the banner when the store type changes.
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.ShowGallaviaBanner);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.GallaviaBannerSource);
-                    RaisePropertyChanged<StoreMinimalViewModel>(x => x.BannerHeight);
+                    RaisePropertyChanged<StoreDetailsViewModel>(x => x.ShowGallaviaBanner);
+                    RaisePropertyChanged<StoreDetailsViewModel>(x => x.GallaviaBannerSource);
+                    RaisePropertyChanged<StoreDetailsViewModel>(x => x.BannerHeight);
                 }
             }
         }
