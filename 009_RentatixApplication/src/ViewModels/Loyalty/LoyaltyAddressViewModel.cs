@@ -147,9 +147,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public string Address1Message => _address1Validation.FeedbackMessage;
 
-        public Style Address1MessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_address1Validation);
+        public Style Address1MessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_address1Validation);
 
-        public Style Address1EntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_address1Validation);
+        public Style Address1EntryStyle => StaticStyle.GetOutlinedEntryStyle(_address1Validation);
 
         public string Address2
         {
@@ -174,9 +174,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public string Address2Message => _address2Validation.FeedbackMessage;
 
-        public Style Address2MessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_address2Validation);
+        public Style Address2MessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_address2Validation);
 
-        public Style Address2EntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_address2Validation);
+        public Style Address2EntryStyle => StaticStyle.GetOutlinedEntryStyle(_address2Validation);
 
         public string City
         {
@@ -201,9 +201,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public string CityMessage => _cityValidation.FeedbackMessage;
 
-        public Style CityMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_cityValidation);
+        public Style CityMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_cityValidation);
 
-        public Style CityEntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_cityValidation);
+        public Style CityEntryStyle => StaticStyle.GetOutlinedEntryStyle(_cityValidation);
 
         public string PostalCode
         {
@@ -228,9 +228,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public string PostalCodeMessage => _postalCodeValidation.FeedbackMessage;
 
-        public Style PostalCodeMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_postalCodeValidation);
+        public Style PostalCodeMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_postalCodeValidation);
 
-        public Style PostalCodeEntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_postalCodeValidation);
+        public Style PostalCodeEntryStyle => StaticStyle.GetOutlinedEntryStyle(_postalCodeValidation);
 
         /// <summary>
         /// The mask follows Country.Code, while the postal code rule compares CountryId. The two
@@ -266,9 +266,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public string ProvinceMessage => _provinceValidation.FeedbackMessage;
 
-        public Style ProvinceMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_provinceValidation);
+        public Style ProvinceMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_provinceValidation);
 
-        public Style ProvincePickerStyle => StaticStyle.GetOutlinedPickerStyle((ElementState)_provinceValidation);
+        public Style ProvincePickerStyle => StaticStyle.GetOutlinedPickerStyle(_provinceValidation);
 
         /// <summary>
         /// This comes from the country's region info, not from Country.Code. It is null when
@@ -343,9 +343,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public string PhoneMessage => _phoneValidation.FeedbackMessage;
 
-        public Style PhoneMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_phoneValidation);
+        public Style PhoneMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_phoneValidation);
 
-        public Style PhoneEntryStyle => StaticStyle.GetOutlinedEntryStyle((ElementState)_phoneValidation);
+        public Style PhoneEntryStyle => StaticStyle.GetOutlinedEntryStyle(_phoneValidation);
 
         public LoyaltyPhoneTypeViewModel SelectedPhoneType
         {
@@ -372,9 +372,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         public string PhoneTypeMessage => _phoneTypeValidation.FeedbackMessage;
 
-        public Style PhoneTypeMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle((ElementState)_phoneTypeValidation);
+        public Style PhoneTypeMessageStyle => StaticStyle.GetLabelAsValidationMessageStyle(_phoneTypeValidation);
 
-        public Style PhoneTypePickerStyle => StaticStyle.GetOutlinedPickerStyle((ElementState)_phoneTypeValidation);
+        public Style PhoneTypePickerStyle => StaticStyle.GetOutlinedPickerStyle(_phoneTypeValidation);
 
         public async Task<bool> ValidateAsync(bool checkOnly = false, bool enableAutovalidation = true)
         {
