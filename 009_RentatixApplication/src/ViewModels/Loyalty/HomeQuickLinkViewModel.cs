@@ -270,7 +270,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
             {
                 // The value is already an int, so 25 shows as "25$" with the dollar sign after the
                 // number.
-                return $"{Convert.ToInt32(PointValueForRedeem)}$";
+                return $"{PointValueForRedeem}$";
             }
         }
         
