@@ -74,8 +74,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         public async Task<Boolean> ValidateAsync(Boolean checkOnly = false, Boolean enableAutovalidation = true)
         {
             Boolean isValid = true;
-            Boolean cardNumberValidation = await _cardNumberValidation.ValidateAsync(checkOnly, enableAutovalidation);
-            isValid &= cardNumberValidation;
+            isValid &= await _cardNumberValidation.ValidateAsync(checkOnly, enableAutovalidation);
             // Raised even when nothing changed, so a check started by the screen still shows its
             // message and styles.
             OnCardNumberChanged();
