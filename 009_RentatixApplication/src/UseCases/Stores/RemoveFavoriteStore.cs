@@ -18,8 +18,7 @@ namespace Rentatix.Application.UseCases.Stores
         /// </summary>
         public async Task<Boolean> ExecuteAsync()
         {
-            var result = await _favoriteStoreService.RemoveFavoriteStoreAsync();
-            return result;
+            return await _favoriteStoreService.RemoveFavoriteStoreAsync();
         }
     }
 }

@@ -22,8 +22,7 @@ namespace Rentatix.Application.UseCases.Stores
         public async Task<Boolean> ExecuteAsync(String userId, StoreDetailsViewModel store)
         {
             var favoriteStore = new FavoriteStoreModel(userId, store.Number, store.Name);
-            var result = await _favoriteStoreService.SaveStoreAsFavoriteAsync(favoriteStore);
-            return result;
+            return await _favoriteStoreService.SaveStoreAsFavoriteAsync(favoriteStore);
         }
     }
 }
