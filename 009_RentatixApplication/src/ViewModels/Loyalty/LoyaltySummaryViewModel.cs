@@ -122,9 +122,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         /// <summary>
         /// Currency with no decimals in the current language, with spaces stripped, e.g. 12.50 can
-        /// show as "$13" (rounded). The ?? never applies, because Replace does not return null.
+        /// show as "$13" (rounded).
         /// </summary>
-        public string DisplayedPointValue => string.Format(_translateService.Language, "{0:C0}", _pointValue).Replace(" ", "") ?? "";
+        public string DisplayedPointValue => string.Format(_translateService.Language, "{0:C0}", _pointValue).Replace(" ", "");
 
         public bool HasMembership
         {

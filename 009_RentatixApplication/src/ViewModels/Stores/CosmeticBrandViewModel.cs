@@ -70,9 +70,9 @@ namespace Rentatix.Application.ViewModels.Stores
 
         /// <summary>
         /// The store name fills the {0} placeholder of the resource text. string.Format throws if
-        /// that resource is null, so the ?? "" fallback only applies in the case of a null result.
+        /// that resource is null.
         /// </summary>
-        public string OfferedServicesText => string.Format(MELLARIXTextResource.CosmeticBrandsView_OfferedServices, _storeName) ?? ""; 
+        public string OfferedServicesText => string.Format(MELLARIXTextResource.CosmeticBrandsView_OfferedServices, _storeName); 
 
         /// <summary>
         /// A null check is kept because the setter can still assign null.

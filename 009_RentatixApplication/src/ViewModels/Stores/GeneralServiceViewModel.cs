@@ -23,7 +23,7 @@ namespace Rentatix.Application.ViewModels.Stores
 
         public List<ServiceMinimalViewModel> GeneralServices { get; }
 
-        public string OfferedServicesText => string.Format(MELLARIXTextResource.GeneralServicesView_OfferedServices, StoreName) ?? "";
+        public string OfferedServicesText => string.Format(MELLARIXTextResource.GeneralServicesView_OfferedServices, StoreName);
 
         public bool HasGeneralServices => GeneralServices.Any();
     }

@@ -35,6 +35,6 @@ namespace Rentatix.Application.ViewModels.Stores
 
         public bool HasNotes => ValidNotes.Count > 0;
 
-        public string OfferedServicesText => string.Format(MELLARIXTextResource.ProfessionalServicesView_OfferedServices, StoreName) ?? "";
+        public string OfferedServicesText => string.Format(MELLARIXTextResource.ProfessionalServicesView_OfferedServices, StoreName);
     }
 }

@@ -94,7 +94,7 @@ namespace Rentatix.Application.ViewModels.Stores
         /// <summary>
         /// The store name fills the first placeholder of the resource text.
         /// </summary>
-        public string OfferedServicesText => string.Format(MELLARIXTextResource.ProfessionalServicesView_OfferedServices, _storeName) ?? "";
+        public string OfferedServicesText => string.Format(MELLARIXTextResource.ProfessionalServicesView_OfferedServices, _storeName);
 
         /// <summary>
         /// This collects the footnotes shown under the section. All direct child sections' notes
