@@ -89,7 +89,7 @@ namespace Rentatix.Application.ViewModels.Stores
         /// <summary>
         /// A note whose Id is blank counts as no note, even though the note object exists.
         /// </summary>
-        public bool HasNote => Note != null && !string.IsNullOrWhiteSpace(Note.Id) ? true : false;
+        public bool HasNote => Note != null && !string.IsNullOrWhiteSpace(Note.Id);
 
         /// <summary>
         /// The store name fills the first placeholder of the resource text.

@@ -56,7 +56,7 @@ namespace Rentatix.Application.ViewModels.Stores
         /// <summary>
         /// A blank note Id hides the note, just as in sections.
         /// </summary>
-        public bool HasNote => Note != null && !string.IsNullOrWhiteSpace(Note.Id) ? true : false;
+        public bool HasNote => Note != null && !string.IsNullOrWhiteSpace(Note.Id);
 
         public string Id
         {
