@@ -49,7 +49,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
         {
         }
 
-        public LoyaltySummaryViewModel(decimal points, decimal pointValue, decimal pointsRemaining, bool hasMembership, List<CouponViewModel> coupons, List<BaseViewModel> adCoupons)
+        public LoyaltySummaryViewModel(decimal points, decimal pointValue, decimal pointsRemaining, bool hasMembership, List<CouponViewModel> coupons, List<BaseViewModel> summaryCoupons)
         {
             _points = points;
             _pointValue = pointValue;
@@ -57,7 +57,7 @@ namespace Rentatix.Application.ViewModels.Loyalty
             _hasMembership = hasMembership;
             // Null lists become empty collections, so the counts start at 0 rather than failing.
             _coupons = new ObservableCollection<CouponViewModel>(coupons ?? new List<CouponViewModel>());
-            _summaryCoupons = new ObservableCollection<BaseViewModel>(adCoupons ?? new List<BaseViewModel>());
+            _summaryCoupons = new ObservableCollection<BaseViewModel>(summaryCoupons ?? new List<BaseViewModel>());
         }
 
         #endregion Constructors
@@ -122,9 +122,9 @@ namespace Rentatix.Application.ViewModels.Loyalty
 
         /// <summary>
         /// Currency with no decimals in the current language, with spaces stripped, e.g. 12.50 can
-        /// show as "$13" (rounded). The ?? never applies, because Replace does not return null.
+        /// show as "$13" (rounded).
         /// </summary>
-        public string DisplayedPointValue => string.Format(_translateService.Language, "{0:C0}", _pointValue).Replace(" ", "") ?? "";
+        public string DisplayedPointValue => string.Format(_translateService.Language, "{0:C0}", _pointValue).Replace(" ", "");
 
         public bool HasMembership
         {

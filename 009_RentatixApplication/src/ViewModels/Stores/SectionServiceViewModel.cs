@@ -89,12 +89,12 @@ namespace Rentatix.Application.ViewModels.Stores
         /// <summary>
         /// A note whose Id is blank counts as no note, even though the note object exists.
         /// </summary>
-        public bool HasNote => Note != null && !string.IsNullOrWhiteSpace(Note.Id) ? true : false;
+        public bool HasNote => Note != null && !string.IsNullOrWhiteSpace(Note.Id);
 
         /// <summary>
         /// The store name fills the first placeholder of the resource text.
         /// </summary>
-        public string OfferedServicesText => string.Format(MELLARIXTextResource.ProfessionalServicesView_OfferedServices, _storeName) ?? "";
+        public string OfferedServicesText => string.Format(MELLARIXTextResource.ProfessionalServicesView_OfferedServices, _storeName);
 
         /// <summary>
         /// This collects the footnotes shown under the section. All direct child sections' notes
@@ -107,20 +107,20 @@ namespace Rentatix.Application.ViewModels.Stores
         {
             get
             {
-                var ar = Sections?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
-                var services = Services?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
-                foreach (var serviceNote in services)
+                var notes = Sections?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
+                var serviceNotes = Services?.Select(x => x.Note).Where(x => x != null).ToList() ?? new List<ServiceNoteViewModel>();
+                foreach (var serviceNote in serviceNotes)
                 {
                     // This compares Ids by value. A missing match yields null, which never equals
                     // a service note Id produced by ToString.
-                    if (serviceNote.Id != ar.Where(x => x.Id == serviceNote.Id).FirstOrDefault()?.Id)
+                    if (serviceNote.Id != notes.Where(x => x.Id == serviceNote.Id).FirstOrDefault()?.Id)
                     {
-                        ar.Add(serviceNote);
+                        notes.Add(serviceNote);
                     }
                 }
                 // A new list is built on every read, so changing it does not affect the view
                 // model.
-                return ar;
+                return notes;
             }
         }
 
@@ -132,8 +132,8 @@ namespace Rentatix.Application.ViewModels.Stores
                 if (_storeName != value)
                 {
                     _storeName = value;
-                    RaisePropertyChanged<ProfessionalServiceMinimalViewModel>(x => x.StoreName);
-                    RaisePropertyChanged<ProfessionalServiceMinimalViewModel>(x => x.OfferedServicesText);
+                    RaisePropertyChanged<SectionServiceViewModel>(x => x.StoreName);
+                    RaisePropertyChanged<SectionServiceViewModel>(x => x.OfferedServicesText);
                 }
             }
         }
