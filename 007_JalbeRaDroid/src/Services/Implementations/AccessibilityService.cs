@@ -10,8 +10,8 @@ namespace JalbeRa.Droid.Services.Implementations
         public bool IsScreenReaderActive()
         {
             // Touch exploration is on while a screen reader drives the UI.
-            var am = (AccessibilityManager)CrossCurrentActivity.Current.Activity.GetSystemService(Context.AccessibilityService);
-            return am.IsTouchExplorationEnabled;
+            var accessibilityManager = (AccessibilityManager)CrossCurrentActivity.Current.Activity.GetSystemService(Context.AccessibilityService);
+            return accessibilityManager.IsTouchExplorationEnabled;
         }
 
         /// <summary>

@@ -102,24 +102,24 @@ namespace JalbeRa.Droid.Services.Implementations
         /// </summary>
         private Bitmap GetBitmapFromView(Android.Views.View view, int totalHeight, int totalWidth)
         {
-            var b = Bitmap.CreateBitmap(totalWidth, totalHeight, Bitmap.Config.Argb8888);
-            var c = new Canvas(b);
+            var bitmap = Bitmap.CreateBitmap(totalWidth, totalHeight, Bitmap.Config.Argb8888);
+            var canvas = new Canvas(bitmap);
 
             var bgDrawable = view.Background;
             if (bgDrawable != null)
             {
-                bgDrawable.Draw(c);
+                bgDrawable.Draw(canvas);
             }
             else
             {
                 // With no view background, areas the image leaves uncovered come out black instead
                 // of transparent.
-                c.DrawColor(Android.Graphics.Color.Black);
+                canvas.DrawColor(Android.Graphics.Color.Black);
             }
 
-            view.Draw(c);
+            view.Draw(canvas);
 
-            return b;
+            return bitmap;
         }
     }
 }

@@ -18,13 +18,13 @@ namespace JalbeRa.Droid.Services.Implementations
                 int navBarHeight = 0;
                 // GetIdentifier returns 0 when the platform has no such dimension, which leaves
                 // the height at 0.
-                int res = CrossCurrentActivity.Current.Activity.Resources.GetIdentifier("navigation_bar_height", "dimen", "android");
-                if (res > 0)
+                int resourceId = CrossCurrentActivity.Current.Activity.Resources.GetIdentifier("navigation_bar_height", "dimen", "android");
+                if (resourceId > 0)
                 {
                     // GetDimension yields pixels as a float, truncated here; for example, 48 dp at
                     // density 2.625 gives 126.
                     navBarHeight =
-                        (int)CrossCurrentActivity.Current.Activity.Resources.GetDimension(res);
+                        (int)CrossCurrentActivity.Current.Activity.Resources.GetDimension(resourceId);
                 }
                 return navBarHeight;
             }

@@ -12,30 +12,30 @@ namespace JalbeRa.Droid.Services.Implementations
         /// <summary>
         /// Caches the first result, including false, so later calls skip the probe.
         /// </summary>
-        bool? _isDeviceSupportedAsync;
+        bool? _isDeviceSupported;
 
-        const string _intentCheck = "00000000000";
+        const string _probePhoneNumber = "00000000000";
 
         protected static IExceptionHandlingService _exceptionHandler => DependencyService.Get<IExceptionHandlingService>();
 
         public Task<bool> IsDeviceSupportedAsync()
         {
-            if (!_isDeviceSupportedAsync.HasValue)
+            if (!_isDeviceSupported.HasValue)
             {
                 _exceptionHandler.Handle(() =>
                 {
                     // The number only forms a tel: URI; the check asks whether any app handles
                     // dialling.
-                    var intent = ResolveDialIntent(_intentCheck);
-                    _isDeviceSupportedAsync = IsIntentSupported(intent);
+                    var intent = CreateDialIntent(_probePhoneNumber);
+                    _isDeviceSupported = IsIntentSupported(intent);
                 });
                 // If the probe threw, the field is still null; setting false here keeps Value from
                 // throwing.
-                _isDeviceSupportedAsync ??= false;
+                _isDeviceSupported ??= false;
             }
 
 
-            return Task.FromResult(_isDeviceSupportedAsync.Value);
+            return Task.FromResult(_isDeviceSupported.Value);
         }
 
         private bool IsIntentSupported(Intent intent)
@@ -44,7 +44,7 @@ namespace JalbeRa.Droid.Services.Implementations
         }
 
 
-        private Intent ResolveDialIntent(string number)
+        private Intent CreateDialIntent(string number)
         {
             var uri = Uri.Parse("tel:" + number);
             return new Intent(Intent.ActionDial, uri);

@@ -29,14 +29,14 @@ namespace JalbeRa.Droid.Services.Implementations
         /// </summary>
         public async Task<(Thickness topMargin, Thickness bottomMargin)> SetupStatusBarAsync(bool isOverlay,
                                                                                              Color backgroundColor,
-                                                                                             StatusBarTextStyleEnum foregroundColor)
+                                                                                             StatusBarTextStyleEnum textStyle)
         {
             var topMargin = new Thickness();
             var bottomMargin = new Thickness();
 
             if (isOverlay)
             {
-                if (await TryMakeStatusBarTransparentOverlayAsync(backgroundColor, foregroundColor))
+                if (await TryMakeStatusBarTransparentOverlayAsync(backgroundColor, textStyle))
                 {
                     // Only a top margin on the top Thickness and only a bottom margin on the
                     // bottom one, so callers can apply each to a different element.
@@ -47,7 +47,7 @@ namespace JalbeRa.Droid.Services.Implementations
             else
             {
                 // The status bar background color is also used as the navigation bar color here.
-                await TryMakeStatusBarOpaqueAsync(backgroundColor, foregroundColor, backgroundColor);
+                await TryMakeStatusBarOpaqueAsync(backgroundColor, textStyle, backgroundColor);
             }
 
             return (topMargin, bottomMargin);
@@ -59,7 +59,7 @@ namespace JalbeRa.Droid.Services.Implementations
         /// bar falls back to the status bar color when none is given.
         /// </summary>
         public async Task<bool> TryMakeStatusBarTransparentOverlayAsync(Color backgroundColor,
-                                                                        StatusBarTextStyleEnum foregroundColor,
+                                                                        StatusBarTextStyleEnum textStyle,
                                                                         Color? Android_navigationBarColor = null)
         {
             bool success = false;
@@ -81,7 +81,7 @@ namespace JalbeRa.Droid.Services.Implementations
                         window.SetNavigationBarColor(navigationBarColor);
                         window.SetStatusBarColor(backgroundColor.ToAndroid());
 #pragma warning restore CS0618 // Tipo o miembro que este reemplazando está obsoleto
-                        SetStatusBarTextColor(foregroundColor);
+                        SetStatusBarTextColor(textStyle);
 
 
                         // https://stackoverflow.com/questions/54855672/xamarin-forms-need-to-consider-android-display-cutout
@@ -96,7 +96,7 @@ namespace JalbeRa.Droid.Services.Implementations
 
             return success;
         }
-        public async Task<bool> TryMakeStatusBarOpaqueAsync(Color backgroundColor, StatusBarTextStyleEnum foregroundColor, Color Android_navigationBarColor)
+        public async Task<bool> TryMakeStatusBarOpaqueAsync(Color backgroundColor, StatusBarTextStyleEnum textStyle, Color Android_navigationBarColor)
         {
             bool success = false;
 
@@ -121,7 +121,7 @@ namespace JalbeRa.Droid.Services.Implementations
                         window.SetNavigationBarColor(Android_navigationBarColor.ToAndroid());
                         window.SetStatusBarColor(backgroundColor.ToAndroid());
 #pragma warning restore CS0618 // Tipo o miembro que este reemplazando está obsoleto
-                        SetStatusBarTextColor(foregroundColor);
+                        SetStatusBarTextColor(textStyle);
 
 
                         // https://stackoverflow.com/questions/54855672/xamarin-forms-need-to-consider-android-display-cutout
@@ -161,18 +161,18 @@ namespace JalbeRa.Droid.Services.Implementations
                         // A value of zero clears both light flags, which gives light icons.
                         // Passing both light flags as the mask makes sure only these two bits
                         // change.
-                        WindowInsetsControllerAppearance a = 0;
+                        WindowInsetsControllerAppearance appearance = 0;
                         if (statusBarTextStyleEnum == StatusBarTextStyleEnum.TextDark)
                         {
-                            a = WindowInsetsControllerAppearance.LightStatusBars | WindowInsetsControllerAppearance.LightNavigationBars;
+                            appearance = WindowInsetsControllerAppearance.LightStatusBars | WindowInsetsControllerAppearance.LightNavigationBars;
                         }
-                        controller?.SetSystemBarsAppearance((int)a, (int)(WindowInsetsControllerAppearance.LightStatusBars | WindowInsetsControllerAppearance.LightNavigationBars));
+                        controller?.SetSystemBarsAppearance((int)appearance, (int)(WindowInsetsControllerAppearance.LightStatusBars | WindowInsetsControllerAppearance.LightNavigationBars));
                     }
                     else if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                     {
 
 
-                        var systemUIVisibilityAction = window.DecorView;
+                        var decorView = window.DecorView;
                         StatusBarVisibility statusBarVisibility = 0;
                         if (statusBarTextStyleEnum == StatusBarTextStyleEnum.TextDark)
                         {
@@ -181,7 +181,7 @@ namespace JalbeRa.Droid.Services.Implementations
 
                         // This overwrites every other SystemUiVisibility flag on the decor view,
                         // not just the light-bar bits.
-                        systemUIVisibilityAction.SystemUiVisibility = statusBarVisibility;
+                        decorView.SystemUiVisibility = statusBarVisibility;
                     }
                 });
             });
@@ -221,11 +221,11 @@ namespace JalbeRa.Droid.Services.Implementations
             {
                 if (!Android_HasHardwareNavigationBar())
                 {
-                    var navigationBarSize = CrossCurrentActivity.Current.Activity.Resources.GetIdentifier("navigation_bar_height", "dimen", "android");
+                    var navigationBarHeightId = CrossCurrentActivity.Current.Activity.Resources.GetIdentifier("navigation_bar_height", "dimen", "android");
 
-                    if (navigationBarSize > 0)
+                    if (navigationBarHeightId > 0)
                     {
-                        result = RendererHelper.PixelToDp(CrossCurrentActivity.Current.Activity.Resources.GetDimension(navigationBarSize));
+                        result = RendererHelper.PixelToDp(CrossCurrentActivity.Current.Activity.Resources.GetDimension(navigationBarHeightId));
                     }
                 }
             });
