@@ -9,13 +9,12 @@ using Android.Views;
 using Android.Widget;
 using JalbeRa.Controls;
 using JalbeRa.Droid.Helpers;
-using MixedGravity = Android.Views.GravityFlags;
-using OperatingSystem = Android.OS.Build;
-using VersionCodes = Android.OS.BuildVersionCodes;
+using Build = Android.OS.Build;
+using BuildVersionCodes = Android.OS.BuildVersionCodes;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 
-using Layout = Android.Views.View;
+using AView = Android.Views.View;
 using ContextCompat = AndroidX.Core.Content.ContextCompat;
 using JalbeRa.Extensions;
 
@@ -157,7 +156,7 @@ namespace JalbeRa.Droid.Renderers
         {
             HandleException(() =>
             {
-                Control.Gravity = MixedGravity.CenterVertical;
+                Control.Gravity = GravityFlags.CenterVertical;
             });
         }
 
@@ -226,7 +225,7 @@ namespace JalbeRa.Droid.Renderers
             await HandleExceptionAsync(async () =>
             {
                 // Below Android M no icons are set at all.
-                if (OperatingSystem.VERSION.SdkInt >= VersionCodes.M)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                 {
                     BitmapDrawable icon = await GetBitmapDrawable(Element.ImageSource);
                     BitmapDrawable leftIcon = await GetBitmapDrawable(Element.LeftImageSource);
@@ -430,7 +429,7 @@ namespace JalbeRa.Droid.Renderers
         protected class BottomBorderShaderFactory : ShapeDrawable.ShaderFactory
         {
             private readonly CustomPicker _element;
-            private readonly Layout _control;
+            private readonly AView _control;
             private readonly ColorStateList _backgroundColors;
             private readonly ColorStateList _borderColors;
 
@@ -441,7 +440,7 @@ namespace JalbeRa.Droid.Renderers
             /// <param name="control">Control.</param>
             /// <param name="backgroundColors">Background color state list.</param>
             /// <param name="borderColors">Border color state list.</param>
-            public BottomBorderShaderFactory(CustomPicker element, Layout control, ColorStateList backgroundColors, ColorStateList borderColors)
+            public BottomBorderShaderFactory(CustomPicker element, AView control, ColorStateList backgroundColors, ColorStateList borderColors)
             {
                 _element = element;
                 _control = control;
