@@ -55,7 +55,7 @@ namespace JalbeRa.Droid.Renderers
             // In this case, we only update if we have a new ShadowFrame.
             if (newFrame != null)
             {
-                UpdateShadowColor();
+                UpdateCustomShadow();
             }
         }
 
@@ -69,12 +69,12 @@ namespace JalbeRa.Droid.Renderers
                 case nameof(CustomShadowFrame.ShadowOffset):
                 case nameof(CustomShadowFrame.ShadowOpacity):
                 case nameof(CustomShadowFrame.ShadowRadius):
-                    UpdateShadowColor();
+                    UpdateCustomShadow();
                     break;
             }
         }
 
-        protected void UpdateShadowColor()
+        protected void UpdateCustomShadow()
         {
             HandleException(() =>
             {
