@@ -285,12 +285,12 @@ namespace JalbeRa.Droid.Renderers
                 // (M); below that no icons are shown.
                 if (Android.OS.Build.VERSION.SdkInt >= Android.OS.BuildVersionCodes.M)
                 {
-                    var rightImageSource = await GetBitmapDrawable(Element.ImageSource);
-                    var leftImageSource = await GetBitmapDrawable(Element.LeftImageSource);
+                    var rightIcon = await GetBitmapDrawable(Element.ImageSource);
+                    var leftIcon = await GetBitmapDrawable(Element.LeftImageSource);
 
                     // The left image goes at the start and ImageSource at the end, so in
                     // right-to-left layouts they swap sides.
-                    Control.SetCompoundDrawablesRelativeWithIntrinsicBounds(leftImageSource, null, rightImageSource, null);
+                    Control.SetCompoundDrawablesRelativeWithIntrinsicBounds(leftIcon, null, rightIcon, null);
                 }
             });
         }
@@ -418,7 +418,7 @@ namespace JalbeRa.Droid.Renderers
             {
                 // The fraction of the height where the border starts; height 50 and border width 2
                 // give 1 - 2/50 = 0.96. A zero height gives 1, which means no border band.
-                var normalized = _element.Height == 0 ? 1 : (float)(1d - (_element.BorderWidth / _element.Height));
+                var borderStart = _element.Height == 0 ? 1 : (float)(1d - (_element.BorderWidth / _element.Height));
                 var drawableState = _control.GetDrawableState();
                 var backgroundColor = _backgroundColors.GetColorForState(drawableState, _element.BackgroundColor.ToAndroid());
                 // Colours are read for the control's state when the shader is made; the border
@@ -431,7 +431,7 @@ namespace JalbeRa.Droid.Renderers
                     0, 0,
                     0, RendererHelper.DpToPixels(_element.Height),
                     new[] { backgroundColor, backgroundColor, borderColor, borderColor },
-                    new[] { 0, normalized, normalized, 1 },
+                    new[] { 0, borderStart, borderStart, 1 },
                     Shader.TileMode.Clamp);
             }
         }

@@ -248,7 +248,7 @@ namespace JalbeRa.Droid.Renderers
                 // The border band is BorderWidth over Height, measured from the bottom. For
                 // example, with Height 40 and BorderWidth 2 the stop is 0.95, so the lowest 5% is
                 // border. A zero Height gives 1, which leaves no border band.
-                var borderWidthPercentage = _element.Height == 0 ? 1f : (float)(1d - (_element.BorderWidth / _element.Height));
+                var borderStart = _element.Height == 0 ? 1f : (float)(1d - (_element.BorderWidth / _element.Height));
                 // The colours are read from the control's current drawable state when the shader
                 // is built. A state change only shows up after the background is rebuilt or
                 // resized.
@@ -258,7 +258,7 @@ namespace JalbeRa.Droid.Renderers
                 // The two middle stops share the same position, so the colour changes sharply with
                 // no blend. The gradient runs across Element.Height converted to pixels rather
                 // than the height passed in. Clamp repeats the end colours beyond that range.
-                return new LinearGradient(0, 0, 0, RendererHelper.DpToPixels(_element.Height), new[] { backgroundColor, backgroundColor, borderColor, borderColor }, new[] { 0, borderWidthPercentage, borderWidthPercentage, 1f }, Shader.TileMode.Clamp);
+                return new LinearGradient(0, 0, 0, RendererHelper.DpToPixels(_element.Height), new[] { backgroundColor, backgroundColor, borderColor, borderColor }, new[] { 0, borderStart, borderStart, 1f }, Shader.TileMode.Clamp);
             }
         }
 

@@ -309,13 +309,13 @@ namespace JalbeRa.Droid.Renderers
             {
                 // The band is BorderWidth over Height. For example, with Height 48 and BorderWidth
                 // 3 the border starts at 0.9375. A zero Height means no border.
-                var borderWidthPercentage = _element.Height == 0 ? 1f : (float)(1d - (_element.BorderWidth / _element.Height));
+                var borderStart = _element.Height == 0 ? 1f : (float)(1d - (_element.BorderWidth / _element.Height));
                 var states = _control.GetDrawableState();
                 var backgroundColor = _backgroundColors.GetColorForState(states, _element.BackgroundColor.ToAndroid());
                 var borderColor = _borderColors.GetColorForState(states, Color.Transparent.ToAndroid());
                 // The stops share a position so the edge is hard. The span uses Element.Height in
                 // pixels, not the height passed in.
-                return new LinearGradient(0, 0, 0, RendererHelper.DpToPixels(_element.Height), new[] { backgroundColor, backgroundColor, borderColor, borderColor }, new[] { 0, borderWidthPercentage, borderWidthPercentage, 1f }, Shader.TileMode.Clamp);
+                return new LinearGradient(0, 0, 0, RendererHelper.DpToPixels(_element.Height), new[] { backgroundColor, backgroundColor, borderColor, borderColor }, new[] { 0, borderStart, borderStart, 1f }, Shader.TileMode.Clamp);
             }
         }
 

@@ -123,8 +123,8 @@ namespace JalbeRa.Droid.Renderers
             {
                 if(e.Child is AppCompatImageButton imageButton)
                 {
-                    var color = new PorterDuffColorFilter(Element.NavigationBarNavigationIconColor.ToAndroid(), PorterDuff.Mode.SrcAtop);
-                    imageButton.SetColorFilter(color);
+                    var colorFilter = new PorterDuffColorFilter(Element.NavigationBarNavigationIconColor.ToAndroid(), PorterDuff.Mode.SrcAtop);
+                    imageButton.SetColorFilter(colorFilter);
                 }
             });
         }

@@ -247,17 +247,17 @@ namespace JalbeRa.Droid.Renderers
             if (source is null)
                 return null;
 
-            ImageSource _source = source;
+            ImageSource imageSource = source;
 
             // An empty font source has nothing to draw, so the slot is left without an icon.
-            if (_source is FontImageSource fontImageSource && fontImageSource.IsEmpty)
+            if (imageSource is FontImageSource fontImageSource && fontImageSource.IsEmpty)
                 return null;
 
-            if (_source is CustomFontImageSource customFontImageSource)
+            if (imageSource is CustomFontImageSource customFontImageSource)
             {
                 // The glyph is rendered in white so the tint list below alone decides its visible
                 // colour per state.
-                _source = customFontImageSource.ToInvariantFontImageSource(Xamarin.Forms.Color.White);
+                imageSource = customFontImageSource.ToInvariantFontImageSource(Xamarin.Forms.Color.White);
 
                 Control.CompoundDrawablePadding = RendererHelper.DpToPixels(Element.ImageSpacing);
                 // Entries run from most to least specific: the focused-and-pressed pair must come
@@ -282,7 +282,7 @@ namespace JalbeRa.Droid.Renderers
             }
 
             var resources = Context.Resources;
-            IImageSourceHandler imageHandler = _source switch
+            IImageSourceHandler imageHandler = imageSource switch
             {
                 FileImageSource _ => new FileImageSourceHandler(),
                 StreamImageSource _ => new StreamImagesourceHandler(),
@@ -291,7 +291,7 @@ namespace JalbeRa.Droid.Renderers
             };
 
             // Each source goes through the image handler matching its type.
-            var iconBitmap = await imageHandler.LoadImageAsync(_source, Context);
+            var iconBitmap = await imageHandler.LoadImageAsync(imageSource, Context);
             var icon = new BitmapDrawable(resources, iconBitmap)
             {
                 Gravity = GravityFlags.CenterVertical | GravityFlags.Right
@@ -344,26 +344,26 @@ namespace JalbeRa.Droid.Renderers
         /// </summary>
         protected void UpdateFilledBackgroundAndBorderColor()
         {
-            var paint = new PaintDrawable
+            var drawable = new PaintDrawable
             {
                 Shape = new RectShape()
             };
 
-            paint.SetCornerRadius(RendererHelper.DpToPixels(Element.CornerRadius));
+            drawable.SetCornerRadius(RendererHelper.DpToPixels(Element.CornerRadius));
 
             // A border is drawn only when visible and not transparent; otherwise the background is
             // a single tint fixed from the current state.
             if (Element.IsBorderVisible && Element.BorderColor != Xamarin.Forms.Color.Transparent)
             {
-                paint.SetShaderFactory(new BottomBorderShaderFactory(Element, Control, BackgroundColorStateList, BorderColorStateList));
+                drawable.SetShaderFactory(new BottomBorderShaderFactory(Element, Control, BackgroundColorStateList, BorderColorStateList));
             }
             else
             {
                 // The fallback is the element background colour, used when no state entry matches.
-                paint.SetTint(BackgroundColorStateList.GetColorForState(Control.GetDrawableState(), Element.BackgroundColor.ToAndroid()));
+                drawable.SetTint(BackgroundColorStateList.GetColorForState(Control.GetDrawableState(), Element.BackgroundColor.ToAndroid()));
             }
 
-            Control.SetBackground(paint);
+            Control.SetBackground(drawable);
         }
 
         /// <summary>
@@ -460,7 +460,7 @@ namespace JalbeRa.Droid.Renderers
                 // Height 40 and BorderWidth 2 give a stop at 0.95, so 95% is background and the
                 // last 5% is border. A zero Height puts the stop at 1, leaving no border band
                 // instead of dividing by zero.
-                var yPosition = _element.Height == 0 ? 1 : (float)(1 - _element.BorderWidth / _element.Height);
+                var borderStart = _element.Height == 0 ? 1 : (float)(1 - _element.BorderWidth / _element.Height);
                 // Colours are read from the control's drawable state when the shader is built, so
                 // they reflect the state at the last resize, not every later state change.
                 var drawableState = _control.GetDrawableState();
@@ -475,7 +475,7 @@ namespace JalbeRa.Droid.Renderers
                   (0, 0,
                    0, RendererHelper.DpToPixels(_element.Height),
                    new[] { backgroundColor, backgroundColor, borderColor, borderColor },
-                   new[] { 0f, yPosition, yPosition, 1f },
+                   new[] { 0f, borderStart, borderStart, 1f },
                    Shader.TileMode.Clamp);
             }
         }

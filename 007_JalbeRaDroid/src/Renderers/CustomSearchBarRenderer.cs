@@ -360,7 +360,7 @@ namespace JalbeRa.Droid.Renderers
                 // Ratio of the border's share of the height; for example, with height 40 and
                 // border 2, the band starts at 1 - 2/40 = 0.95. A zero height gives 1, which means
                 // no band.
-                var middlePosition = _element.Height == 0
+                var borderStart = _element.Height == 0
                     ? 1f
                     : (float)(1 - (_element.BorderWidth / _element.Height));
 
@@ -375,7 +375,7 @@ namespace JalbeRa.Droid.Renderers
                     x1: 0,
                     y1: _element.Height.DpToPixels(),
                     colors: new int[] { currentBackgroundColor, currentBackgroundColor, currentBorderColor, currentBorderColor },
-                    positions: new float[] { 0, middlePosition, middlePosition, 1 },
+                    positions: new float[] { 0, borderStart, borderStart, 1 },
                     tile: Shader.TileMode.Clamp);
             }
         }

@@ -505,7 +505,7 @@ namespace JalbeRa.Droid.Renderers
                 // For Height 40 and BorderWidth 2 this gives 1 - 2/40 = 0.95, so the lowest 5% is
                 // drawn in the border color. A zero height would divide by zero, so the background
                 // then covers everything.
-                var backgroundHeight = _element.Height == 0 ? 1 : (float)(1f - _element.BorderWidth / _element.Height);
+                var borderStart = _element.Height == 0 ? 1 : (float)(1f - _element.BorderWidth / _element.Height);
                 // The colors are read from the control's drawable state when the shader is built,
                 // so a state change only shows after the drawable is resized or rebuilt.
                 var state = _control.GetDrawableState();
@@ -522,7 +522,7 @@ namespace JalbeRa.Droid.Renderers
                     0,
                     RendererHelper.DpToPixels(_element.Height),
                     new[] { backgroundColor, backgroundColor, borderColor, borderColor },
-                    new[] { 0f, backgroundHeight, backgroundHeight, 1f },
+                    new[] { 0f, borderStart, borderStart, 1f },
                     global::Android.Graphics.Shader.TileMode.Clamp
                 );
                 
