@@ -269,7 +269,7 @@ namespace Rentatix.Resources
             [Frame.HasShadowProperty] = _themeService.ActivityIndicatorTheme.HasShadow,
             [VisualElement.HeightRequestProperty] = _themeService.ActivityIndicatorTheme.Height,
             [Layout.PaddingProperty] = _themeService.ActivityIndicatorTheme.Padding,
-            [FlatActivityIndicator.CursorSpeedProperty] = _themeService.ActivityIndicatorTheme.CusorSpeed,
+            [FlatActivityIndicator.CursorSpeedProperty] = _themeService.ActivityIndicatorTheme.CursorSpeed,
             [Frame.CornerRadiusProperty] = _themeService.ActivityIndicatorTheme.CornerRadius,
         };
 

@@ -10,9 +10,9 @@ namespace Rentatix.Resources.Theme
         int CursorWidth { get; }
 
         /// <summary>
-        /// Unsigned, so a negative speed cannot be expressed. The member name is kept as declared.
+        /// Unsigned, so a negative speed cannot be expressed.
         /// </summary>
-        uint CusorSpeed { get; }
+        uint CursorSpeed { get; }
 
         bool HasShadow { get; }
 

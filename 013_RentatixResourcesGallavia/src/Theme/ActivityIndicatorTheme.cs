@@ -6,7 +6,7 @@ namespace Rentatix.Resources.Gallavia.Theme
     public class ActivityIndicatorTheme : IActivityIndicatorTheme
     {
         public int CursorWidth => 40;
-        public uint CusorSpeed => 1000;
+        public uint CursorSpeed => 1000;
         public bool HasShadow => false;
         public double Height => 4;
         public Thickness Padding => new Thickness(0);
