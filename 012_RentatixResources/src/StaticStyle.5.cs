@@ -659,11 +659,11 @@ namespace Rentatix.Resources
         /// </summary>
         private static ImageSource FilledDatePickerImageSource(Style style)
         {
-            var i = new CustomFontImageSource();
-            i.Glyph = "\uF078";
-            i.FontFamily = StaticResource.FontAwesomeLight;
-            i.Style = style;
-            return i;
+            var imageSource = new CustomFontImageSource();
+            imageSource.Glyph = "\uF078";
+            imageSource.FontFamily = StaticResource.FontAwesomeLight;
+            imageSource.Style = style;
+            return imageSource;
         }
 
         /// <summary>
