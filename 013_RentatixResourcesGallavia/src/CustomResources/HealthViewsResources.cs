@@ -9,14 +9,14 @@ namespace Rentatix.Resources.Gallavia.CustomResources
     /// </summary>
     public class HealthViewsResources : IHealthViewResources
     {
-        static IColorPaletteService _colorPaletteSerive => DependencyService.Get<IColorPaletteService>();
+        static IColorPaletteService _colorPaletteService => DependencyService.Get<IColorPaletteService>();
         static IImageService _imageService => DependencyService.Get<IImageService>();
 
-        public Color HealthRecordHeaderColor => _colorPaletteSerive.Colors.BackgroundPaper;
+        public Color HealthRecordHeaderColor => _colorPaletteService.Colors.BackgroundPaper;
 
         public bool HealthRecordHeaderHasShadow => true;
 
-        public Color NavigationLinkMenuItemIconColor => _colorPaletteSerive.Colors.TextPrimary;
+        public Color NavigationLinkMenuItemIconColor => _colorPaletteService.Colors.TextPrimary;
 
         /// <summary>
         /// 16 on the left and right, 40 on the top and bottom.
@@ -25,15 +25,15 @@ namespace Rentatix.Resources.Gallavia.CustomResources
 
         public CornerRadius PopupBottomCornerRadius => new CornerRadius(20, 20, 0, 0);
 
-        public Color PopupBottomHeaderTextColor => _colorPaletteSerive.Colors.PrimaryMain;
+        public Color PopupBottomHeaderTextColor => _colorPaletteService.Colors.PrimaryMain;
 
-        public Color PopupBottomHeaderBackgroundColor => _colorPaletteSerive.Colors.BackgroundDefault;
+        public Color PopupBottomHeaderBackgroundColor => _colorPaletteService.Colors.BackgroundDefault;
 
         public double PopupSideWidth => 328;
 
-        public Color ProfileIconContainerBackground => _colorPaletteSerive.Colors.PrimaryLight;
+        public Color ProfileIconContainerBackground => _colorPaletteService.Colors.PrimaryLight;
 
-        public Color ProfileIconColor => _colorPaletteSerive.Colors.PrimaryMain;
+        public Color ProfileIconColor => _colorPaletteService.Colors.PrimaryMain;
 
         public double ProfileIconContainerWidth => 44;
 

@@ -10,7 +10,7 @@ namespace Rentatix.Resources.Gallavia.CustomResources
     /// </summary>
     public class RefillViewsResources : IRefillViewsResources
     {
-        static IColorPaletteService _colorPaletteSerive => DependencyService.Get<IColorPaletteService>();
+        static IColorPaletteService _colorPaletteService => DependencyService.Get<IColorPaletteService>();
 
         /// <summary>
         /// All four radio-button parts share one color, so checked and unchecked differ only in
