@@ -287,7 +287,7 @@ namespace JalbeRa.Droid.Renderers
             {
                 // The compound drawable tint API only exists from API 23, so older devices keep
                 // their icons untinted.
-                if ((int)Build.VERSION.SdkInt >= 23)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                 {
                     if (Element.ImageSource is CustomFontImageSource fontImageSource)
                     {
@@ -334,7 +334,7 @@ namespace JalbeRa.Droid.Renderers
         {
             // Shadow colours on the outline are only supported from API 28, so earlier versions
             // keep the default shadow.
-            if ((int)Build.VERSION.SdkInt >= 28)
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.P)
             {
                 Control.SetOutlineAmbientShadowColor(Element.ShadowColor.ToAndroid());
                 Control.SetOutlineSpotShadowColor(Element.ShadowColor.ToAndroid());

@@ -113,7 +113,7 @@ namespace JalbeRa.Droid.Renderers
             {
                 // TrackTintList is only applied from API level 23; on older devices the track
                 // keeps its default look.
-                if ((int)Build.VERSION.SdkInt < 23)
+                if (Build.VERSION.SdkInt < BuildVersionCodes.M)
                     return;
                 
                 // Each entry matches one enabled and checked combination, with negative ids

@@ -339,7 +339,7 @@ namespace JalbeRa.Droid.Renderers
             {
                 // The icon is only set on API 23 and above. On older versions the icons are never
                 // shown.
-                if ((int)Build.VERSION.SdkInt >= 23)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                 {
                     var icon = await GetBitmapDrawable(Element.ImageSource);
                     var leftIcon = await GetBitmapDrawable(Element.LeftImageSource);

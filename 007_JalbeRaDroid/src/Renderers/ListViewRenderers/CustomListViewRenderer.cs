@@ -84,7 +84,7 @@ namespace JalbeRa.Droid.Renderers.ListViewRenderers
             {
                 // Edge effect colour setters exist from API level 29; earlier devices keep the
                 // default glow.
-                if ((int)Build.VERSION.SdkInt >= 29)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.Q)
                 {
                     Control.SetTopEdgeEffectColor(Element.Android_EdgeEffectColor.ToAndroid());
                     Control.SetBottomEdgeEffectColor(Element.Android_EdgeEffectColor.ToAndroid());

@@ -40,7 +40,7 @@ namespace JalbeRa.Droid.Services.Implementations
             try
             {
                 // Applied only on API level 23 and above; older versions keep their colour.
-                if ((int)Build.VERSION.SdkInt >= 23)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                 {
                     CrossCurrentActivity.Current.Activity.Window.SetNavigationBarColor(color.ToAndroid());
                 }
