@@ -244,14 +244,14 @@ namespace JalbeRa.Droid.Renderers
             // The order of entries matters. A state list takes the first match, so
             // pressed-and-enabled has to come before plain enabled or the pressed colour is never
             // used.
-            buttonDrawable.SetStroke(RendererHelper.DpToPixels(borderWidth), (ColorStateList)new ColorStateListBuilder(3)
+            buttonDrawable.SetStroke(RendererHelper.DpToPixels(borderWidth), new ColorStateListBuilder(3)
             {
                 [new[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }] = Element.BorderPressedColor,
                 [new[] { -Android.Resource.Attribute.StateEnabled }] = Element.BorderDisabledColor,
                 [new[] { Android.Resource.Attribute.StateEnabled }] = Element.BorderColor
             });
             
-            buttonDrawable.SetColor((ColorStateList)new ColorStateListBuilder(3)
+            buttonDrawable.SetColor(new ColorStateListBuilder(3)
             {
                 [new[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }] = Element.BackgroundPressedColor,
                 [new[] { -Android.Resource.Attribute.StateEnabled }] = Element.BackgroundDisabledColor,
@@ -272,7 +272,7 @@ namespace JalbeRa.Droid.Renderers
                 {
                     [new[] { Android.Resource.Attribute.StateEnabled }] = Element.Android_HighlightColor
                 };
-                var rippleDrawable = new RippleDrawable((ColorStateList)buttonHighLightColorStateList, buttonDrawable, maskDrawable);
+                var rippleDrawable = new RippleDrawable(buttonHighLightColorStateList, buttonDrawable, maskDrawable);
                 Control.SetBackground(rippleDrawable);
             }
             else
@@ -293,7 +293,7 @@ namespace JalbeRa.Droid.Renderers
                     {
                         // Both the support tint and the platform tint are set so the icon gets
                         // tinted whichever path the AppCompat widget uses.
-                        Control.SupportCompoundDrawablesTintList = (ColorStateList)new ColorStateListBuilder(3)
+                        Control.SupportCompoundDrawablesTintList = new ColorStateListBuilder(3)
                         {
                             // Android_PressedColor and DisabledColor fall back to Color when
                             // unset, so .Value always holds a colour here.
@@ -302,7 +302,7 @@ namespace JalbeRa.Droid.Renderers
                             [new[] { Android.Resource.Attribute.StateEnabled }] = fontImageSource.Color
                         };
 
-                        Control.CompoundDrawableTintList = (ColorStateList)new ColorStateListBuilder(3)
+                        Control.CompoundDrawableTintList = new ColorStateListBuilder(3)
                         {
                             [new[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }] = fontImageSource.Android_PressedColor.Value,
                             [new[] { -Android.Resource.Attribute.StateEnabled }] = fontImageSource.DisabledColor.Value,
@@ -358,7 +358,7 @@ namespace JalbeRa.Droid.Renderers
         protected void UpdateTextColor()
         => HandleException(() =>
         {
-            Control.SetTextColor((ColorStateList)new ColorStateListBuilder(3)
+            Control.SetTextColor(new ColorStateListBuilder(3)
             {
                 [new[] { Android.Resource.Attribute.StateEnabled, Android.Resource.Attribute.StatePressed }] = Element.TextPressedColor,
                 [new[] { -Android.Resource.Attribute.StateEnabled }] = Element.TextDisabledColor,

@@ -97,7 +97,7 @@ public class CustomCheckBoxRenderer : CheckBoxRenderer
     /// </summary>
     private void UpdateColors()
     => HandleException(()
-    => Control.SupportButtonTintList = (ColorStateList)new ColorStateListBuilder(7)
+    => Control.SupportButtonTintList = new ColorStateListBuilder(7)
     {
         // A state list takes the first matching row. Hovered, focused and pressed are checked
         // before enabled and checked, so they override the checked colour. Each remaining row

@@ -299,7 +299,7 @@ namespace JalbeRa.Droid.Renderers
         {
             if (source is not null)
             {
-                var imageSource = source as ImageSource;
+                var imageSource = source;
 
                 // An empty FontImageSource gives no icon, and the padding and tint list stay
                 // unchanged.

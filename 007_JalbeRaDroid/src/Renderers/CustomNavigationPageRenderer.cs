@@ -137,7 +137,7 @@ namespace JalbeRa.Droid.Renderers
             await HandleExceptionAsync(() =>
             {
                 {
-                    CurrentToolbar.OverflowIcon.SetTint((int)Element.Android_NavigationBarToolbarItemMenuColor.ToAndroid());
+                    CurrentToolbar.OverflowIcon.SetTint(Element.Android_NavigationBarToolbarItemMenuColor.ToAndroid());
                 }
             });
         }

@@ -212,7 +212,7 @@ namespace JalbeRa.Droid.Renderers
         protected void UpdateOutlinedBackgroundAndBorderColor()
         {
             GradientDrawable backgroundDrawable = new GradientDrawable();
-            backgroundDrawable.SetCornerRadius(RendererHelper.DpToPixels((float)Element.CornerRadius));
+            backgroundDrawable.SetCornerRadius(RendererHelper.DpToPixels(Element.CornerRadius));
             backgroundDrawable.SetStroke(RendererHelper.DpToPixels(Element.BorderWidth), BorderColorStateList);
             backgroundDrawable.SetColor(BackgroundColorStateList);
 
@@ -242,7 +242,7 @@ namespace JalbeRa.Droid.Renderers
         protected void UpdateFilledBackgroundAndBorderColor()
         {
             var background = new PaintDrawable { Shape = new RectShape() };
-            background.SetCornerRadius(RendererHelper.DpToPixels((float)Element.CornerRadius));
+            background.SetCornerRadius(RendererHelper.DpToPixels(Element.CornerRadius));
 
             // A bottom border is drawn only when it is visible and not transparent; otherwise the
             // whole shape gets one tint.
@@ -292,7 +292,7 @@ namespace JalbeRa.Droid.Renderers
         /// Entries are matched in order and the first match wins, so focused+pressed has to come
         /// before focused, and the enabled entry comes after the focus entries.
         /// </summary>
-        protected ColorStateList BackgroundColorStateList => (ColorStateList)new ColorStateListBuilder(4)
+        protected ColorStateList BackgroundColorStateList => new ColorStateListBuilder(4)
         {
             [new[] { AndroidAttribute.StateFocused, AndroidAttribute.StatePressed }] = Element.BackgroundFocusedColor,
             [new[] { AndroidAttribute.StateFocused }] = Element.BackgroundFocusedColor,
@@ -304,7 +304,7 @@ namespace JalbeRa.Droid.Renderers
         /// Order matters: disabled is checked before enabled+pressed and plain enabled, and
         /// enabled+pressed before plain enabled, so the more specific colours are reached.
         /// </summary>
-        protected ColorStateList BorderColorStateList => (ColorStateList)new ColorStateListBuilder(5)
+        protected ColorStateList BorderColorStateList => new ColorStateListBuilder(5)
         {
             [new[] { AndroidAttribute.StateFocused, AndroidAttribute.StatePressed }] = Element.Android_BorderFocusedPressedColor,
             [new[] { AndroidAttribute.StateFocused }] = Element.BorderFocusedColor,

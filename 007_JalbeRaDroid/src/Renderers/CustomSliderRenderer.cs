@@ -104,7 +104,7 @@ namespace JalbeRa.Droid.Renderers
             {
                 // First match wins, so pressed takes priority over the enabled and disabled
                 // colours.
-                Control.ProgressTintList = (ColorStateList)new ColorStateListBuilder(3)
+                Control.ProgressTintList = new ColorStateListBuilder(3)
                 {
                     [new[] { AndroidAttribute.StatePressed }] = Element.SliderSelectedColor,
                     [new[] { -AndroidAttribute.StateEnabled }] = Element.SliderDisabledColor,
@@ -118,7 +118,7 @@ namespace JalbeRa.Droid.Renderers
         {
             HandleException(() =>
             {
-                Control.ThumbTintList = (ColorStateList)new ColorStateListBuilder(3)
+                Control.ThumbTintList = new ColorStateListBuilder(3)
                 {
                     [new[] { AndroidAttribute.StatePressed }] = Element.ThumbSelectedColor,
                     [new[] { -AndroidAttribute.StateEnabled }] = Element.ThumbDisabledColor,
@@ -134,7 +134,7 @@ namespace JalbeRa.Droid.Renderers
                 // state on top of the tint list; IsEnabled changes route here for that reason.
                 if (!Element.IsEnabled)
                 {
-                    Control.Thumb.SetTint((int)Element.ThumbDisabledColor.ToAndroid());
+                    Control.Thumb.SetTint(Element.ThumbDisabledColor.ToAndroid());
                     Control.Thumb.SetColorFilter(new PorterDuffColorFilter(Element.ThumbDisabledColor.ToAndroid(), PorterDuff.Mode.SrcAtop));
                 }
                 else
@@ -148,7 +148,7 @@ namespace JalbeRa.Droid.Renderers
         {
             HandleException(() =>
             {
-                Control.ProgressBackgroundTintList = (ColorStateList)new ColorStateListBuilder(2)
+                Control.ProgressBackgroundTintList = new ColorStateListBuilder(2)
                 {
                     // Only enabled and disabled entries exist; any state matches one of them, so
                     // pressed has no separate colour.

@@ -37,11 +37,8 @@ namespace JalbeRa.Droid.Renderers
         #endregion
 
         #region Utility Methods
-        /// <summary>
-        /// The cast pins the helper's type arguments to the base renderer type.
-        /// </summary>
         protected void HandleException(Action action) =>
-            RendererHelper.HandleException<TableViewRenderer, TableView, ListView>((TableViewRenderer)this, action);
+            RendererHelper.HandleException<TableViewRenderer, TableView, ListView>(this, action);
         #endregion
 
         #region Overrides

@@ -30,7 +30,7 @@ namespace JalbeRa.Droid.Services.Implementations
                 // Window changes must run on the main thread; failures are reported, not thrown.
                 await _threadService.InvokeOnMainThreadAsync(() =>
                 {
-                    CrossCurrentActivity.Current.Activity.Window.SetBackgroundDrawable((Drawable)new ColorDrawable(color.ToAndroid()));
+                    CrossCurrentActivity.Current.Activity.Window.SetBackgroundDrawable(new ColorDrawable(color.ToAndroid()));
                 });
             }
             catch (Exception e)
