@@ -47,12 +47,8 @@ namespace JalbeRa.Droid.Renderers
         {
             base.OnElementChanged(e);
 
-            var frame = Control;
-            var oldFrame = e.OldElement as CustomFrame;
-            var newFrame = e.NewElement as CustomFrame;
-
             // In this case, we only update if we have a new CustomFrame.
-            if (newFrame != null)
+            if (e.NewElement is CustomFrame)
             {
                 UpdateCornerRadius();
             }

@@ -80,12 +80,12 @@ namespace JalbeRa.Droid.Renderers
 
             // The handler is removed from the old element's toolbar before the new one is hooked,
             // so a toolbar never gets it twice.
-            if (e.OldElement is CustomNavigationPage oldElement)
+            if (e.OldElement is CustomNavigationPage)
             {
                 CurrentToolbar.ChildViewAdded -= CurrentToolbar_ChildViewAdded;
             }
 
-            if (e.NewElement is CustomNavigationPage newElement)
+            if (e.NewElement is CustomNavigationPage)
             {
                 // The navigation icon button is added to the toolbar later, so it is tinted
                 // through ChildViewAdded and not here.

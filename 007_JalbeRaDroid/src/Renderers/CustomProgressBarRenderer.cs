@@ -48,10 +48,9 @@ namespace JalbeRa.Droid.Renderers
         {
             base.OnElementChanged(e);
 
-            var oldElement = e.OldElement as CustomProgressBar;
             // Plain ProgressBar elements keep the default look; custom ones get both tint lists
             // applied at once.
-            if (e.NewElement is not CustomProgressBar newElement) return;
+            if (e.NewElement is not CustomProgressBar) return;
 
             UpdateProgressColors();
             UpdateSecondaryProgressColors();

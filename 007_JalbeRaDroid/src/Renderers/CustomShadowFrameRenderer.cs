@@ -48,12 +48,8 @@ namespace JalbeRa.Droid.Renderers
         {
             base.OnElementChanged(e);
 
-            var frame = Control;
-            var oldFrame = e.OldElement as CustomShadowFrame;
-            var newFrame = e.NewElement as CustomShadowFrame;
-
             // In this case, we only update if we have a new ShadowFrame.
-            if (newFrame != null)
+            if (e.NewElement is CustomShadowFrame)
             {
                 UpdateCustomShadow();
             }

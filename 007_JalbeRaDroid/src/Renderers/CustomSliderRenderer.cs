@@ -35,10 +35,8 @@ namespace JalbeRa.Droid.Renderers
         {
             base.OnElementChanged(e);
 
-            var newElement = e.NewElement as CustomSlider;
-
             // When the element is detached or not a CustomSlider, nothing is set up.
-            if (newElement is null)
+            if (e.NewElement is not CustomSlider)
             {
                 return;
             }

@@ -70,8 +70,7 @@ namespace JalbeRa.Droid.Renderers
             // CustomTimePicker have none of the custom properties, so they get only the base
             // behaviour.
             if (Control is null) return;
-            var oldElement = e.OldElement as CustomTimePicker;
-            if (e.NewElement is not CustomTimePicker newElement) return;
+            if (e.NewElement is not CustomTimePicker) return;
 
             UpdateGravity();
             UpdatePadding();

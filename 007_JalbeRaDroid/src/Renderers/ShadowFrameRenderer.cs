@@ -43,7 +43,7 @@ namespace JalbeRa.Droid.Renderers
 
             // Only a ShadowFrame gets the extra styling; a plain Frame keeps the base renderer's
             // look.
-            if (e.NewElement is ShadowFrame shadowFrame)
+            if (e.NewElement is ShadowFrame)
             {
                 UpdateCornerRadius();
                 UpdateShadowColor();
