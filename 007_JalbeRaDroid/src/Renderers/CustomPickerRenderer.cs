@@ -292,12 +292,10 @@ namespace JalbeRa.Droid.Renderers
 
             // Each source goes through the image handler matching its type.
             var iconBitmap = await imageHandler.LoadImageAsync(imageSource, Context);
-            var icon = new BitmapDrawable(resources, iconBitmap)
+            return new BitmapDrawable(resources, iconBitmap)
             {
                 Gravity = GravityFlags.CenterVertical | GravityFlags.Right
             };
-
-            return icon;
         }
 
         /// <summary>

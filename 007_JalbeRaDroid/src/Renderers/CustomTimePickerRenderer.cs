@@ -229,13 +229,11 @@ namespace JalbeRa.Droid.Renderers
             {
                 // Disabled uses the negated enabled state, so exactly one of the two entries
                 // applies.
-                var colors = new ColorStateListBuilder(2)
+                Control.SetHintTextColor(new ColorStateListBuilder(2)
                 {
                     [new[] { Android.Resource.Attribute.StateEnabled }] = Element.PlaceholderColor,
                     [new[] { -Android.Resource.Attribute.StateEnabled }] = Element.PlaceholderDisabledColor
-                };
-
-                Control.SetHintTextColor(colors);
+                });
             });
         }
 
@@ -246,13 +244,11 @@ namespace JalbeRa.Droid.Renderers
         {
             HandleException(() =>
             {
-                var colors = new ColorStateListBuilder(2)
+                Control.SetTextColor(new ColorStateListBuilder(2)
                 {
                     [new[] { Android.Resource.Attribute.StateEnabled }] = Element.TextColor,
                     [new[] { -Android.Resource.Attribute.StateEnabled }] = Element.TextDisabledColor
-                };
-
-                Control.SetTextColor(colors);
+                });
             });
         }
 
@@ -397,12 +393,10 @@ namespace JalbeRa.Droid.Renderers
                     _ => new FontImageSourceHandler()
                 };
                 var image = await handler.LoadImageAsync(source, Context);
-                var icon = new BitmapDrawable(resources, image)
+                return new BitmapDrawable(resources, image)
                 {
                     Gravity = GravityFlags.CenterVertical | GravityFlags.Right
                 };
-
-                return icon;
             }
 
             return null;
@@ -514,7 +508,7 @@ namespace JalbeRa.Droid.Renderers
                 // The stop list repeats 0.95 on purpose: the two equal stops give a hard edge
                 // between background and border instead of a blend. The gradient ends at the
                 // element height in pixels, and Clamp fills anything below with the border color.
-                var shader = new global::Android.Graphics.LinearGradient
+                return new global::Android.Graphics.LinearGradient
                 (
                     0,
                     0,
@@ -524,8 +518,6 @@ namespace JalbeRa.Droid.Renderers
                     new[] { 0f, borderStart, borderStart, 1f },
                     global::Android.Graphics.Shader.TileMode.Clamp
                 );
-                
-                return shader;
             }
         }
     }

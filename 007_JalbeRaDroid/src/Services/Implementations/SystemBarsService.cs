@@ -263,14 +263,12 @@ namespace JalbeRa.Droid.Services.Implementations
         /// </summary>
         public void HideStatusBar()
         {
-            WindowManagerFlags statusBarFlag = WindowManagerFlags.Fullscreen;
-            CrossCurrentActivity.Current.Activity.Window.AddFlags(statusBarFlag);
+            CrossCurrentActivity.Current.Activity.Window.AddFlags(WindowManagerFlags.Fullscreen);
         }
 
         public void ShowStatusBar()
         {
-            WindowManagerFlags statusBarFlag = WindowManagerFlags.Fullscreen;
-            CrossCurrentActivity.Current.Activity.Window.ClearFlags(statusBarFlag);
+            CrossCurrentActivity.Current.Activity.Window.ClearFlags(WindowManagerFlags.Fullscreen);
         }
     }
 }
