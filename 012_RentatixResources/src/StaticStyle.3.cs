@@ -19,7 +19,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomButton>
+                return new StyleBuilder<CustomButton>
                 {
                     [CustomButton.Android_HighlightColorProperty] = StaticResource.ButtonSecondaryHighlight,
                     [VisualElement.BackgroundColorProperty] = StaticResource.ButtonSecondaryBackground,
@@ -35,7 +35,6 @@ namespace Rentatix.Resources
                     [CustomButton.TextPressedColorProperty] = StaticResource.ButtonSecondaryForegroundPressed,
                     [Button.TextTransformProperty] = TextTransform.None
                 };
-                return style;
             }
         }
 
@@ -59,7 +58,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomFontImageSource>(CustomFontImageSourceBase)
+                return new StyleBuilder<CustomFontImageSource>(CustomFontImageSourceBase)
                 {
                     [FontImageSource.ColorProperty] = StaticResource.ButtonSecondaryForeground,
                     [CustomFontImageSource.DisabledColorProperty] = StaticResource.ButtonSecondaryForegroundDisabled,
@@ -67,7 +66,6 @@ namespace Rentatix.Resources
                     [CustomFontImageSource.Android_PressedColorProperty] = StaticResource.ButtonSecondaryForegroundPressed,
                     [CustomFontImageSource.Android_FocusedPressedColorProperty] = StaticResource.ButtonSecondaryForegroundPressed
                 };
-                return style;
             }
         }
 
@@ -86,7 +84,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomButton>
+                return new StyleBuilder<CustomButton>
                 {
                     [CustomButton.Android_HighlightColorProperty] = StaticResource.ButtonTextHighlight,
                     [VisualElement.BackgroundColorProperty] = StaticResource.ButtonTextBackground,
@@ -99,7 +97,6 @@ namespace Rentatix.Resources
                     [Button.TextTransformProperty] = _themeService.ButtonTheme.TextButtonTextTransform,
                     [CustomButton.TextUnderlinedProperty] = _themeService.ButtonTheme.TextButtonTextUnderlined
                 };
-                return style;
             }
         }
 
@@ -118,11 +115,10 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomButton>(MediumTextButton)
+                return new StyleBuilder<CustomButton>(MediumTextButton)
                 {
                     [Button.TextColorProperty] = StaticResource.TextAccent
                 };
-                return style;
             }
         }
 
@@ -134,7 +130,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomButton>
+                return new StyleBuilder<CustomButton>
                 {
                     [CustomButton.Android_HighlightColorProperty] = StaticResource.ButtonTextHighlight,
                     [VisualElement.BackgroundColorProperty] = StaticResource.ButtonTextBackground,
@@ -147,7 +143,6 @@ namespace Rentatix.Resources
                     [CustomButton.TextPressedColorProperty] = StaticResource.ButtonTextForegroundPressed,
                     [Button.TextTransformProperty] = TextTransform.None
                 };
-                return style;
             }
         }
 
@@ -166,7 +161,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomButton>
+                return new StyleBuilder<CustomButton>
                 {
                     [CustomButton.Android_HighlightColorProperty] = StaticResource.ButtonTextHighlight,
                     [VisualElement.BackgroundColorProperty] = StaticResource.ButtonTextBackground,
@@ -184,7 +179,6 @@ namespace Rentatix.Resources
                     [Button.TextTransformProperty] = TextTransform.None,
                     [VisualElement.WidthRequestProperty] = _themeService.ButtonTheme.TextToolbarButtonSize
                 };
-                return style;
             }
         }
 
@@ -202,7 +196,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomFontImageSource>(CustomFontImageSourceBase)
+                return new StyleBuilder<CustomFontImageSource>(CustomFontImageSourceBase)
                 {
                     [FontImageSource.ColorProperty] = StaticResource.ButtonTextImage,
                     [CustomFontImageSource.DisabledColorProperty] = StaticResource.ButtonTextImageDisabled,
@@ -210,7 +204,6 @@ namespace Rentatix.Resources
                     [CustomFontImageSource.Android_PressedColorProperty] = StaticResource.ButtonTextImagePressed,
                     [CustomFontImageSource.Android_FocusedPressedColorProperty] = StaticResource.ButtonTextImagePressed
                 };
-                return style;
             }
         }
 
@@ -229,11 +222,10 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomFontImageSource>(MediumTextButtonCustomFontImageSource)
+                return new StyleBuilder<CustomFontImageSource>(MediumTextButtonCustomFontImageSource)
                 {
                     [FontImageSource.ColorProperty] = StaticResource.AccentMain
                 };
-                return style;
             }
         }
 
@@ -245,7 +237,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomButton>
+                return new StyleBuilder<CustomButton>
                 {
                     [CustomButton.Android_HighlightColorProperty] = StaticResource.ButtonTextHighlight,
                     [VisualElement.BackgroundColorProperty] = StaticResource.ButtonTextBackground,
@@ -258,7 +250,6 @@ namespace Rentatix.Resources
                     [Button.TextTransformProperty] = _themeService.ButtonTheme.TextButtonTextTransform,
                     [CustomButton.TextUnderlinedProperty] = _themeService.ButtonTheme.TextButtonTextUnderlined
                 };
-                return style;
             }
         }
 
@@ -329,7 +320,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomCheckBox>
+                return new StyleBuilder<CustomCheckBox>
                 {
                     [VisualElement.BackgroundColorProperty] = Color.Transparent,
                     [CustomCheckBox.ButtonColorProperty] = StaticResource.CheckBoxButtonNormal,
@@ -340,7 +331,6 @@ namespace Rentatix.Resources
                     [CustomCheckBox.ButtonCheckedColorProperty] = StaticResource.CheckBoxButtonChecked,
                     [CustomCheckBox.ButtonCheckedDisabledColorProperty] = StaticResource.CheckBoxButtonCheckedDisabled,
                 };
-                return style;
             }
         }
 
@@ -350,11 +340,10 @@ namespace Rentatix.Resources
             {
                 // This restates the base's normal button colour, so the two must be changed
                 // together or this entry wins.
-                Style style = new StyleBuilder<CustomCheckBox>(CheckBoxBase)
+                return new StyleBuilder<CustomCheckBox>(CheckBoxBase)
                 {
                     [CustomCheckBox.ButtonColorProperty] = StaticResource.CheckBoxButtonNormal
                 };
-                return style;
             }
         }
 
@@ -365,13 +354,12 @@ namespace Rentatix.Resources
                 // Only the normal, pressed and checked colours switch to error colours. Disabled,
                 // focused, hovered and checked-disabled keep the base colours, so a disabled error
                 // checkbox looks like a disabled normal one.
-                Style style = new StyleBuilder<CustomCheckBox>(CheckBoxBase)
+                return new StyleBuilder<CustomCheckBox>(CheckBoxBase)
                 {
                     [CustomCheckBox.ButtonColorProperty] = StaticResource.CheckBoxButtonError,
                     [CustomCheckBox.ButtonPressedColorProperty] = StaticResource.CheckBoxButtonErrorPressed,
                     [CustomCheckBox.ButtonCheckedColorProperty] = StaticResource.CheckBoxButtonErrorChecked
                 };
-                return style;
             }
         }
 
@@ -438,12 +426,11 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomFontImageSource>
+                return new StyleBuilder<CustomFontImageSource>
                 {
                     [FontImageSource.SizeProperty] = 16,
                     [CustomFontImageSource.MarginProperty] = new Thickness(14d, 0d),
                 };
-                return style;
             }
         }
 
@@ -508,7 +495,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomEditor>
+                return new StyleBuilder<CustomEditor>
                 {
                     [Editor.AutoSizeProperty] = EditorAutoSizeOption.TextChanges,
                     [CustomEditor.VariantProperty] = CustomEditor.VariantEnum.Filled,
@@ -519,7 +506,6 @@ namespace Rentatix.Resources
                     [VisualElement.HeightRequestProperty] = _themeService.EntryTheme.EditorHeight,
                     [CustomEditor.PaddingProperty] = _themeService.EntryTheme.EditorPadding
                 };
-                return style;
             }
         }
 
@@ -530,7 +516,7 @@ namespace Rentatix.Resources
                 // The border is drawn only along the bottom in the normal filled variant. The
                 // Android pressed border uses the hover colour, and focused-pressed uses the
                 // hover-focused colour.
-                Style style = new StyleBuilder<CustomEditor>(FilledEditorBase)
+                return new StyleBuilder<CustomEditor>(FilledEditorBase)
                 {
                     [CustomEditor.BackgroundColorProperty] = StaticResource.InputFilledBackground,
                     [CustomEditor.BackgroundDisabledColorProperty] = StaticResource.InputFilledBackgroundDisabled,
@@ -549,7 +535,6 @@ namespace Rentatix.Resources
                     [Editor.TextColorProperty] = StaticResource.InputFilledText,
                     [CustomEditor.TextDisabledColorProperty] = StaticResource.InputFilledTextDisabled
                 };
-                return style;
             }
         }
 
@@ -560,7 +545,7 @@ namespace Rentatix.Resources
                 // BorderMode switches to Error here instead of OnlyBottom. The disabled
                 // background, border, placeholder and text reuse the normal filled disabled
                 // colours, so a disabled editor looks the same in both states.
-                Style style = new StyleBuilder<CustomEditor>(FilledEditorBase)
+                return new StyleBuilder<CustomEditor>(FilledEditorBase)
                 {
                     [CustomEditor.BackgroundColorProperty] = StaticResource.InputFilledBackgroundError,
                     [CustomEditor.BackgroundDisabledColorProperty] = StaticResource.InputFilledBackgroundDisabled,
@@ -579,7 +564,6 @@ namespace Rentatix.Resources
                     [Editor.TextColorProperty] = StaticResource.InputFilledTextError,
                     [CustomEditor.TextDisabledColorProperty] = StaticResource.InputFilledTextDisabled
                 };
-                return style;
             }
         }
 
@@ -599,7 +583,7 @@ namespace Rentatix.Resources
         {
             get
             {
-                Style style = new StyleBuilder<CustomEditor>
+                return new StyleBuilder<CustomEditor>
                 {
                     [Editor.AutoSizeProperty] = EditorAutoSizeOption.TextChanges,
                     [CustomEditor.VariantProperty] = CustomEditor.VariantEnum.Outlined,
@@ -610,7 +594,6 @@ namespace Rentatix.Resources
                     [VisualElement.HeightRequestProperty] = _themeService.EntryTheme.EditorHeight,
                     [CustomEditor.PaddingProperty] = _themeService.EntryTheme.EditorPadding
                 };
-                return style;
             }
         }
 
@@ -621,7 +604,7 @@ namespace Rentatix.Resources
                 // No BorderMode is set, so the editor control's own default applies to the
                 // outlined border. Colours come from the InputText resources rather than the
                 // InputFilled ones.
-                Style style = new StyleBuilder<CustomEditor>(OutlinedEditorBase)
+                return new StyleBuilder<CustomEditor>(OutlinedEditorBase)
                 {
                     [CustomEditor.BackgroundColorProperty] = StaticResource.InputTextBackground,
                     [CustomEditor.BackgroundDisabledColorProperty] = StaticResource.InputTextBackgroundDisabled,
@@ -636,7 +619,6 @@ namespace Rentatix.Resources
                     [Editor.TextColorProperty] = StaticResource.InputTextText,
                     [CustomEditor.TextDisabledColorProperty] = StaticResource.InputTextTextDisabled
                 };
-                return style;
             }
         }
 

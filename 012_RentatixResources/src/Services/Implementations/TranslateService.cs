@@ -87,9 +87,7 @@ namespace Rentatix.Resources.Services.Implementations
         {
             // A null culture falls back to the current language, which may trigger auto-detection
             // on first use.
-            var myString = LangResource.ResourceManager.GetString(key, culture ?? CustomCultureInfo);
-
-            return myString;
+            return LangResource.ResourceManager.GetString(key, culture ?? CustomCultureInfo);
         }
         private CultureInfo GetKnownLanguageCulture(LanguageEnum language)
         {
