@@ -80,12 +80,12 @@ namespace JalbeRa.Droid.Renderers
 
             // The handler is removed from the old element's toolbar before the new one is hooked,
             // so a toolbar never gets it twice.
-            if (e.OldElement is CustomNavigationPage oldElement)
+            if (e.OldElement is CustomNavigationPage)
             {
                 CurrentToolbar.ChildViewAdded -= CurrentToolbar_ChildViewAdded;
             }
 
-            if (e.NewElement is CustomNavigationPage newElement)
+            if (e.NewElement is CustomNavigationPage)
             {
                 // The navigation icon button is added to the toolbar later, so it is tinted
                 // through ChildViewAdded and not here.
@@ -123,8 +123,8 @@ namespace JalbeRa.Droid.Renderers
             {
                 if(e.Child is AppCompatImageButton imageButton)
                 {
-                    var color = new PorterDuffColorFilter(Element.NavigationBarNavigationIconColor.ToAndroid(), PorterDuff.Mode.SrcAtop);
-                    imageButton.SetColorFilter(color);
+                    var colorFilter = new PorterDuffColorFilter(Element.NavigationBarNavigationIconColor.ToAndroid(), PorterDuff.Mode.SrcAtop);
+                    imageButton.SetColorFilter(colorFilter);
                 }
             });
         }
@@ -137,7 +137,7 @@ namespace JalbeRa.Droid.Renderers
             await HandleExceptionAsync(() =>
             {
                 {
-                    CurrentToolbar.OverflowIcon.SetTint((int)Element.Android_NavigationBarToolbarItemMenuColor.ToAndroid());
+                    CurrentToolbar.OverflowIcon.SetTint(Element.Android_NavigationBarToolbarItemMenuColor.ToAndroid());
                 }
             });
         }

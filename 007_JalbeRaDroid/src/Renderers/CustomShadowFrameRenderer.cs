@@ -48,14 +48,10 @@ namespace JalbeRa.Droid.Renderers
         {
             base.OnElementChanged(e);
 
-            var frame = Control;
-            var oldFrame = e.OldElement as CustomShadowFrame;
-            var newFrame = e.NewElement as CustomShadowFrame;
-
             // In this case, we only update if we have a new ShadowFrame.
-            if (newFrame != null)
+            if (e.NewElement is CustomShadowFrame)
             {
-                UpdateShadowColor();
+                UpdateCustomShadow();
             }
         }
 
@@ -69,12 +65,12 @@ namespace JalbeRa.Droid.Renderers
                 case nameof(CustomShadowFrame.ShadowOffset):
                 case nameof(CustomShadowFrame.ShadowOpacity):
                 case nameof(CustomShadowFrame.ShadowRadius):
-                    UpdateShadowColor();
+                    UpdateCustomShadow();
                     break;
             }
         }
 
-        protected void UpdateShadowColor()
+        protected void UpdateCustomShadow()
         {
             HandleException(() =>
             {

@@ -70,8 +70,7 @@ namespace JalbeRa.Droid.Renderers
             // CustomTimePicker have none of the custom properties, so they get only the base
             // behaviour.
             if (Control is null) return;
-            var oldElement = e.OldElement as CustomTimePicker;
-            if (e.NewElement is not CustomTimePicker newElement) return;
+            if (e.NewElement is not CustomTimePicker) return;
 
             UpdateGravity();
             UpdatePadding();
@@ -230,13 +229,11 @@ namespace JalbeRa.Droid.Renderers
             {
                 // Disabled uses the negated enabled state, so exactly one of the two entries
                 // applies.
-                var colors = new ColorStateListBuilder(2)
+                Control.SetHintTextColor(new ColorStateListBuilder(2)
                 {
                     [new[] { Android.Resource.Attribute.StateEnabled }] = Element.PlaceholderColor,
                     [new[] { -Android.Resource.Attribute.StateEnabled }] = Element.PlaceholderDisabledColor
-                };
-
-                Control.SetHintTextColor(colors);
+                });
             });
         }
 
@@ -247,13 +244,11 @@ namespace JalbeRa.Droid.Renderers
         {
             HandleException(() =>
             {
-                var colors = new ColorStateListBuilder(2)
+                Control.SetTextColor(new ColorStateListBuilder(2)
                 {
                     [new[] { Android.Resource.Attribute.StateEnabled }] = Element.TextColor,
                     [new[] { -Android.Resource.Attribute.StateEnabled }] = Element.TextDisabledColor
-                };
-
-                Control.SetTextColor(colors);
+                });
             });
         }
 
@@ -339,7 +334,7 @@ namespace JalbeRa.Droid.Renderers
             {
                 // The icon is only set on API 23 and above. On older versions the icons are never
                 // shown.
-                if ((int)Build.VERSION.SdkInt >= 23)
+                if (Build.VERSION.SdkInt >= BuildVersionCodes.M)
                 {
                     var icon = await GetBitmapDrawable(Element.ImageSource);
                     var leftIcon = await GetBitmapDrawable(Element.LeftImageSource);
@@ -398,12 +393,10 @@ namespace JalbeRa.Droid.Renderers
                     _ => new FontImageSourceHandler()
                 };
                 var image = await handler.LoadImageAsync(source, Context);
-                var icon = new BitmapDrawable(resources, image)
+                return new BitmapDrawable(resources, image)
                 {
                     Gravity = GravityFlags.CenterVertical | GravityFlags.Right
                 };
-
-                return icon;
             }
 
             return null;
@@ -505,7 +498,7 @@ namespace JalbeRa.Droid.Renderers
                 // For Height 40 and BorderWidth 2 this gives 1 - 2/40 = 0.95, so the lowest 5% is
                 // drawn in the border color. A zero height would divide by zero, so the background
                 // then covers everything.
-                var backgroundHeight = _element.Height == 0 ? 1 : (float)(1f - _element.BorderWidth / _element.Height);
+                var borderStart = _element.Height == 0 ? 1 : (float)(1f - _element.BorderWidth / _element.Height);
                 // The colors are read from the control's drawable state when the shader is built,
                 // so a state change only shows after the drawable is resized or rebuilt.
                 var state = _control.GetDrawableState();
@@ -515,18 +508,16 @@ namespace JalbeRa.Droid.Renderers
                 // The stop list repeats 0.95 on purpose: the two equal stops give a hard edge
                 // between background and border instead of a blend. The gradient ends at the
                 // element height in pixels, and Clamp fills anything below with the border color.
-                var shader = new global::Android.Graphics.LinearGradient
+                return new global::Android.Graphics.LinearGradient
                 (
                     0,
                     0,
                     0,
                     RendererHelper.DpToPixels(_element.Height),
                     new[] { backgroundColor, backgroundColor, borderColor, borderColor },
-                    new[] { 0f, backgroundHeight, backgroundHeight, 1f },
+                    new[] { 0f, borderStart, borderStart, 1f },
                     global::Android.Graphics.Shader.TileMode.Clamp
                 );
-                
-                return shader;
             }
         }
     }
