@@ -39,7 +39,7 @@ namespace Rentatix.Views.LoyaltyViews
         /// Resolved on each access as a global instance, so the use case is looked up at call time
         /// rather than captured at construction.
         /// </summary>
-        private static IGetCardByNumber _getCartByNumber => DependencyService.Get<IGetCardByNumber>(DependencyFetchTarget.GlobalInstance);
+        private static IGetCardByNumber _getCardByNumber => DependencyService.Get<IGetCardByNumber>(DependencyFetchTarget.GlobalInstance);
 
         public AssociateCardZipCodeView(LoyaltyCardInfoViewModel cardInfo)
         {
@@ -92,7 +92,7 @@ namespace Rentatix.Views.LoyaltyViews
                         {
                             // The card is looked up by number together with the typed postal code;
                             // HasErrors marks a mismatch between them.
-                            LoyaltyCardInfoViewModel loyaltyCardInfoViewModel = await _getCartByNumber.ExecuteAsync(_cardInfo.CardNumber, LoyaltyPostalCodeViewModel.PostalCode, GetType(), _cancellationToken);
+                            LoyaltyCardInfoViewModel loyaltyCardInfoViewModel = await _getCardByNumber.ExecuteAsync(_cardInfo.CardNumber, LoyaltyPostalCodeViewModel.PostalCode, GetType(), _cancellationToken);
 
                             if (loyaltyCardInfoViewModel.HasErrors)
                             {

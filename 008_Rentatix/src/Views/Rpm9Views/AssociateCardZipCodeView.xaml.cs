@@ -34,7 +34,7 @@ namespace Rentatix.Views.Rpm9Views
 			_cardInfo = cardInfo;
 		}
 
-		private static IGetCardByNumber _getCartByNumber => DependencyService.Get<IGetCardByNumber>();
+		private static IGetCardByNumber _getCardByNumber => DependencyService.Get<IGetCardByNumber>();
 
 		public LoyaltyPostalCodeViewModel LoyaltyPostalCodeViewModel
 		{
@@ -78,7 +78,7 @@ namespace Rentatix.Views.Rpm9Views
 					var valid = await LoyaltyPostalCodeViewModel.ValidateAsync(checkOnly: false, enableAutovalidation: true);
 					if (valid)
 					{
-						var validatedCard = await _getCartByNumber.ExecuteAsync(_cardInfo.CardNumber, LoyaltyPostalCodeViewModel.PostalCode, GetType(), _cancellationToken);
+						var validatedCard = await _getCardByNumber.ExecuteAsync(_cardInfo.CardNumber, LoyaltyPostalCodeViewModel.PostalCode, GetType(), _cancellationToken);
 
 						// Any error from the lookup is shown as a postal code mismatch.
 						if (validatedCard.HasErrors)
