@@ -34,13 +34,13 @@ namespace Rentatix.Services.Implementations
                 ? MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Description_Android
                 : MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Description_iOS;
 
-            var cameraPermissionAvailableTask = await MediaHelper.VerifyCameraPermissionAsync(Xamarin.Forms.Application.Current.MainPage,
+            var isCameraPermissionGranted = await MediaHelper.VerifyCameraPermissionAsync(Xamarin.Forms.Application.Current.MainPage,
                 MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Title,
                 cameraPermissionDescription,
                 MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_OpenSettings,
                 MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Refuse);
 
-            if (cameraPermissionAvailableTask)
+            if (isCameraPermissionGranted)
             {
                 // The scanner page completes this source with the scanned text; awaiting it keeps
                 // this method pending until the modal page finishes.
