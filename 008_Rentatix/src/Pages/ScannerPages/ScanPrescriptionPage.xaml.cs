@@ -20,13 +20,13 @@ namespace Rentatix.Pages.ScannerPages
 
         //Properties
 
-        private readonly TaskCompletionSource<string> _scannerTask;
+        private readonly TaskCompletionSource<string> _scanResultSource;
 
-        public ScanPrescriptionPage(List<BarcodeFormat> prescriptionBarcodeFormats, TaskCompletionSource<string> scannerTask)
+        public ScanPrescriptionPage(List<BarcodeFormat> prescriptionBarcodeFormats, TaskCompletionSource<string> scanResultSource)
         {
             InitializeComponent();
 
-            _scannerTask = scannerTask;
+            _scanResultSource = scanResultSource;
             
             //Ekranı kaydırdığımızda statusbar gözüküyordu.
             //Barkod tarayıcısında hiçbir zaman olayın istemiyoruz.
@@ -70,7 +70,7 @@ namespace Rentatix.Pages.ScannerPages
                         // The caller may already have received a result from a scan; SetResult on
                         // a completed task throws, so the exception is swallowed and the first
                         // result wins.
-                        _scannerTask.SetResult(default);
+                        _scanResultSource.SetResult(default);
                     }
                     catch (Exception)
                     {
@@ -99,11 +99,11 @@ namespace Rentatix.Pages.ScannerPages
                     {
                         if (result != null)
                         {
-                            _scannerTask.SetResult(result.Text);
+                            _scanResultSource.SetResult(result.Text);
                         }
                         else
                         {
-                            _scannerTask.SetResult(default);
+                            _scanResultSource.SetResult(default);
                         }
                     }
                     catch (Exception)

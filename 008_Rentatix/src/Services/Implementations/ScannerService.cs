@@ -44,15 +44,15 @@ namespace Rentatix.Services.Implementations
             {
                 // The scanner page completes this source with the scanned text; awaiting it keeps
                 // this method pending until the modal page finishes.
-                var scannerTask = new TaskCompletionSource<string>();
+                var scanResultSource = new TaskCompletionSource<string>();
 
-                await navigation.PushModalAsync(new ScanPrescriptionPage(_prescriptionBarcodeFormats, scannerTask));
+                await navigation.PushModalAsync(new ScanPrescriptionPage(_prescriptionBarcodeFormats, scanResultSource));
 
                 // A faulted or cancelled scan is swallowed so the method returns null instead of
                 // throwing.
                 try
                 {
-                    result = await scannerTask.Task;
+                    result = await scanResultSource.Task;
                 }
                 catch
                 {
