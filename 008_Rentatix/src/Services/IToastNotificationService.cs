@@ -24,7 +24,7 @@ namespace Rentatix.Services
         /// Returns a handle to dispose to hide the indicator; the token source lets the user cancel
         /// the work.
         /// </summary>
-        DisposeHandle ShowActivityIndicatorAsync(string message, CancellationTokenSource cancellationTokenSource);
+        DisposeHandle ShowActivityIndicator(string message, CancellationTokenSource cancellationTokenSource);
 
         #endregion
     }

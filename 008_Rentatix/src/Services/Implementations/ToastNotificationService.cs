@@ -57,7 +57,7 @@ namespace Rentatix.Services.Implementations
             });
         }
 
-        public DisposeHandle ShowActivityIndicatorAsync(string message, CancellationTokenSource cancellationTokenSource)
+        public DisposeHandle ShowActivityIndicator(string message, CancellationTokenSource cancellationTokenSource)
         {
             var popup = new Components.CancellableActivityIndicatorPopup(message, cancellationTokenSource);
 

@@ -133,7 +133,7 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
 
                     // The using block disposes the handle whether the delay completes or is
                     // cancelled.
-                    using (DisposeHandle indicator = _toastNotificationService.ShowActivityIndicatorAsync("Upload in progress", cancellationTokenSource))
+                    using (DisposeHandle indicator = _toastNotificationService.ShowActivityIndicator("Upload in progress", cancellationTokenSource))
                         await Task.Delay(3000, cancellationTokenSource.Token);
                 });
             });
