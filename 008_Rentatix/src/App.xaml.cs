@@ -207,7 +207,7 @@ namespace Rentatix
       {
         _eventsService.Resume();
         await _verifyBiometrySettingsChanged.ExecuteAsync(default);
-        await IsDelayExpiredAsync();
+        await RedirectIfDelayExpiredAsync();
 
         // Only on iOS is OnAppearing invoked again on resume: on the current page of a
         // NavigationPage, or on MainPage itself when it is a CustomContentPage; other page types
@@ -461,12 +461,12 @@ namespace Rentatix
       });
     }
 
-    #region [ IsDelayExpiredAsync ]
+    #region [ RedirectIfDelayExpiredAsync ]
 
     /// <summary>
     /// Avalia se o delay foi expirado desde a última vez que o app foi para o segundo plano
     /// </summary>
-    private async Task IsDelayExpiredAsync()
+    private async Task RedirectIfDelayExpiredAsync()
     {
       await HandleExceptionAsync(async () =>
       {
