@@ -30,7 +30,7 @@ namespace Rentatix.Pages.Rpm9Pages.OnBoardingPages
         /// <returns>The asynchronous operation.</returns>
         protected async override Task OnCustomAppearing()
         {
-            await HandleExceptionAsync(Load);
+            await HandleExceptionAsync(ApplyStatusBarAsync);
         }
 
         /// <summary>
@@ -49,10 +49,10 @@ namespace Rentatix.Pages.Rpm9Pages.OnBoardingPages
         }
 
         /// <summary>
-        /// Loads the specified page.
+        /// Sets the status bar colours to the page background.
         /// </summary>
         /// <returns>The asynchronous operation.</returns>
-        private async Task Load()
+        private async Task ApplyStatusBarAsync()
         {
             await UseLoadingAsync(async () =>
             {
