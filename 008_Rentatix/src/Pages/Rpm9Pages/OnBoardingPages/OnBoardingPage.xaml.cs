@@ -28,7 +28,7 @@ namespace Rentatix.Pages.Rpm9Pages.OnBoardingPages
         {
             await HandleExceptionAsync(async () =>
             {
-                await UseLoadingAsync(CustomOnCustomAppearing);
+                await UseLoadingAsync(ApplyStatusBarAndTrackAsync);
             });
         }
         /// <summary>
@@ -57,7 +57,7 @@ namespace Rentatix.Pages.Rpm9Pages.OnBoardingPages
             });
         }
 
-        private async Task CustomOnCustomAppearing()
+        private async Task ApplyStatusBarAndTrackAsync()
         {
             // The status bar takes the page's own background colour, so bar and page read as one
             // surface.
