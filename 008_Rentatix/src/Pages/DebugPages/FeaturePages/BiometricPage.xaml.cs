@@ -25,7 +25,7 @@ namespace Rentatix.Pages.DebugPages.FeaturePages
 
         private async void FingerprintButton_Clicked(object sender, EventArgs e) => await HandleExceptionAsync(async () =>
         {
-            await UseLockAsync(async () => await IsFingerprintAvailableAsync(async () =>
+            await UseLockAsync(async () => await RunIfFingerprintAvailableAsync(async () =>
             {
                 var config = new AuthenticationRequestConfiguration("Do you want to allow “Maple Apothecary” to use [Face ID]?", "This allows you to log into your account and Dossier Santé using [Face ID] instead of your password.")
                 {
@@ -48,7 +48,7 @@ namespace Rentatix.Pages.DebugPages.FeaturePages
             }));
         });
 
-        private async Task IsFingerprintAvailableAsync(Func<Task> task)
+        private async Task RunIfFingerprintAvailableAsync(Func<Task> task)
         {
             // Any availability other than Available stops here with a warning, so the prompt is
             // never shown and the callback never runs.
