@@ -20,7 +20,7 @@ namespace Rentatix.Pages.DebugPages.EnvironmentPages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class EnvironmentPage : CustomContentPage
     {
-        public static readonly BindableProperty IsConfirmButtomEnabledProperty = BindableProperty.Create(nameof(IsConfirmButtomEnabled), typeof(bool), typeof(CustomContentView), false, BindingMode.OneWay);
+        public static readonly BindableProperty IsConfirmButtonEnabledProperty = BindableProperty.Create(nameof(IsConfirmButtonEnabled), typeof(bool), typeof(CustomContentView), false, BindingMode.OneWay);
         /// <summary>
         /// Two-way bound to the FakeData radio button, and also shows or hides the scenario panel.
         /// </summary>
@@ -104,10 +104,10 @@ namespace Rentatix.Pages.DebugPages.EnvironmentPages
             set => SetValue(IsSelectedFakeDataRadioButtonProperty, value);
         }
 
-        public bool IsConfirmButtomEnabled
+        public bool IsConfirmButtonEnabled
         {
-            get => (bool)GetValue(IsConfirmButtomEnabledProperty);
-            set => SetValue(IsConfirmButtomEnabledProperty, value);
+            get => (bool)GetValue(IsConfirmButtonEnabledProperty);
+            set => SetValue(IsConfirmButtonEnabledProperty, value);
         }
 
         private void RadioButton_CheckedChanged(object sender, CheckedChangedEventArgs e)
@@ -120,7 +120,7 @@ namespace Rentatix.Pages.DebugPages.EnvironmentPages
                 _currentEnvironment = Enum.Parse<EnvironmentEnum>((string)((RadioButton)sender).Content);
                 // Confirm is enabled when the choice differs from the active environment, or when
                 // FakeData is re-chosen while a scenario other than None is set.
-                IsConfirmButtomEnabled = _currentEnvironment != _environmentConfigsService.Environment ||
+                IsConfirmButtonEnabled = _currentEnvironment != _environmentConfigsService.Environment ||
                     (_currentEnvironment == EnvironmentEnum.FakeData && FakeDataConfigs.FakeDataTypeEnum != FakeDataTypeEnum.None);
             }
         }
@@ -150,7 +150,7 @@ namespace Rentatix.Pages.DebugPages.EnvironmentPages
         private void CustomPicker_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Any picker change enables confirm, whichever scenario is picked.
-            IsConfirmButtomEnabled = true;
+            IsConfirmButtonEnabled = true;
         }
     }
 }
