@@ -50,7 +50,7 @@ namespace Rentatix.Pages.DebugPages.FeaturePages
         private void CreateList()
         {
             // One model instance backs all three rows, so they show the same store.
-            var storeMinimalViewModel = new StoreInformationModel()
+            var sampleStore = new StoreInformationModel()
             {
                 EnglishAddress = "100 Example Blvd.",
                 FrenchAddress = "100, boulevard Exemple",
@@ -77,9 +77,9 @@ namespace Rentatix.Pages.DebugPages.FeaturePages
             // change events; only replacing Items makes the bound ListView refresh.
             Items = new List<StoreMinimalViewModel>()
             {
-                new StoreMinimalViewModel(storeMinimalViewModel, null),
-                new StoreMinimalViewModel(storeMinimalViewModel, null),
-                new StoreMinimalViewModel(storeMinimalViewModel, null),
+                new StoreMinimalViewModel(sampleStore, null),
+                new StoreMinimalViewModel(sampleStore, null),
+                new StoreMinimalViewModel(sampleStore, null),
             };
         }
 
