@@ -47,7 +47,7 @@ namespace Rentatix
   [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class App : CustomApplication
   {
-    private FullScreenCardPage _fullScreenBarCodeModal;
+    private FullScreenCardPage _fullScreenCardPage;
 
     #region [ Services
 
@@ -517,14 +517,14 @@ namespace Rentatix
             {
               case DeviceRotation.Rotation0:
                 // Upright removes the card page; either landscape rotation pushes it.
-                if (navigation.Navigation.NavigationStack.Contains(_fullScreenBarCodeModal))
-                  navigation.Navigation.RemovePage(_fullScreenBarCodeModal);
+                if (navigation.Navigation.NavigationStack.Contains(_fullScreenCardPage))
+                  navigation.Navigation.RemovePage(_fullScreenCardPage);
                 break;
               case DeviceRotation.Rotation90:
               case DeviceRotation.Rotation270:
                 // The card page is pushed only when it is not already on the stack, so repeated
                 // rotation events never stack copies.
-                if (_fullScreenBarCodeModal is null || navigation.Navigation.NavigationStack.Contains(_fullScreenBarCodeModal) == false)
+                if (_fullScreenCardPage is null || navigation.Navigation.NavigationStack.Contains(_fullScreenCardPage) == false)
                 {
                   if (PopupNavigation.Instance.PopupStack.Any())
                   {
@@ -536,8 +536,8 @@ namespace Rentatix
                     }
                   }
 
-                  _fullScreenBarCodeModal = new FullScreenCardPage(rotation.GetDegrees());
-                  await navigation.Navigation.PushAsync(_fullScreenBarCodeModal);
+                  _fullScreenCardPage = new FullScreenCardPage(rotation.GetDegrees());
+                  await navigation.Navigation.PushAsync(_fullScreenCardPage);
                 }
                 break;
             }
