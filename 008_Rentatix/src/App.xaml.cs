@@ -380,7 +380,7 @@ namespace Rentatix
       {
         HttpClient = new HttpClient(new HttpClientHandler
         {
-          ServerCertificateCustomValidationCallback = (HttpRequestMessage httpRequestMessage, X509Certificate2 cert, X509Chain cetChain, SslPolicyErrors policyErrors) =>
+          ServerCertificateCustomValidationCallback = (HttpRequestMessage httpRequestMessage, X509Certificate2 cert, X509Chain certChain, SslPolicyErrors policyErrors) =>
           {
             // A server certificate is accepted only when the platform reported no SSL policy
             // errors.
