@@ -22,7 +22,7 @@ namespace Rentatix.Pages.DebugPages.ComponentPages
         {
             // The indicator handle is disposed when the method returns, after the delay, so the
             // spinner shows for about 1500 ms per click.
-            using var _indicator = LoadingTestButton.UseIndicator(LoadingTestButtonActivityIndicator);
+            using var indicator = LoadingTestButton.UseIndicator(LoadingTestButtonActivityIndicator);
             
             await Task.Delay(1500);
         }
