@@ -14,11 +14,11 @@ namespace Rentatix.Views.HomeViews
         /// The registered name matches the CLR property, so XAML paths such as
         /// ProfessionalServiceMinimalViewModel.Sections resolve.
         /// </summary>
-        public static readonly BindableProperty ProfessionalServicesProperty = BindableProperty.Create(nameof(ProfessionalServiceMinimalViewModel), typeof(ProfessionalServiceMinimalViewModel), typeof(ProfessionalServicesView), null, BindingMode.TwoWay);
+        public static readonly BindableProperty ProfessionalServiceMinimalViewModelProperty = BindableProperty.Create(nameof(ProfessionalServiceMinimalViewModel), typeof(ProfessionalServiceMinimalViewModel), typeof(ProfessionalServicesView), null, BindingMode.TwoWay);
         public ProfessionalServiceMinimalViewModel ProfessionalServiceMinimalViewModel
         {
-            get => (ProfessionalServiceMinimalViewModel)GetValue(ProfessionalServicesProperty);
-            set => SetValue(ProfessionalServicesProperty, value);
+            get => (ProfessionalServiceMinimalViewModel)GetValue(ProfessionalServiceMinimalViewModelProperty);
+            set => SetValue(ProfessionalServiceMinimalViewModelProperty, value);
         }
         private readonly bool _isFindPharmacyView;
 
