@@ -50,7 +50,7 @@ namespace Rentatix.Services.Implementations
                         var updateAvailablePopup = new ReusableViews.UpdateAvailablePopup(checkVersionResult.Message, checkVersionResult.VersionState);
                         // The caller is captured in the handler so the Skipped event reports which
                         // caller declined the update.
-                        updateAvailablePopup.LaterButtonClicked += LaterButton_Clicked(caller);
+                        updateAvailablePopup.LaterButtonClicked += CreateLaterHandler(caller);
                         await JalbeRa.Controls.Popups.Services.Implementations.PopupNavigation.Instance.PushAsync(updateAvailablePopup, true);
                     });
                     return false;
@@ -61,7 +61,7 @@ namespace Rentatix.Services.Implementations
                     await _threadService.InvokeOnMainThreadAsync(async () =>
                     {
                         var checkVersionFailedPopup = new ReusableViews.CheckVersion.CheckVersionFailedPopup(checkVersionResult);
-                        checkVersionFailedPopup.RetryButtonClicked += RetryButton_Clicked(caller);
+                        checkVersionFailedPopup.RetryButtonClicked += CreateRetryHandler(caller);
                         await JalbeRa.Controls.Popups.Services.Implementations.PopupNavigation.Instance.PushAsync(checkVersionFailedPopup, true);
                     });
                     return false;
@@ -71,8 +71,8 @@ namespace Rentatix.Services.Implementations
         /// <summary>
         /// Each click raises the event with a new args object wrapping the same caller.
         /// </summary>
-        EventHandler RetryButton_Clicked(object caller) => (sender, args) => CheckVersionRetry?.Invoke(this, new CheckVersionEventArgs(caller));
+        EventHandler CreateRetryHandler(object caller) => (sender, args) => CheckVersionRetry?.Invoke(this, new CheckVersionEventArgs(caller));
 
-        EventHandler LaterButton_Clicked(object caller) => (sender, args) => CheckVersionSkipped?.Invoke(this, new CheckVersionEventArgs(caller));
+        EventHandler CreateLaterHandler(object caller) => (sender, args) => CheckVersionSkipped?.Invoke(this, new CheckVersionEventArgs(caller));
     }
 }
