@@ -7,7 +7,7 @@ namespace Rentatix.Services
     public interface IToastNotificationService
     {
 
-        #region Methids
+        #region Methods
 
         /// <summary>
         /// Duration is in milliseconds; hasIcon toggles the icon.
