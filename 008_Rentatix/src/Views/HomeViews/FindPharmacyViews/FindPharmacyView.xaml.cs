@@ -26,7 +26,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
     /// The store locator: a map with the stores' pins and the user's position, a search bar with
     /// address suggestions, location and filter buttons, and a sliding panel that shows either the
     /// stores found (FindPharmacyResultView) or one store (FindPharmacyDetailView).
-    /// The layout is built in FindPharmacyView.g.cs.
+    /// The layout is built in FindPharmacyView.Layout.cs.
     /// </summary>
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FindPharmacyView : CustomContentView
