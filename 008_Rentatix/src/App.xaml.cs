@@ -574,7 +574,7 @@ namespace Rentatix
       {
         // Returns null when the current page is not a MasterPage; throws when MainPage is not a
         // CustomNavigationPage.
-        return ((NavigationPage)(Xamarin.Forms.Application.Current.MainPage as CustomNavigationPage)).CurrentPage as MasterPage;
+        return (Xamarin.Forms.Application.Current.MainPage as CustomNavigationPage).CurrentPage as MasterPage;
       }
     }
 
