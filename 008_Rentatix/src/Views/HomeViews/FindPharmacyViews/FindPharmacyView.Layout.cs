@@ -67,11 +67,11 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews {
             Grid.SetRow(Map, 0);
             Grid.SetRowSpan(Map, 2);
             Map.SetBinding(HereMap.CoordinatesProperty, "FindStoreViewModel.MapCoordinates");
-            Map.ImageSource = (ImageSource)((Xamarin.Forms.Xaml.IMarkupExtension)new ImageResourceExtension { Source = StaticResource.LocatorPharmacyIcon }).ProvideValue(null);
+            Map.ImageSource = (ImageSource)new ImageResourceExtension { Source = StaticResource.LocatorPharmacyIcon }.ProvideValue(null);
             Map.OnPinClicked += Map_OnPinClicked;
             Map.SetBinding(HereMap.PinsProperty, "FindStoreViewModel.Pins");
             Map.SetBinding(HereMap.PositionCoordinatesProperty, "FindStoreViewModel.UserCoordinates");
-            Map.PositionImageSource = (ImageSource)((Xamarin.Forms.Xaml.IMarkupExtension)new ImageResourceExtension { Source = StaticResource.LocatorUserLocationIcon }).ProvideValue(null);
+            Map.PositionImageSource = (ImageSource)new ImageResourceExtension { Source = StaticResource.LocatorUserLocationIcon }.ProvideValue(null);
             Map.VerticalOptions = LayoutOptions.FillAndExpand;
             mainGrid.Children.Add(Map);
 
