@@ -500,9 +500,7 @@ namespace Rentatix
     {
       await HandleExceptionAsync(async () =>
       {
-        var mainPage = (Current.MainPage);
-
-        if (mainPage is NavigationPage navigation)
+        if (Current.MainPage is NavigationPage navigation)
         {
           var hasCardInCache = _loyaltyCache.HasCard();
 
