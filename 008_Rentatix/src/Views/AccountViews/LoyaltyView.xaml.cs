@@ -79,9 +79,7 @@ namespace Rentatix.Views.AccountViews
 
         async Task DisplayDateTimeAsync(DateTime date)
         {
-            var localizedDateTime = Task.FromResult(date.ToDisplayDate());
-            
-            UpdateTimeLabel.Text = String.Format(Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_LastUpdate, await localizedDateTime);
+            UpdateTimeLabel.Text = String.Format(Rentatix.Resources.Texts.MELLARIXTextResource.LoyaltyView_LastUpdate, date.ToDisplayDate());
         }
 
         #region (event) LoyaltyView_ApplicationResuming
