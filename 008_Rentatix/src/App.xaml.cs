@@ -336,8 +336,7 @@ namespace Rentatix
       {
         await _signOut.ExecuteAsync(default);
 
-        var popup = new GenericLoginErrorPopup();
-        await PopupNavigation.Instance.PushAsync(popup);
+        await PopupNavigation.Instance.PushAsync(new GenericLoginErrorPopup());
       }));
     }
 

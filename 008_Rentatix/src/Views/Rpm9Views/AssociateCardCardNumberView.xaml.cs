@@ -71,8 +71,7 @@ namespace Rentatix.Views.Rpm9Views
                             // number and tap again.
                             if (loyaltyCardInfoViewModel.HasErrors)
                             {
-                                var popup = new GenericErrorPopup(loyaltyCardInfoViewModel.Errors);
-                                await PopupNavigation.Instance.PushAsync(popup);
+                                await PopupNavigation.Instance.PushAsync(new GenericErrorPopup(loyaltyCardInfoViewModel.Errors));
                             }
                             else
                             {

@@ -75,8 +75,7 @@ namespace Rentatix.Views.Rpm9Views
 			{
 				if (sender is Button)
 				{
-					var valid = await LoyaltyPostalCodeViewModel.ValidateAsync(checkOnly: false, enableAutovalidation: true);
-					if (valid)
+					if (await LoyaltyPostalCodeViewModel.ValidateAsync(checkOnly: false, enableAutovalidation: true))
 					{
 						var validatedCard = await _getCardByNumber.ExecuteAsync(_cardInfo.CardNumber, LoyaltyPostalCodeViewModel.PostalCode, GetType(), _cancellationToken);
 

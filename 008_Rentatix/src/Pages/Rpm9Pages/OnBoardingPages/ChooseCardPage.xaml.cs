@@ -84,9 +84,7 @@ namespace Rentatix.Pages.Rpm9Pages.OnBoardingPages
                 await UseLockAsync(async () =>
                 {
                     // Setup ProfilFormPage
-                    var loyaltyCard = new LoyaltyCardInfoViewModel();
-
-                    await Navigation.PushAsync(new ProfilFormPage(loyaltyCard, false, string.Empty));
+                    await Navigation.PushAsync(new ProfilFormPage(new LoyaltyCardInfoViewModel(), false, string.Empty));
                 });
             });
         }
