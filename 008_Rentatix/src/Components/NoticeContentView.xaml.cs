@@ -28,7 +28,7 @@ namespace Rentatix.Components
         /// starts with RectangleShape shown and EllipseShape hidden to match. Changing this default
         /// means changing those IsVisible values too.
         /// </summary>
-        public static readonly BindableProperty GeometryShapeProperty = BindableProperty.Create(nameof(GeometryShape), typeof(GeometryShapes), typeof(NoticeContentView), GeometryShapes.Rectangle, BindingMode.OneWay, null, (bindable, oldValue, newValue) => OnGeometryShapePropertyChanged(bindable, oldValue, newValue));
+        public static readonly BindableProperty GeometryShapeProperty = BindableProperty.Create(nameof(GeometryShape), typeof(GeometryShapes), typeof(NoticeContentView), GeometryShapes.Rectangle, BindingMode.OneWay, null, OnGeometryShapePropertyChanged);
 
         public GeometryShapes GeometryShape
         {
