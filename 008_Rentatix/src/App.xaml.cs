@@ -47,7 +47,7 @@ namespace Rentatix
   [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class App : CustomApplication
   {
-    private FullScreenCardPage _fullScreenBarCodeModal;
+    private FullScreenCardPage _fullScreenCardPage;
 
     #region [ Services
 
@@ -207,7 +207,7 @@ namespace Rentatix
       {
         _eventsService.Resume();
         await _verifyBiometrySettingsChanged.ExecuteAsync(default);
-        await IsDelayExpiredAsync();
+        await RedirectIfDelayExpiredAsync();
 
         // Only on iOS is OnAppearing invoked again on resume: on the current page of a
         // NavigationPage, or on MainPage itself when it is a CustomContentPage; other page types
@@ -336,8 +336,7 @@ namespace Rentatix
       {
         await _signOut.ExecuteAsync(default);
 
-        var popup = new GenericLoginErrorPopup();
-        await PopupNavigation.Instance.PushAsync(popup);
+        await PopupNavigation.Instance.PushAsync(new GenericLoginErrorPopup());
       }));
     }
 
@@ -380,7 +379,7 @@ namespace Rentatix
       {
         HttpClient = new HttpClient(new HttpClientHandler
         {
-          ServerCertificateCustomValidationCallback = (HttpRequestMessage httpRequestMessage, X509Certificate2 cert, X509Chain cetChain, SslPolicyErrors policyErrors) =>
+          ServerCertificateCustomValidationCallback = (HttpRequestMessage httpRequestMessage, X509Certificate2 cert, X509Chain certChain, SslPolicyErrors policyErrors) =>
           {
             // A server certificate is accepted only when the platform reported no SSL policy
             // errors.
@@ -461,12 +460,12 @@ namespace Rentatix
       });
     }
 
-    #region [ IsDelayExpiredAsync ]
+    #region [ RedirectIfDelayExpiredAsync ]
 
     /// <summary>
     /// Avalia se o delay foi expirado desde a última vez que o app foi para o segundo plano
     /// </summary>
-    private async Task IsDelayExpiredAsync()
+    private async Task RedirectIfDelayExpiredAsync()
     {
       await HandleExceptionAsync(async () =>
       {
@@ -500,9 +499,7 @@ namespace Rentatix
     {
       await HandleExceptionAsync(async () =>
       {
-        var mainPage = (Current.MainPage);
-
-        if (mainPage is NavigationPage navigation)
+        if (Current.MainPage is NavigationPage navigation)
         {
           var hasCardInCache = _loyaltyCache.HasCard();
 
@@ -517,14 +514,14 @@ namespace Rentatix
             {
               case DeviceRotation.Rotation0:
                 // Upright removes the card page; either landscape rotation pushes it.
-                if (navigation.Navigation.NavigationStack.Contains(_fullScreenBarCodeModal))
-                  navigation.Navigation.RemovePage(_fullScreenBarCodeModal);
+                if (navigation.Navigation.NavigationStack.Contains(_fullScreenCardPage))
+                  navigation.Navigation.RemovePage(_fullScreenCardPage);
                 break;
               case DeviceRotation.Rotation90:
               case DeviceRotation.Rotation270:
                 // The card page is pushed only when it is not already on the stack, so repeated
                 // rotation events never stack copies.
-                if (_fullScreenBarCodeModal is null || navigation.Navigation.NavigationStack.Contains(_fullScreenBarCodeModal) == false)
+                if (_fullScreenCardPage is null || navigation.Navigation.NavigationStack.Contains(_fullScreenCardPage) == false)
                 {
                   if (PopupNavigation.Instance.PopupStack.Any())
                   {
@@ -536,8 +533,8 @@ namespace Rentatix
                     }
                   }
 
-                  _fullScreenBarCodeModal = new FullScreenCardPage(rotation.GetDegrees());
-                  await navigation.Navigation.PushAsync(_fullScreenBarCodeModal);
+                  _fullScreenCardPage = new FullScreenCardPage(rotation.GetDegrees());
+                  await navigation.Navigation.PushAsync(_fullScreenCardPage);
                 }
                 break;
             }
@@ -574,7 +571,7 @@ namespace Rentatix
       {
         // Returns null when the current page is not a MasterPage; throws when MainPage is not a
         // CustomNavigationPage.
-        return ((NavigationPage)(Xamarin.Forms.Application.Current.MainPage as CustomNavigationPage)).CurrentPage as MasterPage;
+        return (Xamarin.Forms.Application.Current.MainPage as CustomNavigationPage).CurrentPage as MasterPage;
       }
     }
 

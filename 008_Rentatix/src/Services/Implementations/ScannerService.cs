@@ -34,25 +34,25 @@ namespace Rentatix.Services.Implementations
                 ? MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Description_Android
                 : MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Description_iOS;
 
-            var cameraPermissionAvailableTask = await MediaHelper.VerifyCameraPermissionAsync(Xamarin.Forms.Application.Current.MainPage,
+            var isCameraPermissionGranted = await MediaHelper.VerifyCameraPermissionAsync(Xamarin.Forms.Application.Current.MainPage,
                 MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Title,
                 cameraPermissionDescription,
                 MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_OpenSettings,
                 MELLARIXTextResource.ScanPrescriptionPage_CameraPermission_Refuse);
 
-            if (cameraPermissionAvailableTask)
+            if (isCameraPermissionGranted)
             {
                 // The scanner page completes this source with the scanned text; awaiting it keeps
                 // this method pending until the modal page finishes.
-                var scannerTask = new TaskCompletionSource<string>();
+                var scanResultSource = new TaskCompletionSource<string>();
 
-                await navigation.PushModalAsync(new ScanPrescriptionPage(_prescriptionBarcodeFormats, scannerTask));
+                await navigation.PushModalAsync(new ScanPrescriptionPage(_prescriptionBarcodeFormats, scanResultSource));
 
                 // A faulted or cancelled scan is swallowed so the method returns null instead of
                 // throwing.
                 try
                 {
-                    result = await scannerTask.Task;
+                    result = await scanResultSource.Task;
                 }
                 catch
                 {
