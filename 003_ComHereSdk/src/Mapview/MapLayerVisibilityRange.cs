@@ -42,7 +42,7 @@ namespace Com.Here.Sdk.Mapview {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.here.sdk.mapview']/class[@name='MapLayerVisibilityRange']/constructor[@name='MapLayerVisibilityRange' and count(parameter)=2 and parameter[1][@type='double'] and parameter[2][@type='double']]"
 		[Register (".ctor", "(DD)V", "")]
-		public unsafe MapLayerVisibilityRange (double minimumZoomLevel, double maximumZoomLevelIn)
+		public unsafe MapLayerVisibilityRange (double minimumZoomLevel, double maximumZoomLevel)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "(DD)V";
@@ -55,7 +55,7 @@ namespace Com.Here.Sdk.Mapview {
 			// no GC.KeepAlive is needed.
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (minimumZoomLevel);
-			__args [1] = new JniArgumentValue (maximumZoomLevelIn);
+			__args [1] = new JniArgumentValue (maximumZoomLevel);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

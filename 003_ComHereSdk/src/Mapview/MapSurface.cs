@@ -74,15 +74,15 @@ namespace Com.Here.Sdk.Mapview
             // one wrapper, so the constructor stops.
             if (Handle != IntPtr.Zero)
                 return;
-            JniObjectReference o;
+            JniObjectReference __r;
             // Passing the runtime type rather than MapSurface lets a managed subclass get an
             // instance of its own Java peer class. For such a subclass the Java constructor runs
             // in FinishCreateInstance, after the handle below is set.
-            o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+            __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
             // SetHandle has to come before FinishCreateInstance. A Java callback raised while the
             // Java constructor runs can then find this managed object. TransferLocalRef makes the
             // wrapper take over the new local reference and release the local one.
-            SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+            SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
             _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
         }
 
@@ -100,9 +100,9 @@ namespace Com.Here.Sdk.Mapview
                 // A null p0 reaches the Java constructor as null; this wrapper adds no check of
                 // its own.
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-                JniObjectReference o;
-                o = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/sdk/mapview/MapViewOptions;)V", ((object) this).GetType (), __args);
-                SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                JniObjectReference __r;
+                __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/sdk/mapview/MapViewOptions;)V", ((object) this).GetType (), __args);
+                SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                 _members.InstanceMethods.FinishCreateInstance ("(Lcom/here/sdk/mapview/MapViewOptions;)V", this, __args);
             } finally {
                 // Keeps the options wrapper reachable until the Java constructor returns. Without

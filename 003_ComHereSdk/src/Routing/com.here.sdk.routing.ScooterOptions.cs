@@ -136,8 +136,8 @@ namespace Com.Here.Sdk.Routing {
 			try {
 				// Allocation, SetHandle and FinishCreateInstance must stay in this order, because
 				// FinishCreateInstance is given this and relies on the handle already being set.
-				global::Java.Interop.JniObjectReference _o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (_o.Handle, JniHandleOwnership.TransferLocalRef);
+				global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -80,10 +80,10 @@ namespace Com.Here.Sdk.Search
 
 			try {
 
-				JniObjectReference native__members_return = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 				// The handle must be bound before FinishCreateInstance runs the Java constructor
 				// against this peer.
-				SetHandle (native__members_return.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -102,8 +102,8 @@ namespace Com.Here.Sdk.Search
 				// passed as Java null.
 				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-				JniObjectReference native__members_return = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/sdk/core/LanguageCode;Ljava/lang/Integer;)V", ((object) this).GetType (), __args);
-				SetHandle (native__members_return.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/here/sdk/core/LanguageCode;Ljava/lang/Integer;)V", ((object) this).GetType (), __args);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Lcom/here/sdk/core/LanguageCode;Ljava/lang/Integer;)V", this, __args);
 			} finally {
 				// Keeps the wrappers, and so their handles, alive until the Java constructor has
