@@ -1,5 +1,5 @@
 // Stands in for Android's part in starting the app (the process's main thread and its Looper, the
-// activity lifecycle calls): launches 011's MainActivity, lets the app settle, tells which page is shown
+// activity lifecycle calls): launches Rentatix.Droid's MainActivity, lets the app settle, tells which page is shown
 // and sends the app to sleep. Program.cs (the start command) and the tests drive these same steps.
 using System;
 using System.Collections.Generic;
@@ -19,7 +19,7 @@ namespace AndroidHost
         readonly List<Page> _shownPages = new List<Page>();
         readonly Android.App.Instrumentation _system = new Android.App.Instrumentation();
 
-        /// <summary>The launcher activity of the Android head (011), as its manifest attribute names it.</summary>
+        /// <summary>The launcher activity of the Android head (Rentatix.Droid), as its manifest attribute names it.</summary>
         public static Type LauncherActivity => typeof(Rentatix.Droid.Resource).Assembly.GetTypes()
             .SingleOrDefault(t => t.GetCustomAttribute<Android.App.ActivityAttribute>()?.MainLauncher == true)
             ?? throw new InvalidOperationException("Rentatix.Droid has no launcher activity (MainActivity)");

@@ -399,6 +399,6 @@ namespace Android.Views.Accessibility
 
 namespace Android.Views.InputMethods
 {
-    // No member is called: 007's CustomEditorRenderer imports this namespace, which exists only while it holds a type.
+    // No member is called: JalbeRa.Droid's CustomEditorRenderer imports this namespace, which exists only while it holds a type.
     public enum ImeAction { }
 }

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Rentatix.Tests.Droid
 {
-    /// <summary>Each 007 service acts on the current activity; its effect is read back from the Android stand-in.</summary>
+    /// <summary>Each JalbeRa.Droid service acts on the current activity; its effect is read back from the Android stand-in.</summary>
     public class DroidServiceTests
     {
         readonly Activity _activity = new Activity();

@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Rentatix.Tests.MapHere
 {
-    /// <summary>017 over the HERE binding (003) and the JNI stand-in: the map renderer.</summary>
+    /// <summary>Rentatix.MapHere.Droid over the HERE binding (Com.Here.Sdk) and the JNI stand-in: the map renderer.</summary>
     [Collection("Android")]
     public class MapHereTests
     {
