@@ -9,7 +9,7 @@ namespace JalbeRa.Droid.Helpers
     /// <summary>
     /// Shared renderer plumbing: updates run only while the renderer has both its element and its
     /// native control, and failures go to the exception handling service. Also converts between dp
-    /// and pixels at the screen density.
+    /// and pixels at the screen density, and picks the handler that loads an image source.
     /// </summary>
     public static class RendererHelper
     {
@@ -67,6 +67,19 @@ namespace JalbeRa.Droid.Helpers
         public static int PixelToDp(int pixels) => (int)Math.Round(pixels / Density);
 
         public static int PixelToDp(float pixels) => (int)Math.Round(pixels / Density);
+        #endregion
+
+        #region Images
+        /// <summary>
+        /// The platform handler that loads this kind of image source; font glyphs are the default.
+        /// </summary>
+        public static IImageSourceHandler GetImageSourceHandler(ImageSource source) => source switch
+        {
+            FileImageSource _ => new FileImageSourceHandler(),
+            UriImageSource _ => new ImageLoaderSourceHandler(),
+            StreamImageSource _ => new StreamImagesourceHandler(),
+            _ => new FontImageSourceHandler()
+        };
         #endregion
     }
 }

@@ -334,13 +334,7 @@ namespace JalbeRa.Droid.Renderers
                 }
 
                 var res = Context.Resources;
-                IImageSourceHandler handler = imageSource switch
-                {
-                    FileImageSource _ => new FileImageSourceHandler(),
-                    UriImageSource _ => new ImageLoaderSourceHandler(),
-                    StreamImageSource _ => new StreamImagesourceHandler(),
-                    _ => new FontImageSourceHandler()
-                };
+                var handler = RendererHelper.GetImageSourceHandler(imageSource);
                 var bitmap = await handler.LoadImageAsync(imageSource, Context);
 
                 return new BitmapDrawable(res, bitmap)

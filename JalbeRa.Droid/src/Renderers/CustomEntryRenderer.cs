@@ -243,13 +243,7 @@ namespace JalbeRa.Droid.Renderers
         {
             if (source != null)
             {
-                IImageSourceHandler handler = source switch
-                {
-                    FileImageSource _ => new FileImageSourceHandler(),
-                    UriImageSource _ => new ImageLoaderSourceHandler(),
-                    StreamImageSource _ => new StreamImagesourceHandler(),
-                    _ => new FontImageSourceHandler()
-                };
+                var handler = RendererHelper.GetImageSourceHandler(source);
                 if (source is FontImageSource fontSource && fontSource.IsEmpty)
                     return null;
 

@@ -282,13 +282,7 @@ namespace JalbeRa.Droid.Renderers
             }
 
             var resources = Context.Resources;
-            IImageSourceHandler imageHandler = imageSource switch
-            {
-                FileImageSource _ => new FileImageSourceHandler(),
-                StreamImageSource _ => new StreamImagesourceHandler(),
-                UriImageSource _ => new ImageLoaderSourceHandler(),
-                _ => new FontImageSourceHandler()
-            };
+            var imageHandler = RendererHelper.GetImageSourceHandler(imageSource);
 
             // Each source goes through the image handler matching its type.
             var iconBitmap = await imageHandler.LoadImageAsync(imageSource, Context);

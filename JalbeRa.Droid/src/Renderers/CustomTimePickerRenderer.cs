@@ -385,13 +385,7 @@ namespace JalbeRa.Droid.Renderers
                 }
 
                 var resources = Context.Resources;
-                IImageSourceHandler handler = source switch
-                {
-                    FileImageSource _ => new FileImageSourceHandler(),
-                    UriImageSource _ => new ImageLoaderSourceHandler(),
-                    StreamImageSource _ => new StreamImagesourceHandler(),
-                    _ => new FontImageSourceHandler()
-                };
+                var handler = RendererHelper.GetImageSourceHandler(source);
                 var image = await handler.LoadImageAsync(source, Context);
                 return new BitmapDrawable(resources, image)
                 {
