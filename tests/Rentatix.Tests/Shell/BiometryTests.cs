@@ -1,9 +1,14 @@
+using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
 using Android.Hardware;
 using AndroidHost;
 using JalbeRa.Services;
 using Rentatix.Application.Caches;
+using Rentatix.Application.Gateways;
 using Rentatix.Application.UseCases.Biometric;
+using Rentatix.Gateway.APIClient.Gateways.Implementations.Accounts;
 using Rentatix.Pages;
 using Rentatix.Pages.SignInPages;
 using Rentatix.Resources.Texts;
@@ -76,6 +81,41 @@ namespace Rentatix.Tests.Shell
         }
 
         [Fact]
+        public void BiometricSignIn_RefusedByTheServer_IsNotTakenForOne()
+        {
+            try
+            {
+                using (var host = SignedInWithAFingerprint())
+                {
+                    host.Run(() => DependencyService.Get<IActivateBiometry>().ExecuteAsync(default)).Wait();
+                    host.Tap("AccountMenuButton");
+                    Assert.IsType<SignInPage>(host.Tap("SignOutNavigationButton"));
+                    host.Run(() => DependencyService.RegisterSingleton<IAccountApiGateway>(new RefusedSession()));
+
+                    // A sign-in that did not happen must not be taken as one: the app reports no error.
+                    var errors = new StringWriter();
+                    var listener = new System.Diagnostics.TextWriterTraceListener(errors);
+                    System.Diagnostics.Trace.Listeners.Add(listener);
+                    try
+                    {
+                        host.Tap("SignInButton");
+                        Assert.IsType<SignInPage>(AnswerThePrompt(host));
+                    }
+                    finally
+                    {
+                        System.Diagnostics.Trace.Listeners.Remove(listener);
+                    }
+                    listener.Flush();
+                    Assert.Equal("", errors.ToString());
+                }
+            }
+            finally
+            {
+                BiometricSensor.RemoveAll();
+            }
+        }
+
+        [Fact]
         public void ChangedEnrolment_OnResume_SignsTheUserOut()
         {
             try
@@ -96,6 +136,12 @@ namespace Rentatix.Tests.Shell
             {
                 BiometricSensor.RemoveAll();
             }
+        }
+
+        /// <summary>The account server refuses every session.</summary>
+        class RefusedSession : FakeAccountApiGateway
+        {
+            public override Task<bool> ValidateUserLoggedAsync(CancellationToken cancellationToken = default) => Task.FromResult(false);
         }
     }
 }

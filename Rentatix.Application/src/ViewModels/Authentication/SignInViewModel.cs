@@ -161,6 +161,8 @@ namespace Rentatix.Application.ViewModels.Authentication
                     return FingerprintAuthenticationResultStatus.Succeeded;
                 }
 
+                // The prompt passed but the sign-in did not, so the prompt's Succeeded is not returned.
+                return FingerprintAuthenticationResultStatus.UnknownError;
             }
 
             // A Failed status retries sign-in with the password type. Biometric sign-in is
@@ -188,7 +190,7 @@ namespace Rentatix.Application.ViewModels.Authentication
                 IsBiometricAvailable = false;
             }
 
-            // Any path that did not sign in returns the prompt's status unchanged.
+            // Any other path that did not sign in returns the prompt's status unchanged.
             return authResult.Status;
         }
 
