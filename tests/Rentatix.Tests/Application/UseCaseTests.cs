@@ -98,13 +98,17 @@ namespace Rentatix.Tests.Application
         }
 
         [Fact]
-        public async Task StoresMinimal_AreSortedByRoadDistance()
+        public async Task StoresMinimal_AreSortedByRoadDistance_OrListedWithoutOneWithNoLocation()
         {
             DependencyService.Register<IApiGateway, DecreasingDistances>();
 
             var stores = await Get<IGetStoresMinimal>().ExecuteAsync(null, Here, CancellationToken.None);
 
             Assert.Equal(Enumerable.Range(1, stores.Count).Select(x => (double)x), stores.Select(x => x.Distance));
+
+            var unlocated = await Get<IGetStoresMinimal>().ExecuteAsync(null, null, CancellationToken.None);
+            Assert.NotEmpty(unlocated);
+            Assert.DoesNotContain(unlocated, x => x.ShowDistance);
         }
 
         [Fact]

@@ -62,11 +62,13 @@ namespace Rentatix.Application.UseCases.StoreLocator.Implementations
 
         /// <summary>
         /// The cache key holds only the coordinates, so another call with the same point reuses the
-        /// earlier list even if the cancellation token differs. A null location throws here before
-        /// the null check further down is reached.
+        /// earlier list even if the cancellation token differs. With no location, every store is
+        /// fetched, and the distances are left unset further down.
         /// </summary>
         private Task<List<StoreInformationModel>> GetStoresByDistanceAsync(Location location, CancellationToken cancellationToken)
-            => _leastRecentlyUsedCacheFactory
+            => location == null
+                ? _resiliencyService.AppTokenPoliciesExecute(async () => await _apiGateway.GetStoresAsync(cancellationToken), cancellationToken)
+                : _leastRecentlyUsedCacheFactory
                 .CacheFor<List<StoreInformationModel>>()
                 .FetchAsync(
                     $"{location.Latitude}#{location.Longitude}",
