@@ -69,6 +69,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
                 // Section selection is handled in NavigationLink_Clicked rather than through a
                 // command, so the handler has to read the section from the button's
                 // CommandParameter.
+                sectionButton.SetBinding(Button.CommandParameterProperty, ".");
                 sectionButton.Clicked += NavigationLink_Clicked;
 
                 var titleLabel = new Label
@@ -141,13 +142,12 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
             // The prior state is read before the loop below restyles every section, and the new
             // state is then derived from it.
             var selected = itemParameter.IsSelected;
-            // This assumes each child is a StackLayout whose first child is the button and whose
-            // second child is a layout holding the chevron label second; any other shape makes the
-            // casts yield null.
+            // Each child is a row from CreateFilterSectionTemplate: a StackLayout whose grid holds
+            // the button first and the layout with the chevron label second.
             foreach (var item in SectionStackLayout.Children)
             {
-                ((item as StackLayout).Children[0] as CustomButton).BackgroundColor = StaticResource.PrimaryMain;
-                (((item as StackLayout).Children[1] as StackLayout).Children[1] as Label).Text = "\uf054";
+                (((item as StackLayout).Children[0] as Grid).Children[0] as CustomButton).BackgroundColor = StaticResource.PrimaryMain;
+                ((((item as StackLayout).Children[0] as Grid).Children[1] as StackLayout).Children[1] as Label).Text = "\uf054";
             }
 
             // Tapping a section flips its selection: false becomes true, and true becomes false.
@@ -158,13 +158,13 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
             }
             else
             {
-                (((button.Parent as StackLayout).Parent as StackLayout).Children[1] as StackLayout).Children[0].IsVisible = false;
-                ((((button.Parent as StackLayout).Parent as StackLayout).Children[1] as StackLayout).Children[1] as Label).Text = "\uf054";
+                ((button.Parent as Grid).Children[1] as StackLayout).Children[0].IsVisible = false;
+                (((button.Parent as Grid).Children[1] as StackLayout).Children[1] as Label).Text = "\uf054";
             }
         }
 
         /// <summary>
-        /// The sender is the row layout from CreateFilterServiceTemplate, so Children[1] is
+        /// The sender is the row layout from CreateFilterServiceTemplate, so Children[0] is
         /// expected to be the checkbox.
         /// </summary>
         void CheckBoxContent_Tapped(object? sender, System.EventArgs e)
@@ -175,18 +175,18 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
             if (!(SectionCheckBox.ItemTemplate is IDataTemplate dataTemplate))
                 return;
 
-            var i = SectionStackLayout.Children.IndexOf((stackLayout.Parent as StackLayout).Parent as CustomButton);
+            var i = SectionStackLayout.Children.IndexOf((stackLayout.Parent as StackLayout).Parent as StackLayout);
             // The new checkbox value is the opposite of the section model's IsChecked, not of the
             // checkbox's own current state.
             var isChecked = (((System.Collections.IList)SectionCheckBox.ItemsSource)[i] as FilterSectionServiceViewModel).IsChecked;
 
             if (isChecked == false)
             {
-                (stackLayout.Children[1] as CheckBox).IsChecked = true;
+                (stackLayout.Children[0] as CheckBox).IsChecked = true;
             }
             else
             {
-                (stackLayout.Children[1] as CheckBox).IsChecked = false;
+                (stackLayout.Children[0] as CheckBox).IsChecked = false;
             }
         }
         #endregion

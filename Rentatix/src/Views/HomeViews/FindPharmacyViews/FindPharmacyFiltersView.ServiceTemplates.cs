@@ -35,6 +35,7 @@ namespace Rentatix.Views.HomeViews.FindPharmacyViews
                 // Pressed color equals the normal background, so the row shows no visible press
                 // state on any platform.
                 professionalServicesButton.SetValue(CustomButton.BackgroundPressedColorProperty, StaticResource.BackgroundPaper);
+                professionalServicesButton.SetBinding(Button.CommandParameterProperty, ".");
                 professionalServicesButton.Clicked += NavigationLink_Clicked;
 
                 var titleLabel = new Label
